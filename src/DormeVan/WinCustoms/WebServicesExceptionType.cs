@@ -1,0 +1,14 @@
+using System;
+using System.Windows.Forms;
+using System.Net;
+using System.Web.Services.Protocols;
+
+using LHHComLib.ErrorHandling;
+
+namespace DormeVan.WinCustoms
+{
+    public enum WebServicesExceptionType
+    {
+        WebExceptionFirstUse, WebException, SoapException, Exception, None
+    }
+}
