@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Excel;
 using LHHComLib;
 using DormeVan.Common;
-using DormeVan.WinFinance;
 using DormeVan.WinMain;
 using DormeVan.WinSysMng;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Net;
-using System.Web.Services.Protocols;
 
-using LHHComLib.ErrorHandling;
 
 namespace DormeVan.WinCustoms
 {

@@ -11,7 +11,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolbars;
 using DormeVan.WinMain;
-using DormeVan.WinMain.Data;
 namespace DormeVan.WinCustoms
 {
 	public class frmAccountDetail : DormeVan.WinMain.frmBasePrint
@@ -1226,6 +1225,7 @@ namespace DormeVan.WinCustoms
 		{
 			dsFileAccount = new DormeVan.Common.Data.FileAccountData();
 			dsFileAccount =   WSLayerC.GetFileAccount(this.UTEAccountID.Text);
+			this.dsFile = dsFileAccount;
 		}
 
 		

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using DormeVan.WinMain;
-using DormeVan.WebServicesLayerC;
 using DormeVan.Common;
 using DormeVan.Common.Data;
-using DormeVan.WebServicesLayerA;
 namespace DormeVan.WinCustoms
 {
 	public partial class frmAccountNew : DormeVan.WinMain.frmBasePrint
@@ -27,7 +25,7 @@ namespace DormeVan.WinCustoms
 			HelperCustoms.BindUCMoneyType(this.UCMoneyType);
 			Helper.BindUCCode(UCBalanceDirection, "BalanceDirection");
 
-			Helper.BindUCBranch(this.UCBranch);
+			HelperCustoms.BindUCBranch(this.UCBranch);
 			HelperCustoms.BindUCMoneyType(this.UCAccountMoneyType);
 		}
 

@@ -5,18 +5,13 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using ActiveReports.Viewer;
-using CustomsFileLib;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using LHHComLib;
-using DormeVan.WebServiceZipFilter;
-using DormeVan.WinCustoms.Properties;
-using DormeVan.WinFinance.AI;
 using DormeVan.WinMain;
-using PubTransFox.PubFunction;
 using Appearance = Infragistics.Win.Appearance;
 using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 

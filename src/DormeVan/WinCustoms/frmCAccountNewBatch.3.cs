@@ -29,8 +29,8 @@ namespace DormeVan.WinCustoms
             try
             {
                 Helper.InitUltraGridWithEdit(UGList, @"合作伙伴列表", false);
-                Helper.BindUCBranch(UCBranch);
-                Helper.BindUCCoagent(UCCustomer, "IsCustomerCustoms");
+                HelperCustoms.BindUCBranch(UCBranch);
+                HelperCustoms.BindUCCoagent(UCCustomer, "IsCustomerCustoms");
                 Helper.BindUCCode(UCCJobType, "CJobType");
                 Helper.BindUCCode(UCJobSite, "CJobSite");
 

@@ -30,8 +30,8 @@ namespace DormeVan.WinCustoms
                 Helper.BindUCCode(this.UCJobSite, "CJobSite");
                 Helper.BindUCCode(this.UCJobType, "CJobType");
 				Helper.BindUCOPPrincipal(this.UCPrincipal);
-				Helper.BindUCBranch(this.UCBranch);    
-				Helper.BindUCCoagent(this.UCCoagent,"IsCustomerCustoms");
+				HelperCustoms.BindUCBranch(this.UCBranch);    
+				HelperCustoms.BindUCCoagent(this.UCCoagent,"IsCustomerCustoms");
 			
 				this.InitUGList();
 			}

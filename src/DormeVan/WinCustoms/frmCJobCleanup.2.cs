@@ -37,9 +37,9 @@ namespace DormeVan.WinCustoms
 				//UCPrincipal
 				Helper.BindUCOPPrincipal(UCPrincipal);
 				//UCBranch
-				Helper.BindUCBranch(UCBranch);
+				HelperCustoms.BindUCBranch(UCBranch);
 				//UCCoagent
-				Helper.BindUCCoagent((LHHComLib.ComboBoxHz2Py)UCCoagent,"IsCustomerCustoms");
+				HelperCustoms.BindUCCoagent((LHHComLib.ComboBoxHz2Py)UCCoagent,"IsCustomerCustoms");
 			}
 			catch(Exception e)
 			{

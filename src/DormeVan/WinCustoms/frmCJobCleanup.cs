@@ -1,9 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
-using System.Web.Services.Protocols;
 using DormeVan.WinMain;
-using SystemFrameworks;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

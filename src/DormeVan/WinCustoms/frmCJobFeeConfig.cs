@@ -245,7 +245,7 @@ namespace DormeVan.WinCustoms
 		private void InitControl()
 		{
 			//UCBranch
-			DormeVan.WinMain.Helper.BindUCBranch(this.UCBranch);
+			HelperCustoms.BindUCBranch(this.UCBranch);
 
 			//UGFeeConfig
 			InitUGFeeConfig();

@@ -29,8 +29,8 @@ namespace DormeVan.WinCustoms
             Helper.InitUltraGridWithEdit(this.UGFeePayout, "支出");
             Helper.InitUltraGridWithEdit(this.UGCJobJoinPage, "联单号");
             Helper.InitUltraGrid(this.UGDispatch, "派车信息", "将列标题拖动到该处以对该列进行分组！");
-            Helper.BindUCOperator(this.UCCreator);
-            Helper.BindUCBranch(this.UCBranch);
+            HelperCustoms.BindUCOperator(this.UCCreator);
+            HelperCustoms.BindUCBranch(this.UCBranch);
             Helper.BindUCCode(this.UCJobSite, "CJobSite");
             Helper.BindUCCode(this.UCJobStatus, "JobStatus");
             Helper.BindUCCode(this.UCJobType, "CJobType");

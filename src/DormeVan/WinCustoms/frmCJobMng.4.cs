@@ -11,11 +11,7 @@ using DormeVan.Common.Data;
 using Infragistics;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win;
-using DormeVan.vWebSvcCustoms;
-using DormeVan.vWebSvcSysMng;
 using Infragistics.Win.UltraWinTabControl;
-using DormeVan.WebSvcMisc;
-using DormeVan.WinSysMng.FormC;
 using Infragistics.Shared;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
@@ -25,23 +21,6 @@ namespace DormeVan.WinCustoms
 {
     public partial class frmCJobMng : DormeVan.WinMain.frmBaseMng
     {
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEJobID;
-        private LHHComLib.ComboBoxHz2Py UCJobType;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFeePayout;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTECavNumber;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTECustomDate;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGFeeIncome;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor UTEContainerVolume;
-        private Infragistics.Win.UltraWinEditors.UltraCheckEditor UCEIsTruck;
-        private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate;
-        public LHHComLib.ComboBoxHz2Py UCBranch;
-        private LHHComLib.ComboBoxHz2Py UCPrincipal;
-        public Infragistics.Win.UltraWinToolbars.UltraToolbarsManager ultraToolbarsManager1;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGrossProfit1;
-        private Infragistics.Win.UltraWinEditors.UltraNumericEditor UNEGrossProfit;
-        private Infragistics.Win.UltraWinGrid.UltraGrid UGJobGoods1;
-        private LHHComLib.ComboBoxCoagent UCCustomer;
-        private LHHComLib.ComboBoxCoagent UCCarrier;
         private void UGJobLog_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             e.Layout.Bands[0].Columns["CJobLogTypeID"].ValueList = e.Layout.ValueLists["CJobLogType"];

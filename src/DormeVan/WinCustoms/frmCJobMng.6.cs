@@ -124,9 +124,9 @@ namespace DormeVan.WinCustoms
                         if (GHelper.GetDBString(drvBalance["Memo"]) != "")
                             memo = "    (" + GHelper.GetDBString(drvBalance["Memo"]) + ")";
                         
-                        rowFile[IFeeIdStr + i.ToString()] = Helper.GetCFeeTypeDefCN(FeeTypeID) +memo;
+                        rowFile[IFeeIdStr + i.ToString()] = HelperCustoms.GetCFeeTypeDefCN(FeeTypeID) +memo;
                         rowFile[ICNStr + i.ToString()] = Helper.GetCoagentNameCN(CoagentID);
-                        rowFile[IMoney + i.ToString()] = Helper.GetMoneyTypeDefCN(MoneyTypeID);
+                        rowFile[IMoney + i.ToString()] = HelperCustoms.GetMoneyTypeDefCN(MoneyTypeID);
                         rowFile[IAmountStr + i.ToString()] = Amount;
                         rowFile[IMemoStr + i.ToString()] = Memo;
                         if (htIncome.Contains(MoneyTypeID))
@@ -158,9 +158,9 @@ namespace DormeVan.WinCustoms
                         if (GHelper.GetDBString(drvBalance["Memo"]) != "")
                             memo = "    (" + GHelper.GetDBString(drvBalance["Memo"]) + ")";
                       
-                        rowFile[PFeeIdStr + j.ToString()] = Helper.GetCFeeTypeDefCN(FeeTypeID) + memo;
+                        rowFile[PFeeIdStr + j.ToString()] = HelperCustoms.GetCFeeTypeDefCN(FeeTypeID) + memo;
                         rowFile[PCNStr + j.ToString()] = Helper.GetCoagentNameCN(CoagentID);
-                        rowFile[PMoney + j.ToString()] = Helper.GetMoneyTypeDefCN(MoneyTypeID);
+                        rowFile[PMoney + j.ToString()] = HelperCustoms.GetMoneyTypeDefCN(MoneyTypeID);
                         rowFile[PAmountStr + j.ToString()] = Amount;
                         rowFile[PMemoStr + j.ToString()] = Memo;
                         if (htPayout.Contains(MoneyTypeID))
@@ -185,21 +185,21 @@ namespace DormeVan.WinCustoms
                 string strSum = string.Empty;//合计
                 foreach (string priceType in htSum.Keys)
                 {
-                    string MoneyType = Helper.GetMoneyTypeDefCN(priceType);
+                    string MoneyType = HelperCustoms.GetMoneyTypeDefCN(priceType);
                     decimal Amount = Convert.ToDecimal(htSum[priceType]);
                     strSum += MoneyType+" "+Amount+"\r\n\r\n";
                 }
                 string strIncome = string.Empty;//收入合计
                 foreach (string priceType in htIncome.Keys)
                 {
-                   string MoneyType = Helper.GetMoneyTypeDefCN(priceType);
+                   string MoneyType = HelperCustoms.GetMoneyTypeDefCN(priceType);
                     decimal Amount = Convert.ToDecimal(htIncome[priceType]);
                     strIncome += MoneyType + " " + Amount+"\r\n\r\n"; 
                 }
                 string strPayout = string.Empty;//支出合计
                 foreach (string priceType in htPayout.Keys)
                 {
-                    string MoneyType = Helper.GetMoneyTypeDefCN(priceType);
+                    string MoneyType = HelperCustoms.GetMoneyTypeDefCN(priceType);
                     decimal Amount = Convert.ToDecimal(htPayout[priceType]);
                     strPayout += MoneyType + " " + Amount + "\r\n\r\n"; 
                 }

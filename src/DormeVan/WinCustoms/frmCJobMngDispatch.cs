@@ -10,8 +10,6 @@ namespace DormeVan.WinCustoms
     using Infragistics.Win.UltraWinTabControl;
     using Infragistics.Win.UltraWinTabs;
     using LHHComLib;
-    using DormeVan.WinComLib;
-    using DormeVan.WinComLib.DAL;
     using DormeVan.WinMain;
     using System.ComponentModel;
     using System.Data;
@@ -81,6 +79,76 @@ namespace DormeVan.WinCustoms
                 this.components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        private static readonly string[] textColumns = { "TruckPIC", "TruckTel", "TruckMobile", "TruckFax", "TruckEmail", "TruckMsn", "Remark", "ToName", "FmName", "Tel", "Fax" };
+
+        private System.Windows.Forms.Control[] TextControls()
+        {
+            return new System.Windows.Forms.Control[] { UCTruckPIC, UTETruckTel, UTETruckMobile, UTETruckFax, UTETruckEmail, UTETruckMsn, UTERemark, UTETo, UTEFm, UTETel, UTEFax };
+        }
+
+        private void frmCJobMngDispatch_Load(object sender, System.EventArgs e)
+        {
+            HelperCustoms.BindUCCoagent(this.UCTrucker, "IsTruck");
+            foreach (UltraCombo uc in new UltraCombo[] { this.UCPickupStack, this.UCDeliveryStack })
+            {
+                uc.DataSource = new DataView(frmMain.memoryDB.Tables["Stack"]);
+                uc.ValueMember = "StackID";
+                uc.DisplayMember = "StackName";
+                uc.DataBind();
+            }
+            if ("N" == mode)
+            {
+                this.dsCJobTruck = new DormeVan.Common.Data.CJobTruckData();
+                DataRow row = this.dsCJobTruck.Tables["CJobTruck"].NewRow();
+                row["CJobTruckID"] = id;
+                row["CJobID"] = cjobID;
+                row["JobTruckStatusID"] = "Normal";
+                row["Creator"] = frmMain.operatorID;
+                row["CreateTime"] = Helper.GetSysTime();
+                this.dsCJobTruck.Tables["CJobTruck"].Rows.Add(row);
+            }
+            else
+                this.dsCJobTruck = WSLayerC.GetCJobTruckByCondition("WHERE CJobTruckID='" + (id ?? "").Replace("'", "''") + "'");
+            this.dsCJobTruckPickInfo = this.dsCJobTruck;
+            DataRow dr = this.dsCJobTruck.Tables["CJobTruck"].Rows[0];
+            this.UTEJobTruckID.Text = Helper.GetDBString(dr["CJobTruckID"]);
+            this.UTEJobID.Text = Helper.GetDBString(dr["CJobID"]);
+            this.UCTrucker.Value = dr["TruckerID"];
+            this.UCPickupStack.Value = dr["PickupStackID"];
+            this.UCDeliveryStack.Value = dr["DeliveryStackID"];
+            this.UCDDTruckFee.Value = Helper.GetDBDecimal(dr["TruckFee"]);
+            this.UCEIsDriverBook.Checked = Helper.GetDBBool(dr["IsDriverBook"]);
+            for (int i = 0; i < textColumns.Length; i++)
+                this.TextControls()[i].Text = Helper.GetDBString(dr[textColumns[i]]);
+            Helper.InitUltraGridWithEdit(this.UGPickInfo, "提柜信息");
+            this.dsCJobTruckPickInfo.Tables["CJobTruckPickInfo"].Columns["CJobTruckID"].DefaultValue = dr["CJobTruckID"];
+            this.UGPickInfo.DataSource = this.dsCJobTruckPickInfo.Tables["CJobTruckPickInfo"].DefaultView;
+            this.UGPickInfo.DataBind();
+            this.UBSave.Enabled = IsCanSave;
+        }
+
+        private void UBSave_Click(object sender, System.EventArgs e)
+        {
+            if (!IsCanSave)
+                return;
+            this.UGPickInfo.UpdateData();
+            DataRow dr = this.dsCJobTruck.Tables["CJobTruck"].Rows[0];
+            dr["TruckerID"] = Helper.GetControlValue(this.UCTrucker);
+            dr["PickupStackID"] = Helper.GetControlValue(this.UCPickupStack);
+            dr["DeliveryStackID"] = Helper.GetControlValue(this.UCDeliveryStack);
+            dr["TruckFee"] = Helper.GetDBDecimal(this.UCDDTruckFee.Value);
+            dr["IsDriverBook"] = this.UCEIsDriverBook.Checked;
+            for (int i = 0; i < textColumns.Length; i++)
+                dr[textColumns[i]] = this.TextControls()[i].Text;
+            if (WSLayerC.SaveCJobTruck(ref this.dsCJobTruck))
+            {
+                this.DialogResult = DialogResult.OK;
+                this.Close();
+            }
+            else
+                Helper.MsgError("保存失败!");
         }
     }
 }

@@ -3,19 +3,12 @@ using System.ComponentModel;
 using DormeVan.WinMain;
 using System.Windows.Forms;
 using System.Data;
-using DormeVan.Services.WebServices.CE;
-using LHH.LHHWebService;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
-using DormeVan.GlobalDataset;
-using LHH.LHHWebService.Customs.Global;
 using LHHComLib;
-using DormeVan.WinCustoms.Ultils;
-using LHH.LHHWebService.Customs.Data.CJobData;
-using DormeVan.Global;
 
 namespace DormeVan.WinCustoms
 {

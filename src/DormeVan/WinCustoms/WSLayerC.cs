@@ -1,0 +1,280 @@
+using System;
+using System.Data;
+
+using DormeVan.Common.Data;
+using DormeVan.Server;
+using DormeVan.WinMain;
+
+namespace DormeVan.WinCustoms
+{
+	/// <summary>
+	/// 报关 Web 服务的客户端：调用服务端，出错时记录异常并继续抛出。
+	/// 查询结果装入强类型数据集；保存在传入的数据集上进行（新行取得主键，保存后 AcceptChanges）。
+	/// </summary>
+	public class WSLayerC
+	{
+		// 记录异常
+		private static void Report(Exception e)
+		{
+			WebServicesLayer.ReportException("Operator:" + frmMain.operatorID + e.ToString());
+		}
+
+		#region 作业
+		// 按条件查询作业（条件为 WHERE 子句）
+		public static DataSet GetCJobByCondition(string condition)
+		{
+			try
+			{
+				return new CJobData().ReadFrom(WebService.GetCJobByCondition(condition));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 取作业及其柜、费用、日志、联单号
+		public static DataSet GetCJobInfoByCJobID(string cjobID)
+		{
+			try
+			{
+				return new TypedDataSet("CJob", "CJobGoods", "CJobBalanceInfo", "CJobLog", "CJobJoinPage").ReadFrom(WebService.GetCJobInfoByCJobID(cjobID));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 新作业号
+		public static string NewCJobID(string branchID)
+		{
+			try
+			{
+				return WebService.NewCJobID(branchID);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 保存作业及其柜、费用、日志、联单号
+		public static bool SaveCJob(ref DataSet dsCJob, ref DataSet dsCJobGoods, ref DataSet dsCJobBalanceInfo, ref DataSet dsCJobLog, ref DataSet dsCJobJoinPage)
+		{
+			try
+			{
+				return WebService.SaveCJob(ref dsCJob, ref dsCJobGoods, ref dsCJobBalanceInfo, ref dsCJobLog, ref dsCJobJoinPage);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 只保存作业表
+		public static bool SaveCJob1(DataSet dsCJob)
+		{
+			try
+			{
+				return WebService.SaveCJob1(dsCJob);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+		#endregion
+
+		#region 派车、费用配置、费用
+		// 按条件查询派车（含提箱信息）
+		public static DataSet GetCJobTruckByCondition(string condition)
+		{
+			try
+			{
+				return new CJobTruckData().ReadFrom(WebService.GetCJobTruckByCondition(condition));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 新派车号
+		public static string NewCJobTruckID()
+		{
+			try
+			{
+				return WebService.NewCJobTruckID();
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 保存派车
+		public static bool SaveCJobTruck(ref DataSet dsCJobTruck)
+		{
+			try
+			{
+				return WebService.SaveCJobTruck(ref dsCJobTruck);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 按条件查询费用配置
+		public static DataSet GetCJobFeeConfigByCondition(string condition)
+		{
+			try
+			{
+				return new CJobFeeConfigData().ReadFrom(WebService.GetCJobFeeConfigByCondition(condition));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 保存费用配置
+		public static bool SaveCJobFeeConfig(ref DataSet dsCJobFeeConfig)
+		{
+			try
+			{
+				return WebService.SaveCJobFeeConfig(ref dsCJobFeeConfig);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 按条件查询费用
+		public static DataSet GetCJobBalanceByCondition(string condition)
+		{
+			try
+			{
+				return new CJobBalanceData().ReadFrom(WebService.GetCJobBalanceByCondition(condition));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 按条件查询费用（含作业信息）
+		public static DataSet GetVJobBalanceByCondition(string condition)
+		{
+			try
+			{
+				return new VJobBalanceData().ReadFrom(WebService.GetVJobBalanceByCondition(condition));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+		#endregion
+
+		#region 帐单
+		// 按作业条件汇总未出帐单的费用（按合作伙伴、收支、分公司）
+		public static DataSet GetVCCoagentAccountByCondition(string condition)
+		{
+			try
+			{
+				return new VCCoagentAccountData().ReadFrom(WebService.GetVCCoagentAccountByCondition(condition));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 新帐单号
+		public static string NewAccountID()
+		{
+			try
+			{
+				return WebService.NewAccountID();
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 新建帐单，并把 dsID 中的费用记入该帐单
+		public static bool AccountNew(ref DataSet dsAccount, DataSet dsID)
+		{
+			try
+			{
+				return WebService.AccountNew(ref dsAccount, dsID);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 修改帐单（作废时释放其费用）
+		public static bool AccountModify(ref DataSet dsAccount)
+		{
+			try
+			{
+				return WebService.AccountModify(ref dsAccount);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 批量生成帐单
+		public static bool SaveCAccountNewBatch(string condition, DataSet dsVCCoagentAccount, string accountDesc, string operatorID)
+		{
+			try
+			{
+				return WebService.SaveCAccountNewBatch(condition, dsVCCoagentAccount, accountDesc, operatorID);
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+
+		// 帐单的打印/导出数据（表 File）
+		public static DataSet GetFileAccount(string accountID)
+		{
+			try
+			{
+				return new FileAccountData().ReadFrom(WebService.GetFileAccount(accountID));
+			}
+			catch(Exception e)
+			{
+				Report(e);
+				throw;
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,142 @@
+// Stand-in for Infragistics.Win.Misc (label, buttons, group boxes) of the Infragistics NetAdvantage WinForms
+// suite, built on plain WinForms controls. Only the members the project calls; designer-only settings are stored.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+	/// <summary>Base of the Misc controls: a Control with an Appearance.</summary>
+	public class ControlBase : UltraControlBase
+	{
+		Appearance appearance;
+		public Appearance Appearance { get { return appearance ?? (appearance = Show(null)); } set { appearance = Show(value); } }
+		protected virtual Appearance Show(Appearance a) { a = Appearance.Attach(a, this); a.Changed += (s, e) => Invalidate(); Invalidate(); return a; }
+
+		protected TextFormatFlags TextFlags(bool wrap)
+		{
+			Appearance a = Appearance;
+			TextFormatFlags f = wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
+			if (a.TextHAlign == HAlign.Center) f |= TextFormatFlags.HorizontalCenter; else if (a.TextHAlign == HAlign.Right) f |= TextFormatFlags.Right;
+			if (a.TextVAlign == VAlign.Middle) f |= TextFormatFlags.VerticalCenter; else if (a.TextVAlign == VAlign.Bottom) f |= TextFormatFlags.Bottom;
+			return f;
+		}
+	}
+
+	/// <summary>Label: draws its text with the appearance's alignment.</summary>
+	public class UltraLabel : ControlBase
+	{
+		public UltraLabel() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer, true); TabStop = false; }
+		public bool WrapText { get; set; } = true;
+		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFlags(WrapText));
+		}
+	}
+
+	/// <summary>Base of the buttons: hosts a plain Button; a click sets the form's DialogResult (if any) and raises Click.</summary>
+	public class UltraButtonBase : ControlBase, IButtonControl
+	{
+		protected readonly Button button = new Button { Dock = DockStyle.Fill };
+		public UltraButtonBase()
+		{
+			SetStyle(ControlStyles.Selectable, false);
+			button.Click += (s, e) => PerformClick();
+			Controls.Add(button);
+		}
+		public UIElementButtonStyle ButtonStyle { get; set; }
+		public DialogResult DialogResult { get; set; }
+		public bool ShowFocusRect { get; set; }
+		public bool ShowOutline { get; set; }
+		public void NotifyDefault(bool value) { button.NotifyDefault(value); }
+		public void PerformClick()
+		{
+			Form f = FindForm();
+			if (DialogResult != DialogResult.None && f != null) f.DialogResult = DialogResult;
+			OnClick(EventArgs.Empty);
+		}
+		protected override Appearance Show(Appearance a) { a = base.Show(a); a.ApplyTo(button); a.Changed += (s, e) => ((Appearance)s).ApplyTo(button); return a; }
+		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); button.Text = Text; }
+		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
+	}
+
+	public class UltraButton : UltraButtonBase { }
+
+	/// <summary>Drop-down button: here a plain button (a click raises Click).</summary>
+	public class UltraDropDownButton : UltraButtonBase { }
+
+	/// <summary>Group box: a frame with the caption; children keep their own locations.</summary>
+	public class UltraGroupBox : ControlBase
+	{
+		public UltraGroupBox() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
+		public Appearance HeaderAppearance { get; set; }
+		public Appearance ContentAreaAppearance { get; set; }
+		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			int h = Font.Height / 2;
+			ControlPaint.DrawBorder3D(e.Graphics, new Rectangle(0, h, Width, Height - h), Border3DStyle.Etched);
+			if (string.IsNullOrEmpty(Text)) return;
+			Size s = TextRenderer.MeasureText(Text, Font);
+			Rectangle r = new Rectangle(6, 0, s.Width + 2, s.Height);
+			using (var b = new SolidBrush(BackColor)) e.Graphics.FillRectangle(b, r);
+			TextRenderer.DrawText(e.Graphics, Text, Font, r, ForeColor, TextFormatFlags.SingleLine);
+		}
+	}
+
+	/// <summary>Expandable group box: a caption bar that folds the panel away when clicked.</summary>
+	public class UltraExpandableGroupBox : ControlBase
+	{
+		bool expanded = true;
+		Size expandedSize;
+		public UltraExpandableGroupBox() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
+		int Header { get { return Font.Height + 6; } }
+		public event EventHandler ExpandedStateChanged;
+		public Appearance HeaderAppearance { get; set; }
+		public Appearance ContentAreaAppearance { get; set; }
+
+		public Size ExpandedSize { get { return expanded ? Size : expandedSize; } set { expandedSize = value; if (expanded) Size = value; } }
+
+		public bool Expanded
+		{
+			get { return expanded; }
+			set
+			{
+				if (expanded == value) return;
+				Size keep = ExpandedSize;
+				expanded = value;
+				foreach (Control c in Controls) c.Visible = value;
+				Height = value ? keep.Height : Header;
+				expandedSize = keep;
+				Invalidate();
+				ExpandedStateChanged?.Invoke(this, EventArgs.Empty);
+			}
+		}
+
+		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+		{
+			if (!expanded && (specified & BoundsSpecified.Height) != 0) { expandedSize = new Size(width, height); height = Header; }
+			base.SetBoundsCore(x, y, width, height, specified);
+		}
+
+		public override Rectangle DisplayRectangle { get { return new Rectangle(2, Header, Math.Max(0, Width - 4), Math.Max(0, Height - Header - 2)); } }
+		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+		protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); if (e.Y < Header) Expanded = !Expanded; }
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, Border3DStyle.Etched);
+			TextRenderer.DrawText(e.Graphics, (expanded ? "▼ " : "▶ ") + Text, Font, new Rectangle(4, 0, Width - 8, Header), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+		}
+	}
+
+	/// <summary>The content panel of an expandable group box (fills it below the caption).</summary>
+	public class UltraExpandableGroupBoxPanel : Panel
+	{
+		public UltraExpandableGroupBoxPanel() { Dock = DockStyle.Fill; }
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Configuration;
+using System.IO;
+using DormeVan.WinMain;
+using Xunit;
+
+// 各测试共用 frmMain 的静态变量（代码表、操作员），不能并行
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace DormeVan.Tests
+{
+	/// <summary>
+	/// 测试的启动：服务器指向测试目录下每次新建的数据库文件，以程序配置的操作员载入代码表（只做一次）
+	/// </summary>
+	public static class TestSetup
+	{
+		static bool started;
+
+		public static string ConfiguredOperatorID
+		{
+			get
+			{
+				string exe = Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "DormeVan.exe");
+				return ConfigurationManager.OpenExeConfiguration(exe).AppSettings.Settings["OperatorID"].Value;
+			}
+		}
+
+		public static void Start()
+		{
+			if (started) return;
+			string db = Path.Combine(Path.GetDirectoryName(typeof(TestSetup).Assembly.Location), "test.db3");
+			File.Delete(db);	//每次运行从演示数据开始
+			DormeVan.Server.WebService.DatabasePath = db;
+			frmMain.LoadMemoryDB(ConfiguredOperatorID);
+			started = true;
+		}
+	}
+}
