@@ -20,7 +20,7 @@ namespace DormeVan.Tests
 		{
 			get
 			{
-				string exe = Path.Combine(Path.GetDirectoryName(typeof(frmMain).Assembly.Location), "DormeVan.exe");
+				string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DormeVan.exe");
 				return ConfigurationManager.OpenExeConfiguration(exe).AppSettings.Settings["OperatorID"].Value;
 			}
 		}
@@ -28,7 +28,7 @@ namespace DormeVan.Tests
 		public static void Start()
 		{
 			if (started) return;
-			string db = Path.Combine(Path.GetDirectoryName(typeof(TestSetup).Assembly.Location), "test.db3");
+			string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test.db3");
 			File.Delete(db);	//每次运行从演示数据开始
 			DormeVan.Server.WebService.DatabasePath = db;
 			frmMain.LoadMemoryDB(ConfiguredOperatorID);

@@ -145,7 +145,7 @@ namespace DormeVan.WinCustoms
 			// 
 			this.UDDBPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.UDDBPrint.Enabled = false;
-			this.UDDBPrint.Location = new System.Drawing.Point(740, 4);
+			this.UDDBPrint.Location = new System.Drawing.Point(802, 4);
 			this.UDDBPrint.Name = "UDDBPrint";
 			this.UDDBPrint.Size = new System.Drawing.Size(75, 25);
 			this.UDDBPrint.Click += new System.EventHandler(this.UDDBPrint_Click);
@@ -153,14 +153,14 @@ namespace DormeVan.WinCustoms
 			// UBClose
 			// 
 			this.UBClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.UBClose.Location = new System.Drawing.Point(821, 4);
+			this.UBClose.Location = new System.Drawing.Point(883, 4);
 			this.UBClose.Name = "UBClose";
 			this.UBClose.Size = new System.Drawing.Size(75, 25);
 			// 
 			// UBSave
 			// 
 			this.UBSave.Enabled = false;
-			this.UBSave.Location = new System.Drawing.Point(659, 4);
+			this.UBSave.Location = new System.Drawing.Point(721, 4);
 			this.UBSave.Name = "UBSave";
 			this.UBSave.Size = new System.Drawing.Size(75, 25);
 			this.UBSave.Visible = false;
@@ -176,7 +176,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox1.Controls.Add(this.groupBox4);
 			this.groupBox1.Location = new System.Drawing.Point(4, 32);
 			this.groupBox1.Name = "groupBox1";
-			this.groupBox1.Size = new System.Drawing.Size(484, 104);
+			this.groupBox1.Size = new System.Drawing.Size(546, 104);
 			this.groupBox1.TabIndex = 0;
 			this.groupBox1.TabStop = false;
 			this.groupBox1.Text = "查询条件";
@@ -243,7 +243,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox4.Controls.Add(this.UDTEEndDate);
 			this.groupBox4.Location = new System.Drawing.Point(252, 14);
 			this.groupBox4.Name = "groupBox4";
-			this.groupBox4.Size = new System.Drawing.Size(224, 82);
+			this.groupBox4.Size = new System.Drawing.Size(286, 82);
 			this.groupBox4.TabIndex = 3;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "核算时间";
@@ -265,7 +265,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// ultraLabel11
 			// 
-			this.ultraLabel11.Location = new System.Drawing.Point(8, 50);
+			this.ultraLabel11.Location = new System.Drawing.Point(6, 50);
 			this.ultraLabel11.Name = "ultraLabel11";
 			this.ultraLabel11.Size = new System.Drawing.Size(16, 20);
 			this.ultraLabel11.TabIndex = 95;
@@ -274,14 +274,14 @@ namespace DormeVan.WinCustoms
 			// UDTEBeginDate
 			// 
 			this.UDTEBeginDate.Enabled = false;
-			this.UDTEBeginDate.Location = new System.Drawing.Point(26, 47);
+			this.UDTEBeginDate.Location = new System.Drawing.Point(22, 47);
 			this.UDTEBeginDate.Name = "UDTEBeginDate";
-			this.UDTEBeginDate.Size = new System.Drawing.Size(88, 21);
+			this.UDTEBeginDate.Size = new System.Drawing.Size(118, 21);
 			this.UDTEBeginDate.TabIndex = 1;
 			// 
 			// ultraLabel12
 			// 
-			this.ultraLabel12.Location = new System.Drawing.Point(118, 50);
+			this.ultraLabel12.Location = new System.Drawing.Point(142, 50);
 			this.ultraLabel12.Name = "ultraLabel12";
 			this.ultraLabel12.Size = new System.Drawing.Size(16, 20);
 			this.ultraLabel12.TabIndex = 96;
@@ -290,9 +290,9 @@ namespace DormeVan.WinCustoms
 			// UDTEEndDate
 			// 
 			this.UDTEEndDate.Enabled = false;
-			this.UDTEEndDate.Location = new System.Drawing.Point(136, 47);
+			this.UDTEEndDate.Location = new System.Drawing.Point(160, 47);
 			this.UDTEEndDate.Name = "UDTEEndDate";
-			this.UDTEEndDate.Size = new System.Drawing.Size(82, 21);
+			this.UDTEEndDate.Size = new System.Drawing.Size(118, 21);
 			this.UDTEEndDate.TabIndex = 2;
 			// 
 			// groupBox2
@@ -309,7 +309,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox2.Controls.Add(this.UTEAccountDesc);
 			this.groupBox2.Controls.Add(this.ultraLabel1);
 			this.groupBox2.Controls.Add(this.UTEMemo);
-			this.groupBox2.Location = new System.Drawing.Point(492, 32);
+			this.groupBox2.Location = new System.Drawing.Point(554, 32);
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.Size = new System.Drawing.Size(300, 104);
 			this.groupBox2.TabIndex = 1;
@@ -426,7 +426,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox3.Controls.Add(this.UBQuery);
 			this.groupBox3.Controls.Add(this.UBAccount);
 			this.groupBox3.Controls.Add(this.UBExport);
-			this.groupBox3.Location = new System.Drawing.Point(796, 32);
+			this.groupBox3.Location = new System.Drawing.Point(858, 32);
 			this.groupBox3.Name = "groupBox3";
 			this.groupBox3.Size = new System.Drawing.Size(100, 104);
 			this.groupBox3.TabIndex = 2;
@@ -470,7 +470,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox5.Controls.Add(this.UGVJobBalance);
 			this.groupBox5.Location = new System.Drawing.Point(4, 140);
 			this.groupBox5.Name = "groupBox5";
-			this.groupBox5.Size = new System.Drawing.Size(892, 442);
+			this.groupBox5.Size = new System.Drawing.Size(954, 442);
 			this.groupBox5.TabIndex = 3;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "勾选要入帐的费用";
@@ -493,6 +493,7 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn2.Header.Caption = "选中";
 			ultraGridColumn2.Header.VisiblePosition = 1;
 			ultraGridColumn2.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
+			ultraGridColumn2.Width = 50;
 			ultraGridColumn3.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 			ultraGridColumn3.Header.Caption = "作业号";
 			ultraGridColumn3.Header.VisiblePosition = 2;
@@ -516,6 +517,7 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn9.Header.Caption = "作业状态";
 			ultraGridColumn9.Header.VisiblePosition = 8;
 			ultraGridColumn10.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+			ultraGridColumn10.Format = "yyyy-MM-dd";
 			ultraGridColumn10.Header.Caption = "核算日期";
 			ultraGridColumn10.Header.VisiblePosition = 9;
 			ultraGridColumn11.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
@@ -554,7 +556,7 @@ namespace DormeVan.WinCustoms
 			this.UGVJobBalance.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
 			this.UGVJobBalance.Location = new System.Drawing.Point(6, 40);
 			this.UGVJobBalance.Name = "UGVJobBalance";
-			this.UGVJobBalance.Size = new System.Drawing.Size(880, 396);
+			this.UGVJobBalance.Size = new System.Drawing.Size(942, 396);
 			this.UGVJobBalance.TabIndex = 1;
 			this.UGVJobBalance.Text = "费用列表";
 			this.UGVJobBalance.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGBalance_InitializeLayout);
@@ -631,7 +633,7 @@ namespace DormeVan.WinCustoms
 			// frmAccountNew
 			// 
 			this.AutoScaleBaseSize = new System.Drawing.Size(6, 14);
-			this.ClientSize = new System.Drawing.Size(900, 586);
+			this.ClientSize = new System.Drawing.Size(962, 586);
 			this.Controls.Add(this.UGStatAccount);
 			this.Controls.Add(this.groupBox5);
 			this.Controls.Add(this.groupBox3);

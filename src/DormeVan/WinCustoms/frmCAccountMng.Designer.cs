@@ -27,6 +27,10 @@ namespace DormeVan.WinCustoms
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn14 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("FundAmount", 13);
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn15 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BranchBankID", 14);
 			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn16 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CheckNo", 15);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn17 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Memo", 16);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn18 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentShort", 17);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn19 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("CoagentNameCN", 18);
+			Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn20 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("BusiTypeID", 19);
 			Infragistics.Win.ValueListItem valueListItem1 = new Infragistics.Win.ValueListItem();
 			Infragistics.Win.ValueListItem valueListItem2 = new Infragistics.Win.ValueListItem();
 			Infragistics.Win.ValueListItem valueListItem3 = new Infragistics.Win.ValueListItem();
@@ -169,7 +173,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// UBQuery
 			// 
-			this.UBQuery.Location = new System.Drawing.Point(708, 40);
+			this.UBQuery.Location = new System.Drawing.Point(770, 40);
 			this.UBQuery.Name = "UBQuery";
 			this.UBQuery.Size = new System.Drawing.Size(84, 25);
 			this.UBQuery.TabIndex = 18;
@@ -178,7 +182,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// UBExport
 			// 
-			this.UBExport.Location = new System.Drawing.Point(708, 72);
+			this.UBExport.Location = new System.Drawing.Point(770, 72);
 			this.UBExport.Name = "UBExport";
 			this.UBExport.Size = new System.Drawing.Size(84, 25);
 			this.UBExport.TabIndex = 19;
@@ -187,7 +191,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// UBSet
 			// 
-			this.UBSet.Location = new System.Drawing.Point(708, 104);
+			this.UBSet.Location = new System.Drawing.Point(770, 104);
 			this.UBSet.Name = "UBSet";
 			this.UBSet.Size = new System.Drawing.Size(84, 25);
 			this.UBSet.TabIndex = 20;
@@ -202,7 +206,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox4.Controls.Add(this.groupBox6);
 			this.groupBox4.Location = new System.Drawing.Point(4, 32);
 			this.groupBox4.Name = "groupBox4";
-			this.groupBox4.Size = new System.Drawing.Size(692, 104);
+			this.groupBox4.Size = new System.Drawing.Size(754, 104);
 			this.groupBox4.TabIndex = 0;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "查询区";
@@ -270,7 +274,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox5.Controls.Add(this.UDTEEndDate);
 			this.groupBox5.Location = new System.Drawing.Point(196, 14);
 			this.groupBox5.Name = "groupBox5";
-			this.groupBox5.Size = new System.Drawing.Size(224, 84);
+			this.groupBox5.Size = new System.Drawing.Size(286, 84);
 			this.groupBox5.TabIndex = 2;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "制单时间";
@@ -292,7 +296,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// ultraLabel2
 			// 
-			this.ultraLabel2.Location = new System.Drawing.Point(8, 50);
+			this.ultraLabel2.Location = new System.Drawing.Point(6, 50);
 			this.ultraLabel2.Name = "ultraLabel2";
 			this.ultraLabel2.Size = new System.Drawing.Size(16, 20);
 			this.ultraLabel2.TabIndex = 95;
@@ -301,14 +305,14 @@ namespace DormeVan.WinCustoms
 			// UDTEBeginDate
 			// 
 			this.UDTEBeginDate.Enabled = false;
-			this.UDTEBeginDate.Location = new System.Drawing.Point(26, 47);
+			this.UDTEBeginDate.Location = new System.Drawing.Point(22, 47);
 			this.UDTEBeginDate.Name = "UDTEBeginDate";
-			this.UDTEBeginDate.Size = new System.Drawing.Size(88, 21);
+			this.UDTEBeginDate.Size = new System.Drawing.Size(118, 21);
 			this.UDTEBeginDate.TabIndex = 1;
 			// 
 			// ultraLabel3
 			// 
-			this.ultraLabel3.Location = new System.Drawing.Point(118, 50);
+			this.ultraLabel3.Location = new System.Drawing.Point(142, 50);
 			this.ultraLabel3.Name = "ultraLabel3";
 			this.ultraLabel3.Size = new System.Drawing.Size(16, 20);
 			this.ultraLabel3.TabIndex = 96;
@@ -317,9 +321,9 @@ namespace DormeVan.WinCustoms
 			// UDTEEndDate
 			// 
 			this.UDTEEndDate.Enabled = false;
-			this.UDTEEndDate.Location = new System.Drawing.Point(136, 47);
+			this.UDTEEndDate.Location = new System.Drawing.Point(160, 47);
 			this.UDTEEndDate.Name = "UDTEEndDate";
-			this.UDTEEndDate.Size = new System.Drawing.Size(82, 21);
+			this.UDTEEndDate.Size = new System.Drawing.Size(118, 21);
 			this.UDTEEndDate.TabIndex = 2;
 			// 
 			// groupBox6
@@ -330,7 +334,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox6.Controls.Add(this.UCCoagent);
 			this.groupBox6.Controls.Add(this.ultraLabel34);
 			this.groupBox6.Controls.Add(this.UTEAccountDesc);
-			this.groupBox6.Location = new System.Drawing.Point(424, 14);
+			this.groupBox6.Location = new System.Drawing.Point(486, 14);
 			this.groupBox6.Name = "groupBox6";
 			this.groupBox6.Size = new System.Drawing.Size(260, 84);
 			this.groupBox6.TabIndex = 3;
@@ -410,10 +414,12 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn8.Header.VisiblePosition = 7;
 			ultraGridColumn9.Header.Caption = "制单人";
 			ultraGridColumn9.Header.VisiblePosition = 8;
+			ultraGridColumn10.Format = "yyyy-MM-dd HH:mm";
 			ultraGridColumn10.Header.Caption = "制单时间";
 			ultraGridColumn10.Header.VisiblePosition = 9;
 			ultraGridColumn11.Header.Caption = "收款单号";
 			ultraGridColumn11.Header.VisiblePosition = 10;
+			ultraGridColumn12.Format = "yyyy-MM-dd";
 			ultraGridColumn12.Header.Caption = "收款日期";
 			ultraGridColumn12.Header.VisiblePosition = 11;
 			ultraGridColumn13.Header.Caption = "收款币种";
@@ -425,6 +431,11 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn15.Header.VisiblePosition = 14;
 			ultraGridColumn16.Header.Caption = "支票号";
 			ultraGridColumn16.Header.VisiblePosition = 15;
+			ultraGridColumn17.Header.Caption = "备注";
+			ultraGridColumn17.Header.VisiblePosition = 16;
+			ultraGridColumn18.Hidden = true;
+			ultraGridColumn19.Hidden = true;
+			ultraGridColumn20.Hidden = true;
 			ultraGridBand1.Columns.AddRange(new object[] {
 			ultraGridColumn1,
 			ultraGridColumn2,
@@ -441,7 +452,11 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn13,
 			ultraGridColumn14,
 			ultraGridColumn15,
-			ultraGridColumn16});
+			ultraGridColumn16,
+			ultraGridColumn17,
+			ultraGridColumn18,
+			ultraGridColumn19,
+			ultraGridColumn20});
 			this.UGVAccount.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
 			this.UGVAccount.Location = new System.Drawing.Point(4, 140);
 			this.UGVAccount.Name = "UGVAccount";

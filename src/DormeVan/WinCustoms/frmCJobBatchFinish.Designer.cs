@@ -217,7 +217,7 @@ namespace DormeVan.WinCustoms
 			// UBSave
 			// 
 			this.UBSave.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.UBSave.Location = new Point(608, 4);
+			this.UBSave.Location = new Point(674, 4);
 			this.UBSave.Name = "UBSave";
 			this.UBSave.Size = new Size(75, 25);
 			this.UBSave.TabIndex = 3;
@@ -228,7 +228,7 @@ namespace DormeVan.WinCustoms
 			// 
 			this.UBClose.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.UBClose.DialogResult = DialogResult.Cancel;
-			this.UBClose.Location = new Point(691, 4);
+			this.UBClose.Location = new Point(757, 4);
 			this.UBClose.Name = "UBClose";
 			this.UBClose.Size = new Size(75, 25);
 			this.UBClose.TabIndex = 4;
@@ -243,7 +243,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox4.Controls.Add(this.groupBox7);
 			this.groupBox4.Location = new Point(4, 32);
 			this.groupBox4.Name = "groupBox4";
-			this.groupBox4.Size = new Size(652, 156);
+			this.groupBox4.Size = new Size(718, 156);
 			this.groupBox4.TabIndex = 0;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "查询区";
@@ -257,7 +257,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox5.Controls.Add(this.UDTEEndDate);
 			this.groupBox5.Location = new Point(8, 16);
 			this.groupBox5.Name = "groupBox5";
-			this.groupBox5.Size = new Size(220, 64);
+			this.groupBox5.Size = new Size(286, 64);
 			this.groupBox5.TabIndex = 1;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "核算时间";
@@ -279,7 +279,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// ultraLabel2
 			// 
-			this.ultraLabel2.Location = new Point(8, 40);
+			this.ultraLabel2.Location = new Point(6, 40);
 			this.ultraLabel2.Name = "ultraLabel2";
 			this.ultraLabel2.Size = new Size(16, 20);
 			this.ultraLabel2.TabIndex = 95;
@@ -288,14 +288,14 @@ namespace DormeVan.WinCustoms
 			// UDTEBeginDate
 			// 
 			this.UDTEBeginDate.Enabled = false;
-			this.UDTEBeginDate.Location = new Point(26, 37);
+			this.UDTEBeginDate.Location = new Point(22, 37);
 			this.UDTEBeginDate.Name = "UDTEBeginDate";
-			this.UDTEBeginDate.Size = new Size(88, 21);
+			this.UDTEBeginDate.Size = new Size(118, 21);
 			this.UDTEBeginDate.TabIndex = 1;
 			// 
 			// ultraLabel3
 			// 
-			this.ultraLabel3.Location = new Point(116, 40);
+			this.ultraLabel3.Location = new Point(142, 40);
 			this.ultraLabel3.Name = "ultraLabel3";
 			this.ultraLabel3.Size = new Size(16, 20);
 			this.ultraLabel3.TabIndex = 96;
@@ -304,9 +304,9 @@ namespace DormeVan.WinCustoms
 			// UDTEEndDate
 			// 
 			this.UDTEEndDate.Enabled = false;
-			this.UDTEEndDate.Location = new Point(134, 37);
+			this.UDTEEndDate.Location = new Point(160, 37);
 			this.UDTEEndDate.Name = "UDTEEndDate";
-			this.UDTEEndDate.Size = new Size(80, 21);
+			this.UDTEEndDate.Size = new Size(118, 21);
 			this.UDTEEndDate.TabIndex = 2;
 			// 
 			// groupBox6
@@ -314,7 +314,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox6.Controls.Add(this.UOSNumberManner);
 			this.groupBox6.Controls.Add(this.ultraLabel34);
 			this.groupBox6.Controls.Add(this.UTENumber);
-			this.groupBox6.Location = new Point(236, 16);
+			this.groupBox6.Location = new Point(302, 16);
 			this.groupBox6.Name = "groupBox6";
 			this.groupBox6.Size = new Size(408, 64);
 			this.groupBox6.TabIndex = 2;
@@ -364,7 +364,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox2.Controls.Add(this.UCJobType);
 			this.groupBox2.Location = new Point(8, 84);
 			this.groupBox2.Name = "groupBox2";
-			this.groupBox2.Size = new Size(220, 64);
+			this.groupBox2.Size = new Size(286, 64);
 			this.groupBox2.TabIndex = 3;
 			this.groupBox2.TabStop = false;
 			// 
@@ -382,7 +382,7 @@ namespace DormeVan.WinCustoms
 			this.UCJobSite.DisplayMember = "";
 			this.UCJobSite.Location = new Point(60, 12);
 			this.UCJobSite.Name = "UCJobSite";
-			this.UCJobSite.Size = new Size(150, 21);
+			this.UCJobSite.Size = new Size(216, 21);
 			this.UCJobSite.TabIndex = 0;
 			this.UCJobSite.ValueMember = "ID";
 			// 
@@ -400,7 +400,7 @@ namespace DormeVan.WinCustoms
 			this.UCJobType.DisplayMember = "";
 			this.UCJobType.Location = new Point(60, 36);
 			this.UCJobType.Name = "UCJobType";
-			this.UCJobType.Size = new Size(150, 21);
+			this.UCJobType.Size = new Size(216, 21);
 			this.UCJobType.TabIndex = 1;
 			this.UCJobType.ValueMember = "ID";
 			// 
@@ -414,7 +414,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox7.Controls.Add(this.UCCoagent);
 			this.groupBox7.Controls.Add(this.ultraLabel32);
 			this.groupBox7.Controls.Add(this.UTECustomerCompany);
-			this.groupBox7.Location = new Point(236, 84);
+			this.groupBox7.Location = new Point(302, 84);
 			this.groupBox7.Name = "groupBox7";
 			this.groupBox7.Size = new Size(408, 64);
 			this.groupBox7.TabIndex = 4;
@@ -494,7 +494,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox3.Controls.Add(this.UBQuery);
 			this.groupBox3.Controls.Add(this.UBExport);
 			this.groupBox3.Controls.Add(this.UBSet);
-			this.groupBox3.Location = new Point(662, 32);
+			this.groupBox3.Location = new Point(728, 32);
 			this.groupBox3.Name = "groupBox3";
 			this.groupBox3.Size = new Size(104, 156);
 			this.groupBox3.TabIndex = 1;
@@ -537,7 +537,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox8.Controls.Add(this.UGList);
 			this.groupBox8.Location = new Point(4, 192);
 			this.groupBox8.Name = "groupBox8";
-			this.groupBox8.Size = new Size(762, 384);
+			this.groupBox8.Size = new Size(828, 384);
 			this.groupBox8.TabIndex = 2;
 			this.groupBox8.TabStop = false;
 			this.groupBox8.Text = "勾选要完成的作业";
@@ -549,6 +549,7 @@ namespace DormeVan.WinCustoms
 				| AnchorStyles.Right)));
 			ultraGridColumn1.Header.Caption = "选中";
 			ultraGridColumn1.Header.VisiblePosition = 0;
+			ultraGridColumn1.Width = 50;
 			ultraGridColumn1.Style = ColumnStyle.CheckBox;
 			ultraGridColumn2.CellActivation = Activation.NoEdit;
 			ultraGridColumn2.Header.Caption = "作业号";
@@ -556,21 +557,27 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn3.CellActivation = Activation.NoEdit;
 			ultraGridColumn3.Header.Caption = "状态";
 			ultraGridColumn3.Header.VisiblePosition = 2;
+			ultraGridColumn3.Width = 60;
 			ultraGridColumn4.CellActivation = Activation.NoEdit;
 			ultraGridColumn4.Header.Caption = "客户";
 			ultraGridColumn4.Header.VisiblePosition = 3;
+			ultraGridColumn4.Width = 70;
 			ultraGridColumn5.CellActivation = Activation.NoEdit;
 			ultraGridColumn5.Header.Caption = "经营单位";
 			ultraGridColumn5.Header.VisiblePosition = 4;
+			ultraGridColumn5.Width = 120;
 			ultraGridColumn6.CellActivation = Activation.NoEdit;
 			ultraGridColumn6.Header.Caption = "船公司";
 			ultraGridColumn6.Header.VisiblePosition = 5;
+			ultraGridColumn6.Width = 70;
 			ultraGridColumn7.CellActivation = Activation.NoEdit;
 			ultraGridColumn7.Header.Caption = "口岸";
 			ultraGridColumn7.Header.VisiblePosition = 6;
+			ultraGridColumn7.Width = 70;
 			ultraGridColumn8.CellActivation = Activation.NoEdit;
 			ultraGridColumn8.Header.Caption = "类别";
 			ultraGridColumn8.Header.VisiblePosition = 7;
+			ultraGridColumn8.Width = 70;
 			ultraGridColumn9.CellActivation = Activation.NoEdit;
 			ultraGridColumn9.Header.Caption = "核销单号";
 			ultraGridColumn9.Header.VisiblePosition = 8;
@@ -589,38 +596,48 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn14.CellActivation = Activation.NoEdit;
 			ultraGridColumn14.Header.Caption = "报关日期";
 			ultraGridColumn14.Header.VisiblePosition = 13;
+			ultraGridColumn14.Format = "yyyy-MM-dd";
 			ultraGridColumn15.CellActivation = Activation.NoEdit;
 			ultraGridColumn15.Header.Caption = "核算日期";
 			ultraGridColumn15.Header.VisiblePosition = 14;
+			ultraGridColumn15.Format = "yyyy-MM-dd";
 			ultraGridColumn16.CellActivation = Activation.NoEdit;
 			ultraGridColumn16.Header.Caption = "主理人";
 			ultraGridColumn16.Header.VisiblePosition = 15;
+			ultraGridColumn16.Width = 70;
 			ultraGridColumn17.CellActivation = Activation.NoEdit;
 			ultraGridColumn17.Header.Caption = "分公司";
 			ultraGridColumn17.Header.VisiblePosition = 16;
+			ultraGridColumn17.Width = 70;
 			ultraGridColumn18.CellActivation = Activation.NoEdit;
 			ultraGridColumn18.Header.Caption = "报关材料";
 			ultraGridColumn18.Header.VisiblePosition = 17;
+			ultraGridColumn18.Width = 64;
 			ultraGridColumn18.Style = ColumnStyle.CheckBox;
 			ultraGridColumn19.CellActivation = Activation.NoEdit;
 			ultraGridColumn19.Header.Caption = "核销单";
 			ultraGridColumn19.Header.VisiblePosition = 18;
+			ultraGridColumn19.Width = 64;
 			ultraGridColumn19.Style = ColumnStyle.CheckBox;
 			ultraGridColumn20.CellActivation = Activation.NoEdit;
 			ultraGridColumn20.Header.Caption = "放行联";
 			ultraGridColumn20.Header.VisiblePosition = 19;
+			ultraGridColumn20.Width = 64;
 			ultraGridColumn20.Style = ColumnStyle.CheckBox;
 			ultraGridColumn21.CellActivation = Activation.NoEdit;
 			ultraGridColumn21.Header.Caption = "核销联";
 			ultraGridColumn21.Header.VisiblePosition = 20;
+			ultraGridColumn21.Width = 64;
 			ultraGridColumn21.Style = ColumnStyle.CheckBox;
 			ultraGridColumn22.CellActivation = Activation.NoEdit;
 			ultraGridColumn22.Header.Caption = "退税联";
 			ultraGridColumn22.Header.VisiblePosition = 21;
+			ultraGridColumn22.Width = 64;
 			ultraGridColumn22.Style = ColumnStyle.CheckBox;
 			ultraGridColumn23.CellActivation = Activation.NoEdit;
 			ultraGridColumn23.Header.Caption = "转关材料";
 			ultraGridColumn23.Header.VisiblePosition = 22;
+			ultraGridColumn23.Width = 64;
 			ultraGridColumn23.Style = ColumnStyle.CheckBox;
 			ultraGridColumn24.Hidden = true;
 			ultraGridColumn25.Hidden = true;
@@ -737,7 +754,7 @@ namespace DormeVan.WinCustoms
 			this.UGList.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
 			this.UGList.Location = new Point(6, 40);
 			this.UGList.Name = "UGList";
-			this.UGList.Size = new Size(750, 338);
+			this.UGList.Size = new Size(816, 338);
 			this.UGList.TabIndex = 0;
 			this.UGList.Text = "作业列表";
 			this.UGList.InitializeLayout += new InitializeLayoutEventHandler(this.UGList_InitializeLayout);
@@ -759,7 +776,7 @@ namespace DormeVan.WinCustoms
 			// frmCJobBatchFinish
 			// 
 			this.AutoScaleBaseSize = new Size(6, 14);
-			this.ClientSize = new Size(772, 582);
+			this.ClientSize = new Size(838, 582);
 			this.Controls.Add(this.groupBox8);
 			this.Controls.Add(this.groupBox3);
 			this.Controls.Add(this.groupBox4);

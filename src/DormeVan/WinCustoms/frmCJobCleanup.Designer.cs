@@ -22,27 +22,27 @@ namespace DormeVan.WinCustoms
 			UltraGridBand ultraGridBand1 = new UltraGridBand("", -1);
 			UltraGridColumn ultraGridColumn1 = new UltraGridColumn("Checked", 0);
 			UltraGridColumn ultraGridColumn2 = new UltraGridColumn("CJobID", 1);
-			UltraGridColumn ultraGridColumn3 = new UltraGridColumn("CJobStatusID", 2);
-			UltraGridColumn ultraGridColumn4 = new UltraGridColumn("CustomerID", 3);
-			UltraGridColumn ultraGridColumn5 = new UltraGridColumn("CustomerCompany", 4);
-			UltraGridColumn ultraGridColumn6 = new UltraGridColumn("CarrierID", 5);
-			UltraGridColumn ultraGridColumn7 = new UltraGridColumn("CJobSiteID", 6);
-			UltraGridColumn ultraGridColumn8 = new UltraGridColumn("CJobTypeID", 7);
-			UltraGridColumn ultraGridColumn9 = new UltraGridColumn("CavNumber", 8);
-			UltraGridColumn ultraGridColumn10 = new UltraGridColumn("CustomBillNo", 9);
-			UltraGridColumn ultraGridColumn11 = new UltraGridColumn("ExternalNo", 10);
-			UltraGridColumn ultraGridColumn12 = new UltraGridColumn("ContainerInfo", 11);
-			UltraGridColumn ultraGridColumn13 = new UltraGridColumn("GoodsName", 12);
-			UltraGridColumn ultraGridColumn14 = new UltraGridColumn("CustomDate", 13);
-			UltraGridColumn ultraGridColumn15 = new UltraGridColumn("SettleFlagDate", 14);
-			UltraGridColumn ultraGridColumn16 = new UltraGridColumn("Principal", 15);
-			UltraGridColumn ultraGridColumn17 = new UltraGridColumn("BranchID", 16);
-			UltraGridColumn ultraGridColumn18 = new UltraGridColumn("IsRecvBGCCL", 17);
-			UltraGridColumn ultraGridColumn19 = new UltraGridColumn("IsRecvCav", 18);
-			UltraGridColumn ultraGridColumn20 = new UltraGridColumn("IsRecvFHL", 19);
-			UltraGridColumn ultraGridColumn21 = new UltraGridColumn("IsRecvHXL", 20);
-			UltraGridColumn ultraGridColumn22 = new UltraGridColumn("IsRecvTSL", 21);
-			UltraGridColumn ultraGridColumn23 = new UltraGridColumn("IsRecvZGGHCCL", 22);
+			UltraGridColumn ultraGridColumn3 = new UltraGridColumn("IsRecvBGCCL", 2);
+			UltraGridColumn ultraGridColumn4 = new UltraGridColumn("IsRecvCav", 3);
+			UltraGridColumn ultraGridColumn5 = new UltraGridColumn("IsRecvFHL", 4);
+			UltraGridColumn ultraGridColumn6 = new UltraGridColumn("IsRecvHXL", 5);
+			UltraGridColumn ultraGridColumn7 = new UltraGridColumn("IsRecvTSL", 6);
+			UltraGridColumn ultraGridColumn8 = new UltraGridColumn("IsRecvZGGHCCL", 7);
+			UltraGridColumn ultraGridColumn9 = new UltraGridColumn("CJobStatusID", 8);
+			UltraGridColumn ultraGridColumn10 = new UltraGridColumn("CustomerID", 9);
+			UltraGridColumn ultraGridColumn11 = new UltraGridColumn("CustomerCompany", 10);
+			UltraGridColumn ultraGridColumn12 = new UltraGridColumn("CarrierID", 11);
+			UltraGridColumn ultraGridColumn13 = new UltraGridColumn("CJobSiteID", 12);
+			UltraGridColumn ultraGridColumn14 = new UltraGridColumn("CJobTypeID", 13);
+			UltraGridColumn ultraGridColumn15 = new UltraGridColumn("CavNumber", 14);
+			UltraGridColumn ultraGridColumn16 = new UltraGridColumn("CustomBillNo", 15);
+			UltraGridColumn ultraGridColumn17 = new UltraGridColumn("ExternalNo", 16);
+			UltraGridColumn ultraGridColumn18 = new UltraGridColumn("ContainerInfo", 17);
+			UltraGridColumn ultraGridColumn19 = new UltraGridColumn("GoodsName", 18);
+			UltraGridColumn ultraGridColumn20 = new UltraGridColumn("CustomDate", 19);
+			UltraGridColumn ultraGridColumn21 = new UltraGridColumn("SettleFlagDate", 20);
+			UltraGridColumn ultraGridColumn22 = new UltraGridColumn("Principal", 21);
+			UltraGridColumn ultraGridColumn23 = new UltraGridColumn("BranchID", 22);
 			UltraGridColumn ultraGridColumn24 = new UltraGridColumn("AddonsJobAcount", 23);
 			UltraGridColumn ultraGridColumn25 = new UltraGridColumn("CarrierEmail", 24);
 			UltraGridColumn ultraGridColumn26 = new UltraGridColumn("CarrierFax", 25);
@@ -159,7 +159,7 @@ namespace DormeVan.WinCustoms
 			// UBSave
 			// 
 			this.UBSave.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
-			this.UBSave.Location = new Point(712, 4);
+			this.UBSave.Location = new Point(778, 4);
 			this.UBSave.Name = "UBSave";
 			this.UBSave.Size = new Size(75, 25);
 			this.UBSave.TabIndex = 3;
@@ -170,7 +170,7 @@ namespace DormeVan.WinCustoms
 			// 
 			this.UBClose.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.UBClose.DialogResult = DialogResult.Cancel;
-			this.UBClose.Location = new Point(795, 4);
+			this.UBClose.Location = new Point(861, 4);
 			this.UBClose.Name = "UBClose";
 			this.UBClose.Size = new Size(75, 25);
 			this.UBClose.TabIndex = 4;
@@ -186,7 +186,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox4.Controls.Add(this.groupBox7);
 			this.groupBox4.Location = new Point(4, 32);
 			this.groupBox4.Name = "groupBox4";
-			this.groupBox4.Size = new Size(756, 156);
+			this.groupBox4.Size = new Size(822, 156);
 			this.groupBox4.TabIndex = 0;
 			this.groupBox4.TabStop = false;
 			this.groupBox4.Text = "查询区";
@@ -230,7 +230,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox5.Controls.Add(this.UDTEEndDate);
 			this.groupBox5.Location = new Point(112, 16);
 			this.groupBox5.Name = "groupBox5";
-			this.groupBox5.Size = new Size(220, 64);
+			this.groupBox5.Size = new Size(286, 64);
 			this.groupBox5.TabIndex = 1;
 			this.groupBox5.TabStop = false;
 			this.groupBox5.Text = "核算时间";
@@ -252,7 +252,7 @@ namespace DormeVan.WinCustoms
 			// 
 			// ultraLabel2
 			// 
-			this.ultraLabel2.Location = new Point(8, 40);
+			this.ultraLabel2.Location = new Point(6, 40);
 			this.ultraLabel2.Name = "ultraLabel2";
 			this.ultraLabel2.Size = new Size(16, 20);
 			this.ultraLabel2.TabIndex = 95;
@@ -261,14 +261,14 @@ namespace DormeVan.WinCustoms
 			// UDTEBeginDate
 			// 
 			this.UDTEBeginDate.Enabled = false;
-			this.UDTEBeginDate.Location = new Point(26, 37);
+			this.UDTEBeginDate.Location = new Point(22, 37);
 			this.UDTEBeginDate.Name = "UDTEBeginDate";
-			this.UDTEBeginDate.Size = new Size(88, 21);
+			this.UDTEBeginDate.Size = new Size(118, 21);
 			this.UDTEBeginDate.TabIndex = 1;
 			// 
 			// ultraLabel3
 			// 
-			this.ultraLabel3.Location = new Point(116, 40);
+			this.ultraLabel3.Location = new Point(142, 40);
 			this.ultraLabel3.Name = "ultraLabel3";
 			this.ultraLabel3.Size = new Size(16, 20);
 			this.ultraLabel3.TabIndex = 96;
@@ -277,9 +277,9 @@ namespace DormeVan.WinCustoms
 			// UDTEEndDate
 			// 
 			this.UDTEEndDate.Enabled = false;
-			this.UDTEEndDate.Location = new Point(134, 37);
+			this.UDTEEndDate.Location = new Point(160, 37);
 			this.UDTEEndDate.Name = "UDTEEndDate";
-			this.UDTEEndDate.Size = new Size(80, 21);
+			this.UDTEEndDate.Size = new Size(118, 21);
 			this.UDTEEndDate.TabIndex = 2;
 			// 
 			// groupBox6
@@ -287,7 +287,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox6.Controls.Add(this.UOSNumberManner);
 			this.groupBox6.Controls.Add(this.ultraLabel34);
 			this.groupBox6.Controls.Add(this.UTENumber);
-			this.groupBox6.Location = new Point(340, 16);
+			this.groupBox6.Location = new Point(406, 16);
 			this.groupBox6.Name = "groupBox6";
 			this.groupBox6.Size = new Size(408, 64);
 			this.groupBox6.TabIndex = 2;
@@ -337,7 +337,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox2.Controls.Add(this.UCJobType);
 			this.groupBox2.Location = new Point(112, 84);
 			this.groupBox2.Name = "groupBox2";
-			this.groupBox2.Size = new Size(220, 64);
+			this.groupBox2.Size = new Size(286, 64);
 			this.groupBox2.TabIndex = 3;
 			this.groupBox2.TabStop = false;
 			// 
@@ -355,7 +355,7 @@ namespace DormeVan.WinCustoms
 			this.UCJobSite.DisplayMember = "";
 			this.UCJobSite.Location = new Point(60, 12);
 			this.UCJobSite.Name = "UCJobSite";
-			this.UCJobSite.Size = new Size(150, 21);
+			this.UCJobSite.Size = new Size(216, 21);
 			this.UCJobSite.TabIndex = 0;
 			this.UCJobSite.ValueMember = "ID";
 			// 
@@ -373,7 +373,7 @@ namespace DormeVan.WinCustoms
 			this.UCJobType.DisplayMember = "";
 			this.UCJobType.Location = new Point(60, 36);
 			this.UCJobType.Name = "UCJobType";
-			this.UCJobType.Size = new Size(150, 21);
+			this.UCJobType.Size = new Size(216, 21);
 			this.UCJobType.TabIndex = 1;
 			this.UCJobType.ValueMember = "ID";
 			// 
@@ -387,7 +387,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox7.Controls.Add(this.UCCoagent);
 			this.groupBox7.Controls.Add(this.ultraLabel32);
 			this.groupBox7.Controls.Add(this.UTECustomerCompany);
-			this.groupBox7.Location = new Point(340, 84);
+			this.groupBox7.Location = new Point(406, 84);
 			this.groupBox7.Name = "groupBox7";
 			this.groupBox7.Size = new Size(408, 64);
 			this.groupBox7.TabIndex = 4;
@@ -466,7 +466,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox3.Anchor = ((AnchorStyles)((AnchorStyles.Top | AnchorStyles.Right)));
 			this.groupBox3.Controls.Add(this.UBQuery);
 			this.groupBox3.Controls.Add(this.UBExport);
-			this.groupBox3.Location = new Point(766, 32);
+			this.groupBox3.Location = new Point(832, 32);
 			this.groupBox3.Name = "groupBox3";
 			this.groupBox3.Size = new Size(104, 156);
 			this.groupBox3.TabIndex = 1;
@@ -499,7 +499,7 @@ namespace DormeVan.WinCustoms
 			this.groupBox8.Controls.Add(this.UGList);
 			this.groupBox8.Location = new Point(4, 192);
 			this.groupBox8.Name = "groupBox8";
-			this.groupBox8.Size = new Size(866, 384);
+			this.groupBox8.Size = new Size(932, 384);
 			this.groupBox8.TabIndex = 2;
 			this.groupBox8.TabStop = false;
 			this.groupBox8.Text = "勾选已收到的单据后保存";
@@ -516,69 +516,85 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn2.CellActivation = Activation.NoEdit;
 			ultraGridColumn2.Header.Caption = "作业号";
 			ultraGridColumn2.Header.VisiblePosition = 1;
-			ultraGridColumn3.CellActivation = Activation.NoEdit;
-			ultraGridColumn3.Header.Caption = "状态";
+			ultraGridColumn3.Header.Caption = "报关材料";
 			ultraGridColumn3.Header.VisiblePosition = 2;
-			ultraGridColumn4.CellActivation = Activation.NoEdit;
-			ultraGridColumn4.Header.Caption = "客户";
+			ultraGridColumn3.Width = 64;
+			ultraGridColumn3.Style = ColumnStyle.CheckBox;
+			ultraGridColumn4.Header.Caption = "核销单";
 			ultraGridColumn4.Header.VisiblePosition = 3;
-			ultraGridColumn5.CellActivation = Activation.NoEdit;
-			ultraGridColumn5.Header.Caption = "经营单位";
+			ultraGridColumn4.Width = 64;
+			ultraGridColumn4.Style = ColumnStyle.CheckBox;
+			ultraGridColumn5.Header.Caption = "放行联";
 			ultraGridColumn5.Header.VisiblePosition = 4;
-			ultraGridColumn6.CellActivation = Activation.NoEdit;
-			ultraGridColumn6.Header.Caption = "船公司";
+			ultraGridColumn5.Width = 64;
+			ultraGridColumn5.Style = ColumnStyle.CheckBox;
+			ultraGridColumn6.Header.Caption = "核销联";
 			ultraGridColumn6.Header.VisiblePosition = 5;
-			ultraGridColumn7.CellActivation = Activation.NoEdit;
-			ultraGridColumn7.Header.Caption = "口岸";
+			ultraGridColumn6.Width = 64;
+			ultraGridColumn6.Style = ColumnStyle.CheckBox;
+			ultraGridColumn7.Header.Caption = "退税联";
 			ultraGridColumn7.Header.VisiblePosition = 6;
-			ultraGridColumn8.CellActivation = Activation.NoEdit;
-			ultraGridColumn8.Header.Caption = "类别";
+			ultraGridColumn7.Width = 64;
+			ultraGridColumn7.Style = ColumnStyle.CheckBox;
+			ultraGridColumn8.Header.Caption = "转关材料";
 			ultraGridColumn8.Header.VisiblePosition = 7;
+			ultraGridColumn8.Width = 64;
+			ultraGridColumn8.Style = ColumnStyle.CheckBox;
 			ultraGridColumn9.CellActivation = Activation.NoEdit;
-			ultraGridColumn9.Header.Caption = "核销单号";
+			ultraGridColumn9.Header.Caption = "状态";
 			ultraGridColumn9.Header.VisiblePosition = 8;
+			ultraGridColumn9.Width = 60;
 			ultraGridColumn10.CellActivation = Activation.NoEdit;
-			ultraGridColumn10.Header.Caption = "报关单号";
+			ultraGridColumn10.Header.Caption = "客户";
 			ultraGridColumn10.Header.VisiblePosition = 9;
+			ultraGridColumn10.Width = 70;
 			ultraGridColumn11.CellActivation = Activation.NoEdit;
-			ultraGridColumn11.Header.Caption = "外部编号";
+			ultraGridColumn11.Header.Caption = "经营单位";
 			ultraGridColumn11.Header.VisiblePosition = 10;
+			ultraGridColumn11.Width = 120;
 			ultraGridColumn12.CellActivation = Activation.NoEdit;
-			ultraGridColumn12.Header.Caption = "柜号";
+			ultraGridColumn12.Header.Caption = "船公司";
 			ultraGridColumn12.Header.VisiblePosition = 11;
+			ultraGridColumn12.Width = 70;
 			ultraGridColumn13.CellActivation = Activation.NoEdit;
-			ultraGridColumn13.Header.Caption = "货名";
+			ultraGridColumn13.Header.Caption = "口岸";
 			ultraGridColumn13.Header.VisiblePosition = 12;
+			ultraGridColumn13.Width = 70;
 			ultraGridColumn14.CellActivation = Activation.NoEdit;
-			ultraGridColumn14.Header.Caption = "报关日期";
+			ultraGridColumn14.Header.Caption = "类别";
 			ultraGridColumn14.Header.VisiblePosition = 13;
+			ultraGridColumn14.Width = 70;
 			ultraGridColumn15.CellActivation = Activation.NoEdit;
-			ultraGridColumn15.Header.Caption = "核算日期";
+			ultraGridColumn15.Header.Caption = "核销单号";
 			ultraGridColumn15.Header.VisiblePosition = 14;
 			ultraGridColumn16.CellActivation = Activation.NoEdit;
-			ultraGridColumn16.Header.Caption = "主理人";
+			ultraGridColumn16.Header.Caption = "报关单号";
 			ultraGridColumn16.Header.VisiblePosition = 15;
 			ultraGridColumn17.CellActivation = Activation.NoEdit;
-			ultraGridColumn17.Header.Caption = "分公司";
+			ultraGridColumn17.Header.Caption = "外部编号";
 			ultraGridColumn17.Header.VisiblePosition = 16;
-			ultraGridColumn18.Header.Caption = "报关材料";
+			ultraGridColumn18.CellActivation = Activation.NoEdit;
+			ultraGridColumn18.Header.Caption = "柜号";
 			ultraGridColumn18.Header.VisiblePosition = 17;
-			ultraGridColumn18.Style = ColumnStyle.CheckBox;
-			ultraGridColumn19.Header.Caption = "核销单";
+			ultraGridColumn19.CellActivation = Activation.NoEdit;
+			ultraGridColumn19.Header.Caption = "货名";
 			ultraGridColumn19.Header.VisiblePosition = 18;
-			ultraGridColumn19.Style = ColumnStyle.CheckBox;
-			ultraGridColumn20.Header.Caption = "放行联";
+			ultraGridColumn20.CellActivation = Activation.NoEdit;
+			ultraGridColumn20.Header.Caption = "报关日期";
 			ultraGridColumn20.Header.VisiblePosition = 19;
-			ultraGridColumn20.Style = ColumnStyle.CheckBox;
-			ultraGridColumn21.Header.Caption = "核销联";
+			ultraGridColumn20.Format = "yyyy-MM-dd";
+			ultraGridColumn21.CellActivation = Activation.NoEdit;
+			ultraGridColumn21.Header.Caption = "核算日期";
 			ultraGridColumn21.Header.VisiblePosition = 20;
-			ultraGridColumn21.Style = ColumnStyle.CheckBox;
-			ultraGridColumn22.Header.Caption = "退税联";
+			ultraGridColumn21.Format = "yyyy-MM-dd";
+			ultraGridColumn22.CellActivation = Activation.NoEdit;
+			ultraGridColumn22.Header.Caption = "主理人";
 			ultraGridColumn22.Header.VisiblePosition = 21;
-			ultraGridColumn22.Style = ColumnStyle.CheckBox;
-			ultraGridColumn23.Header.Caption = "转关材料";
+			ultraGridColumn22.Width = 70;
+			ultraGridColumn23.CellActivation = Activation.NoEdit;
+			ultraGridColumn23.Header.Caption = "分公司";
 			ultraGridColumn23.Header.VisiblePosition = 22;
-			ultraGridColumn23.Style = ColumnStyle.CheckBox;
+			ultraGridColumn23.Width = 70;
 			ultraGridColumn24.Hidden = true;
 			ultraGridColumn25.Hidden = true;
 			ultraGridColumn26.Hidden = true;
@@ -694,7 +710,7 @@ namespace DormeVan.WinCustoms
 			this.UGList.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
 			this.UGList.Location = new Point(6, 18);
 			this.UGList.Name = "UGList";
-			this.UGList.Size = new Size(854, 360);
+			this.UGList.Size = new Size(920, 360);
 			this.UGList.TabIndex = 0;
 			this.UGList.Text = "理单列表";
 			// 
@@ -705,7 +721,7 @@ namespace DormeVan.WinCustoms
 			// frmCJobCleanup
 			// 
 			this.AutoScaleBaseSize = new Size(6, 14);
-			this.ClientSize = new Size(876, 582);
+			this.ClientSize = new Size(942, 582);
 			this.Controls.Add(this.groupBox8);
 			this.Controls.Add(this.groupBox3);
 			this.Controls.Add(this.groupBox4);

@@ -260,6 +260,7 @@ namespace DormeVan.WinCustoms
                 DataSet tmpDS = WSLayerC.GetCJobTruckByCondition("WHERE CJobID='" + (pfrm.cjobID ?? "").Replace("'", "''") + "'");
 
                 //列出派车信息
+                dsCJobTruck = tmpDS;    //作废派车保存的是 dsCJobTruck
                 UGDispatch.DataSource = tmpDS.Tables["CJobTruck"].DefaultView;
                 UGDispatch.DataBind();
 

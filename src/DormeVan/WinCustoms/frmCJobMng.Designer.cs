@@ -634,9 +634,9 @@ namespace DormeVan.WinCustoms
 			// 
 			// UBCopyCJob
 			// 
-			this.UBCopyCJob.Location = new System.Drawing.Point(802, 70);
+			this.UBCopyCJob.Location = new System.Drawing.Point(802, 68);
 			this.UBCopyCJob.Name = "UBCopyCJob";
-			this.UBCopyCJob.Size = new System.Drawing.Size(120, 21);
+			this.UBCopyCJob.Size = new System.Drawing.Size(120, 24);
 			this.UBCopyCJob.TabIndex = 22;
 			this.UBCopyCJob.Text = "复制历史作业";
 			this.UBCopyCJob.Click += new System.EventHandler(this.UBCopyCJob_Click);

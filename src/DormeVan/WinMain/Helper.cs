@@ -404,10 +404,11 @@ namespace DormeVan.WinMain
 				if (attachment != null && attachment != "")
 					mail.Attachments.Add(new Attachment(attachment));
 				SmtpClient client = new SmtpClient();
-				if (client.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+				if (smtp != null && smtp.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
 				{
-					//相对路径的投递目录放在程序目录下
-					client.PickupDirectoryLocation = Path.Combine(frmMain.startupPath, client.PickupDirectoryLocation ?? "mail");
+					//投递到目录（相对路径在程序目录下）
+					client.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+					client.PickupDirectoryLocation = Path.Combine(frmMain.startupPath, smtp.SpecifiedPickupDirectory.PickupDirectoryLocation ?? "mail");
 					Directory.CreateDirectory(client.PickupDirectoryLocation);
 				}
 				client.Send(mail);

@@ -190,7 +190,7 @@ namespace DormeVan.WinMain
 		/// </summary>
 		public static void LoadMemoryDB(string operatorID)
 		{
-			startupPath = Path.GetDirectoryName(typeof(frmMain).Assembly.Location);
+			startupPath = AppDomain.CurrentDomain.BaseDirectory;
 			memoryDB = WebServicesLayer.GetMemoryDB();
 			secuObjData = WebServicesLayer.GetSecuObjData(operatorID);
 			omdb = new OMemoryDB();

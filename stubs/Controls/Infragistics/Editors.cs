@@ -10,15 +10,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-	public enum NumericType { Integer, Double, Decimal, Currency }
+	public enum NumericType { Integer, Decimal, Currency }
 
 	/// <summary>Arguments of UltraCombo.ItemNotInList (raised by the grid stand-in).</summary>
 	public class ValidationErrorEventArgs : EventArgs
 	{
-		public ValidationErrorEventArgs() { }
 		public ValidationErrorEventArgs(string invalidText) { InvalidText = invalidText; }
-		public string InvalidText { get; set; }
-		public bool RetainFocus { get; set; }
+		public string InvalidText { get; }
 	}
 	public delegate void ValidationErrorEventHandler(object sender, ValidationErrorEventArgs e);
 
@@ -29,9 +27,7 @@ namespace Infragistics.Win.UltraWinEditors
 		public void BeginInit() { }
 		public void EndInit() { }
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-		public new UIElementBorderStyle BorderStyle { get; set; }
 		public bool Nullable { get; set; }
-		public bool UseOsThemes { get; set; }
 		public Appearance Appearance { get { return appearance ?? (appearance = Appearance.Attach(null, this)); } set { appearance = Appearance.Attach(value, this); } }
 	}
 
@@ -50,10 +46,6 @@ namespace Infragistics.Win.UltraWinEditors
 		bool formatting;
 		public UltraNumericEditor() { TextAlign = HorizontalAlignment.Right; Text = "0"; last = 0m; }
 		public NumericType NumericType { get; set; } = NumericType.Integer;
-		public string MaskInput { get; set; }
-		public string FormatString { get; set; }
-		public object MinValue { get; set; }
-		public object MaxValue { get; set; }
 		public event EventHandler ValueChanged;
 
 		public object Value
@@ -75,7 +67,6 @@ namespace Infragistics.Win.UltraWinEditors
 		{
 			if (v == null) return Nullable ? "" : "0";
 			decimal d = (decimal)v;
-			if (!string.IsNullOrEmpty(FormatString)) return d.ToString(FormatString);
 			return NumericType == NumericType.Currency ? d.ToString("N2") : NumericType == NumericType.Integer ? d.ToString("0") : d.ToString("0.##########");
 		}
 
@@ -98,38 +89,63 @@ namespace Infragistics.Win.UltraWinEditors
 		protected override void OnLeave(EventArgs e) { formatting = true; try { Text = Format(Value); } finally { formatting = false; } base.OnLeave(e); }
 	}
 
-	/// <summary>Date editor: a DateTimePicker whose check box marks a value; Value is a DateTime or null,
-	/// assigning a date string parses it.</summary>
-	public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+	/// <summary>Date editor: a text box showing the date (blank = no value); typed text is taken on Enter/leaving,
+	/// Up/Down move a day. Value is a DateTime or null; assigning a date string parses it.
+	/// (A text box rather than Mono's DateTimePicker, whose calendar draws no days and which cannot show "no date".)</summary>
+	public class UltraDateTimeEditor : TextEditorControlBase
 	{
-		Appearance appearance;
-		bool readOnly;
-		public UltraDateTimeEditor() { Format = DateTimePickerFormat.Custom; CustomFormat = "yyyy-MM-dd"; ShowCheckBox = true; Checked = false; }
-		public void BeginInit() { }
-		public void EndInit() { }
-		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
-		public string FormatString { get { return CustomFormat; } set { CustomFormat = value; } }
-		public string MaskInput { get; set; }
-		public bool Nullable { get; set; } = true;
-		public Appearance Appearance { get { return appearance ?? (appearance = Appearance.Attach(null, this)); } set { appearance = Appearance.Attach(value, this); } }
-		public bool ReadOnly { get { return readOnly; } set { readOnly = value; base.Enabled = !value; } }
+		DateTime? value;
+		bool showing, dirty;
+		const string format = "yyyy-MM-dd";
+		public UltraDateTimeEditor() { Nullable = true; }
+		public event EventHandler ValueChanged;
 
-		public DateTime DateTime { get { return base.Value; } set { base.Value = Clamp(value); } }
+		public DateTime DateTime { get { return (Value as DateTime?) ?? DateTime.Today; } set { Value = value; } }
 
-		public new object Value
+		public object Value
 		{
-			get { return Checked ? (object)base.Value : null; }
+			get { Commit(); return value.HasValue ? (object)value.Value : null; }
 			set
 			{
 				DateTime d;
-				if (value is DateTime) d = (DateTime)value;
-				else if (value == null || value == DBNull.Value || !DateTime.TryParse(value.ToString(), out d)) { Checked = false; return; }
-				base.Value = Clamp(d);
-				Checked = true;
+				if (value is DateTime) Change((DateTime)value);
+				else Change(value == null || value == DBNull.Value || !DateTime.TryParse(value.ToString(), out d) ? (DateTime?)null : d);
 			}
 		}
 
-		DateTime Clamp(DateTime d) { return d < MinDate ? MinDate : d > MaxDate ? MaxDate : d; }
+		void Change(DateTime? v)
+		{
+			bool changed = v != value;
+			value = v;
+			ShowValue();
+			if (changed) ValueChanged?.Invoke(this, EventArgs.Empty);
+		}
+
+		void ShowValue() { showing = true; Text = value.HasValue ? value.Value.ToString(format) : ""; showing = false; dirty = false; }
+
+		void Commit()
+		{
+			if (!dirty) return;
+			DateTime d;
+			string s = Text.Trim();
+			if (s == "") Change(null);
+			else if (DateTime.TryParse(s, out d) || DateTime.TryParseExact(s, new[] { "yyyyMMdd", "yyMMdd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) Change(d);
+			else ShowValue();
+		}
+
+		protected override void OnTextChanged(EventArgs e) { if (!showing) dirty = true; base.OnTextChanged(e); }
+		protected override void OnLeave(EventArgs e) { Commit(); base.OnLeave(e); }
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Enter) Commit();
+			if ((e.KeyCode == Keys.Up || e.KeyCode == Keys.Down) && !ReadOnly)
+			{
+				Commit();
+				Change((value ?? DateTime.Today).AddDays(e.KeyCode == Keys.Up ? 1 : -1));
+				e.Handled = true;
+			}
+			base.OnKeyDown(e);
+		}
 	}
 
 	/// <summary>Check box editor.</summary>
@@ -139,8 +155,6 @@ namespace Infragistics.Win.UltraWinEditors
 		public void BeginInit() { }
 		public void EndInit() { }
 		public new Appearance Appearance { get { return appearance ?? (appearance = Appearance.Attach(null, this)); } set { appearance = Appearance.Attach(value, this); } }
-		public new UIElementButtonStyle FlatStyle { get; set; }
-		public bool UseOsThemes { get; set; }
 	}
 
 	/// <summary>Option set: one radio button per item (ValueListItem DataValue/DisplayText); Value is the checked item's DataValue.</summary>
@@ -150,8 +164,6 @@ namespace Infragistics.Win.UltraWinEditors
 		{
 			readonly UltraOptionSet owner;
 			internal ItemsCollection(UltraOptionSet owner) { this.owner = owner; }
-			public ValueListItem Add(object dataValue, string displayText) { var it = new ValueListItem(); it.DataValue = dataValue; it.DisplayText = displayText; Add(it); return it; }
-			public void AddRange(ValueListItem[] items) { foreach (var it in items) Add(it); }
 			protected override void InsertItem(int index, ValueListItem item) { base.InsertItem(index, item); owner.Rebuild(); }
 			protected override void RemoveItem(int index) { base.RemoveItem(index); owner.Rebuild(); }
 			protected override void ClearItems() { base.ClearItems(); owner.Rebuild(); }
@@ -161,10 +173,8 @@ namespace Infragistics.Win.UltraWinEditors
 		public UltraOptionSet() { Items = new ItemsCollection(this); SetStyle(ControlStyles.Selectable, false); }
 		public ItemsCollection Items { get; }
 		public Appearance ItemAppearance { get; set; }
-		public Appearance Appearance { get; set; }
 		public int ItemSpacingHorizontal { get; set; } = 4;
 		public int ItemSpacingVertical { get; set; } = 2;
-		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public event EventHandler ValueChanged;
 
 		public int CheckedIndex

@@ -14,10 +14,10 @@ namespace Infragistics.Win.Misc
 		public Appearance Appearance { get { return appearance ?? (appearance = Show(null)); } set { appearance = Show(value); } }
 		protected virtual Appearance Show(Appearance a) { a = Appearance.Attach(a, this); a.Changed += (s, e) => Invalidate(); Invalidate(); return a; }
 
-		protected TextFormatFlags TextFlags(bool wrap)
+		protected TextFormatFlags TextFlags()
 		{
 			Appearance a = Appearance;
-			TextFormatFlags f = wrap ? TextFormatFlags.WordBreak : TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis;
+			TextFormatFlags f = TextFormatFlags.WordBreak;
 			if (a.TextHAlign == HAlign.Center) f |= TextFormatFlags.HorizontalCenter; else if (a.TextHAlign == HAlign.Right) f |= TextFormatFlags.Right;
 			if (a.TextVAlign == VAlign.Middle) f |= TextFormatFlags.VerticalCenter; else if (a.TextVAlign == VAlign.Bottom) f |= TextFormatFlags.Bottom;
 			return f;
@@ -28,19 +28,31 @@ namespace Infragistics.Win.Misc
 	public class UltraLabel : ControlBase
 	{
 		public UltraLabel() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer, true); TabStop = false; }
-		public bool WrapText { get; set; } = true;
 		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
-			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFlags(WrapText));
+			TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, Enabled ? ForeColor : SystemColors.GrayText, TextFlags());
 		}
 	}
 
 	/// <summary>Base of the buttons: hosts a plain Button; a click sets the form's DialogResult (if any) and raises Click.</summary>
 	public class UltraButtonBase : ControlBase, IButtonControl
 	{
-		protected readonly Button button = new Button { Dock = DockStyle.Fill };
+		/// <summary>Button that draws its caption itself (Mono's Button drops text taller than its inner area).</summary>
+		protected class CaptionButton : Button
+		{
+			internal string Caption;
+			protected override void OnPaint(PaintEventArgs e)
+			{
+				base.OnPaint(e);
+				Rectangle r = ClientRectangle;
+				if (Image != null) { r.X += Image.Width + 4; r.Width -= Image.Width + 4; }
+				TextRenderer.DrawText(e.Graphics, Caption, Font, r, Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis);
+			}
+		}
+
+		protected readonly CaptionButton button = new CaptionButton { Dock = DockStyle.Fill };
 		public UltraButtonBase()
 		{
 			SetStyle(ControlStyles.Selectable, false);
@@ -49,8 +61,6 @@ namespace Infragistics.Win.Misc
 		}
 		public UIElementButtonStyle ButtonStyle { get; set; }
 		public DialogResult DialogResult { get; set; }
-		public bool ShowFocusRect { get; set; }
-		public bool ShowOutline { get; set; }
 		public void NotifyDefault(bool value) { button.NotifyDefault(value); }
 		public void PerformClick()
 		{
@@ -59,7 +69,7 @@ namespace Infragistics.Win.Misc
 			OnClick(EventArgs.Empty);
 		}
 		protected override Appearance Show(Appearance a) { a = base.Show(a); a.ApplyTo(button); a.Changed += (s, e) => ((Appearance)s).ApplyTo(button); return a; }
-		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); button.Text = Text; }
+		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); button.Caption = Text; button.Invalidate(); }
 		protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
 	}
 
@@ -72,8 +82,6 @@ namespace Infragistics.Win.Misc
 	public class UltraGroupBox : ControlBase
 	{
 		public UltraGroupBox() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
-		public Appearance HeaderAppearance { get; set; }
-		public Appearance ContentAreaAppearance { get; set; }
 		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 		protected override void OnPaint(PaintEventArgs e)
 		{
@@ -95,11 +103,6 @@ namespace Infragistics.Win.Misc
 		Size expandedSize;
 		public UltraExpandableGroupBox() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
 		int Header { get { return Font.Height + 6; } }
-		public event EventHandler ExpandedStateChanged;
-		public Appearance HeaderAppearance { get; set; }
-		public Appearance ContentAreaAppearance { get; set; }
-
-		public Size ExpandedSize { get { return expanded ? Size : expandedSize; } set { expandedSize = value; if (expanded) Size = value; } }
 
 		public bool Expanded
 		{
@@ -107,13 +110,12 @@ namespace Infragistics.Win.Misc
 			set
 			{
 				if (expanded == value) return;
-				Size keep = ExpandedSize;
+				Size keep = expanded ? Size : expandedSize;
 				expanded = value;
 				foreach (Control c in Controls) c.Visible = value;
 				Height = value ? keep.Height : Header;
 				expandedSize = keep;
 				Invalidate();
-				ExpandedStateChanged?.Invoke(this, EventArgs.Empty);
 			}
 		}
 

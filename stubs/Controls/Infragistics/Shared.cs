@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace Infragistics.Shared
 {
-	/// <summary>List of items reachable by index or key (tabs, tools, option sets).</summary>
+	/// <summary>List of items reachable by index or key (tabs, tools, option sets); the owner is told of each item added.</summary>
 	public class KeyedItems<T> : IEnumerable<T> where T : class
 	{
 		readonly List<T> list = new List<T>();
@@ -16,8 +16,6 @@ namespace Infragistics.Shared
 		public int Count { get { return list.Count; } }
 		public T this[int index] { get { return list[index]; } }
 		public T this[string k] { get { return list.Find(t => key(t) == k); } }
-		public bool Exists(string k) { return this[k] != null; }
-		public int IndexOf(T item) { return list.IndexOf(item); }
 		public T Add(T item) { list.Add(item); added(item); return item; }
 		public void AddRange(T[] items) { foreach (T t in items) Add(t); }
 		public IEnumerator<T> GetEnumerator() { return list.GetEnumerator(); }

@@ -11,23 +11,17 @@ using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-	public enum DockedPosition { Top, Bottom, Left, Right, Floating }
-	public enum ToolbarStyle { Default, Office2000, OfficeXP, Office2003, VisualStudio2005, Office2007 }
+	public enum DockedPosition { Top, Bottom, Left, Right }
 
 	/// <summary>Properties shared by all instances of a tool.</summary>
 	public class SharedProps
 	{
-		string caption, toolTip;
+		string caption;
 		int width;
-		bool enabled = true, visible = true;
 		readonly ToolBase tool;
 		internal SharedProps(ToolBase tool) { this.tool = tool; }
 		public string Caption { get { return caption; } set { caption = value; tool.Refresh(); } }
-		public string ToolTipText { get { return toolTip; } set { toolTip = value; tool.Refresh(); } }
 		public int Width { get { return width; } set { width = value; tool.Refresh(); } }
-		public bool Enabled { get { return enabled; } set { enabled = value; tool.Refresh(); } }
-		public bool Visible { get { return visible; } set { visible = value; tool.Refresh(); } }
-		public Appearance AppearancesSmall { get; set; }
 	}
 
 	public abstract class ToolBase
@@ -36,12 +30,8 @@ namespace Infragistics.Win.UltraWinToolbars
 		protected ToolBase(string key) { Key = key; SharedProps = new SharedProps(this); }
 		public string Key { get; }
 		public SharedProps SharedProps { get; }
-		public object Tag { get; set; }
 		internal abstract IEnumerable<ToolStripItem> Items { get; }
-		internal virtual void Refresh()
-		{
-			foreach (ToolStripItem i in Items) { i.Enabled = SharedProps.Enabled; i.Visible = SharedProps.Visible; i.ToolTipText = SharedProps.ToolTipText; }
-		}
+		internal abstract void Refresh();
 	}
 
 	public class ButtonTool : ToolBase
@@ -49,14 +39,13 @@ namespace Infragistics.Win.UltraWinToolbars
 		protected readonly ToolStripButton button = new ToolStripButton();
 		public ButtonTool(string key) : base(key) { button.Click += (s, e) => OnClick(); Refresh(); }
 		internal override IEnumerable<ToolStripItem> Items { get { yield return button; } }
-		internal override void Refresh() { base.Refresh(); if (button != null) button.Text = SharedProps.Caption ?? Key; }
+		internal override void Refresh() { if (button != null) button.Text = SharedProps.Caption ?? Key; }
 		internal virtual void OnClick() { manager?.OnToolClick(this); }
 	}
 
 	/// <summary>Toggle button; in an option set only one is checked (SelectedTool).</summary>
 	public class StateButtonTool : ButtonTool
 	{
-		public StateButtonTool(string key) : base(key) { }
 		public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
 		public string OptionSetKey { get; set; }
 		OptionSet Set { get { return manager == null || OptionSetKey == null ? null : manager.OptionSets[OptionSetKey]; } }
@@ -98,15 +87,12 @@ namespace Infragistics.Win.UltraWinToolbars
 		readonly ToolStripComboBox combo = new ToolStripComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
 		readonly List<ValueListItem> items = new List<ValueListItem>();
 		ValueList valueList;
-		public ComboBoxTool(string key) : base(key) { Refresh(); combo.SelectedIndexChanged += (s, e) => ToolValueChanged?.Invoke(this, EventArgs.Empty); }
-		public event EventHandler ToolValueChanged;
+		public ComboBoxTool(string key) : base(key) { Refresh(); }
 		internal override IEnumerable<ToolStripItem> Items { get { yield return label; yield return combo; } }
 		internal override void Refresh()
 		{
-			base.Refresh();
-			if (label == null) return;
 			label.Text = SharedProps.Caption;
-			label.Visible = SharedProps.Visible && !string.IsNullOrEmpty(SharedProps.Caption);
+			label.Visible = !string.IsNullOrEmpty(SharedProps.Caption);
 			if (SharedProps.Width > 0) combo.Width = SharedProps.Width;
 		}
 
@@ -128,14 +114,11 @@ namespace Infragistics.Win.UltraWinToolbars
 			get { return combo.SelectedIndex < 0 ? null : items[combo.SelectedIndex].DataValue; }
 			set { combo.SelectedIndex = items.FindIndex(it => Equals(it.DataValue, value) || (value != null && Convert.ToString(it.DataValue) == value.ToString())); }
 		}
-
-		public string Text { get { return combo.Text; } }
 	}
 
 	public class OptionSet
 	{
 		internal StateButtonTool selected;
-		internal UltraToolbarsManager manager;
 		public OptionSet(string key) { Key = key; }
 		public string Key { get; }
 		public bool AllowAllUp { get; set; } = true;
@@ -162,7 +145,7 @@ namespace Infragistics.Win.UltraWinToolbars
 		public UltraToolbarsManager()
 		{
 			Tools = new KeyedItems<ToolBase>(t => t.Key, t => { t.manager = this; foreach (ToolStripItem i in t.Items) strip.Items.Add(i); t.Refresh(); if (strip.Parent != null) strip.Parent.Height = 0; });
-			OptionSets = new KeyedItems<OptionSet>(o => o.Key, o => o.manager = this);
+			OptionSets = new KeyedItems<OptionSet>(o => o.Key, o => { });
 		}
 		public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
 
@@ -170,9 +153,6 @@ namespace Infragistics.Win.UltraWinToolbars
 		public KeyedItems<OptionSet> OptionSets { get; }
 		public SettingsBase MenuSettings { get; } = new SettingsBase();
 		public SettingsBase ToolbarSettings { get; } = new SettingsBase();
-		public ToolbarStyle Style { get; set; }
-		public int DesignerFlags { get; set; }
-		public int ShowFullMenusDelay { get; set; }
 		public event ToolClickEventHandler ToolClick;
 		public void BeginInit() { }
 		public void EndInit() { }

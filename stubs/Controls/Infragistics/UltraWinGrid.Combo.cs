@@ -9,8 +9,6 @@ using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-	public enum UltraComboStyle { DropDown, DropDownList }
-
 	/// <summary>Base of the drop-downs: which column is the value and which is shown.</summary>
 	public class UltraDropDownBase : UltraGridBase
 	{
@@ -70,9 +68,6 @@ namespace Infragistics.Win.UltraWinGrid
 
 		public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
 		public CharacterCasing CharacterCasing { get; set; }
-		public UltraComboStyle DropDownStyle { get; set; }
-		public bool AutoEdit { get; set; } = true;
-		public int DropDownWidth { get { return box.DropDownWidth; } set { if (value > 0) box.DropDownWidth = value; } }
 		public bool ReadOnly { get { return readOnly; } set { readOnly = value; box.Enabled = !value; } }
 
 		/// <summary>The selected row's ValueMember value; setting selects the row with that value (none: the value is kept and shown as text).</summary>

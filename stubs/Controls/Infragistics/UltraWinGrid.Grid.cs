@@ -170,7 +170,6 @@ namespace Infragistics.Win.UltraWinGrid
 			dgv.CellValueChanged += Dgv_CellValueChanged;
 			dgv.CurrentCellChanged += (s, e) => { if (!binding) Activated(dgv.CurrentRow == null ? null : RowAt(dgv.CurrentRow.Index)); };
 			dgv.CellClick += Dgv_CellClick;
-			dgv.CellDoubleClick += (s, e) => { var r = RowAt(e.RowIndex); if (r != null) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(r)); };
 			dgv.KeyDown += Dgv_KeyDown;
 			dgv.Leave += (s, e) => UpdateData();
 			dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is UltraGridColumn c) c.SetWidth(e.Column.Width); };
@@ -192,7 +191,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public event RowEventHandler AfterRowUpdate;
 		public event EventHandler AfterRowActivate;
 		public event SummaryValueChangedEventHandler SummaryValueChanged;
-		public event DoubleClickRowEventHandler DoubleClickRow;
 
 		/// <summary>Raises an event unless the same event is already being handled (as the suite does).</summary>
 		void Raise(string name, Action raise)
@@ -262,7 +260,8 @@ namespace Infragistics.Win.UltraWinGrid
 			RecalcSummaries();
 		}
 
-		/// <summary>Adds a row: BeforeRowInsert (cancelable), DefaultCellValue of the columns, AfterRowInsert, then the row is committed and activated.</summary>
+		/// <summary>Adds a row: BeforeRowInsert (cancelable), DefaultCellValue of the columns, AfterRowInsert (cells can be set),
+		/// then the row is added to the table and activated. The row is built with NewRow, not DataView.AddNew (Mono's DataGridView shows an AddNew row twice).</summary>
 		internal UltraGridRow AddNewRow(UltraGridBand band)
 		{
 			if (View == null) return null;
@@ -270,14 +269,15 @@ namespace Infragistics.Win.UltraWinGrid
 			var before = new BeforeRowInsertEventArgs(Band0, null);
 			Raise("BeforeRowInsert", () => BeforeRowInsert?.Invoke(this, before));
 			if (before.Cancel) return null;
-			DataRowView drv = View.AddNew();
-			var row = GetRow(drv.Row);
+			DataRow dr = View.Table.NewRow();
+			var row = GetRow(dr);
 			foreach (var c in Band0.Columns)
 				if (c.DefaultCellValue != null)
-					try { drv[c.Key] = c.DefaultCellValue; }
+					try { dr[c.Key] = c.DefaultCellValue; }
 					catch (Exception ex) when (ex is ArgumentException || ex is FormatException || ex is InvalidCastException) { }
 			Raise("AfterRowInsert", () => AfterRowInsert?.Invoke(this, new RowEventArgs(row)));
-			drv.EndEdit();
+			try { View.Table.Rows.Add(dr); }
+			catch (DataException ex) { MessageBox.Show(FindForm(), ex.Message, "数据错误", MessageBoxButtons.OK, MessageBoxIcon.Warning); return null; }
 			dirty.Add(row);
 			Raise("InitializeRow", () => OnInitializeRow(row, false));
 			if (row.Index >= 0) ActiveRow = row;
@@ -307,7 +307,7 @@ namespace Infragistics.Win.UltraWinGrid
 			if (dgv.CurrentRow != null) Activated(RowAt(dgv.CurrentRow.Index));
 		}
 
-		protected override void OnListChanged(ListChangedEventArgs e) { RecalcSummaries(); }
+		protected override void OnListChanged(ListChangedEventArgs e) { if (editRow < 0) RecalcSummaries(); }
 
 		internal override void OnLayoutChanged(UltraGridColumn column)
 		{
@@ -315,7 +315,7 @@ namespace Infragistics.Win.UltraWinGrid
 			if (binding || View == null) return;
 			DataGridViewColumn d = column == null ? null : dgv.Columns[column.Key];
 			if (d == null || d.GetType() != ColumnType(column)) BuildColumns();
-			else { Apply(column, d); ApplyDisplayOrder(); }
+			else { Apply(column, d); if (!InDisplayOrder()) BuildColumns(); }
 			if (column != null && (column.SortIndicator == SortIndicator.Ascending || column.SortIndicator == SortIndicator.Descending)) ApplySort();
 		}
 
@@ -325,7 +325,7 @@ namespace Infragistics.Win.UltraWinGrid
 			dgv.Columns.Clear();
 			UltraGridBand band = Band0;
 			if (band == null) return;
-			foreach (var c in band.Columns)
+			foreach (var c in band.OrderedColumns())
 			{
 				Type t = ColumnType(c);
 				var d = t == typeof(DataGridViewComboBoxColumn)
@@ -338,7 +338,6 @@ namespace Infragistics.Win.UltraWinGrid
 				Apply(c, d);
 				dgv.Columns.Add(d);
 			}
-			ApplyDisplayOrder();
 			dgv.ColumnHeadersVisible = band.ColHeadersVisible;
 		}
 
@@ -372,15 +371,18 @@ namespace Infragistics.Win.UltraWinGrid
 			finally { syncing = false; }
 		}
 
-		void ApplyDisplayOrder()
+		/// <summary>True when the DataGridView shows the columns in VisiblePosition order (else BuildColumns re-adds them in order:
+		/// columns are added in display order rather than moved by DisplayIndex, which Mono's DataGridView misplaces).</summary>
+		bool InDisplayOrder()
 		{
-			syncing = true;
-			try
+			int last = -1;
+			foreach (var c in Band0.OrderedColumns())
 			{
-				int i = 0;
-				foreach (var c in Band0.OrderedColumns()) { var d = dgv.Columns[c.Key]; if (d != null) d.DisplayIndex = i++; }
+				var d = dgv.Columns[c.Key];
+				if (d == null || d.DisplayIndex < last) return false;
+				last = d.DisplayIndex;
 			}
-			finally { syncing = false; }
+			return true;
 		}
 
 		/// <summary>Sorts the data by the first column whose SortIndicator is Ascending or Descending.</summary>
@@ -401,7 +403,7 @@ namespace Infragistics.Win.UltraWinGrid
 		void UpdateChrome()
 		{
 			caption.Text = Text;
-			caption.Visible = !string.IsNullOrEmpty(Text) && DisplayLayout.CaptionVisible != DefaultableBoolean.False;
+			caption.Visible = !string.IsNullOrEmpty(Text);
 			addButton.Visible = DisplayLayout.AllowUpdate && DisplayLayout.AllowAddNew;
 			deleteButton.Visible = CanDelete;
 			footer.Visible = addButton.Visible || deleteButton.Visible || (Band0 != null && Band0.Summaries.Count > 0);
@@ -455,7 +457,7 @@ namespace Infragistics.Win.UltraWinGrid
 			UltraGridCell cell = row.GetCell(col);
 			var before = new BeforeCellUpdateEventArgs(cell, cell.Value);
 			Raise("BeforeCellUpdate", () => BeforeCellUpdate?.Invoke(this, before));
-			if (before.Cancel) { Write(row, col.Key, editOld); return; }
+			if (before.Cancel) { Write(row, col.Key, editOld); RecalcSummaries(); return; }
 			editOld = cell.Value;
 			AfterEdit(cell);
 		}
@@ -560,12 +562,12 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			UltraGridRow row = RowAt(e.RowIndex);
 			if (row == null) return;
-			Paint(row.AppearanceIfSet, e.CellStyle);
+			Colour(row.AppearanceIfSet, e.CellStyle);
 			var col = e.ColumnIndex < 0 ? null : dgv.Columns[e.ColumnIndex].Tag as UltraGridColumn;
-			if (col != null) Paint(row.CellIfCreated(col.Key)?.AppearanceIfSet, e.CellStyle);
+			if (col != null) Colour(row.CellIfCreated(col.Key)?.AppearanceIfSet, e.CellStyle);
 		}
 
-		static void Paint(Appearance a, DataGridViewCellStyle style)
+		static void Colour(Appearance a, DataGridViewCellStyle style)
 		{
 			if (a == null) return;
 			if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;

@@ -16,16 +16,13 @@ namespace Infragistics.Win.UltraWinGrid
 	public enum SortIndicator { Default, None, Ascending, Descending, Disabled }
 	public enum SummaryType { Average, Count, Formula, Maximum, Minimum, Sum, Custom }
 	public enum SummaryPosition { Left, Right, Center, UseSummaryPositionColumn }
-	public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, Like, NotLike, StartsWith, Contains }
+	public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, StartsWith, Contains }
 	public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, DropDownValidate, Button, Date, DateTime, Double, Integer, Currency }
 	public enum AllowAddNew { Default, Yes, No, TemplateOnBottom, TemplateOnTop, TemplateOnTopWithTabRepeat, FixedAddRowOnTop, FixedAddRowOnBottom }
 	public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
 	public enum AllowColSizing { Default, None, Synchronized, Free }
 	public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
-	public enum CellClickAction { Default, Edit, RowSelect, CellSelect, EditAndSelectText }
-	public enum SelectType { Default, None, Single, Extended, SingleAutoDrag, ExtendedAutoDrag }
 	public enum ScrollStyle { Default, Deferred, Immediate }
-	public enum ViewStyle { SingleBand, MultiBand }
 	public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
 	#endregion
 
@@ -46,14 +43,10 @@ namespace Infragistics.Win.UltraWinGrid
 		public CellEventArgs(UltraGridCell cell) { Cell = cell; }
 		public UltraGridCell Cell { get; }
 	}
-	public class CancelableCellEventArgs : CancelEventArgs
+	public class BeforeCellUpdateEventArgs : CancelEventArgs
 	{
-		public CancelableCellEventArgs(UltraGridCell cell) { Cell = cell; }
+		public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) { Cell = cell; NewValue = newValue; }
 		public UltraGridCell Cell { get; }
-	}
-	public class BeforeCellUpdateEventArgs : CancelableCellEventArgs
-	{
-		public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) : base(cell) { NewValue = newValue; }
 		public object NewValue { get; }
 	}
 	public class RowEventArgs : EventArgs
@@ -83,11 +76,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public SummaryValueChangedEventArgs(SummaryValue summaryValue) { SummaryValue = summaryValue; }
 		public SummaryValue SummaryValue { get; }
 	}
-	public class DoubleClickRowEventArgs : EventArgs
-	{
-		public DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
-		public UltraGridRow Row { get; }
-	}
 
 	public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
 	public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
@@ -98,7 +86,6 @@ namespace Infragistics.Win.UltraWinGrid
 	public delegate void BeforeRowInsertEventHandler(object sender, BeforeRowInsertEventArgs e);
 	public delegate void BeforeRowsDeletedEventHandler(object sender, BeforeRowsDeletedEventArgs e);
 	public delegate void SummaryValueChangedEventHandler(object sender, SummaryValueChangedEventArgs e);
-	public delegate void DoubleClickRowEventHandler(object sender, DoubleClickRowEventArgs e);
 	#endregion
 
 	#region layout
@@ -112,35 +99,26 @@ namespace Infragistics.Win.UltraWinGrid
 		public DefaultableBoolean AllowDelete { get { return allowDelete; } set { allowDelete = value; Layout?.Changed(); } }
 		public DefaultableBoolean AllowUpdate { get { return allowUpdate; } set { allowUpdate = value; Layout?.Changed(); } }
 		public DefaultableBoolean AllowGroupBy { get; set; }
-		public DefaultableBoolean RowSelectors { get; set; }
 		public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
 		public AllowColMoving AllowColMoving { get; set; }
 		public AllowColSizing AllowColSizing { get; set; }
 		public HeaderClickAction HeaderClickAction { get; set; }
-		public CellClickAction CellClickAction { get; set; }
-		public SelectType SelectTypeRow { get; set; }
-		public SelectType SelectTypeCell { get; set; }
 		public Appearance FixedCellAppearance { get; set; }
 		public Appearance FixedHeaderAppearance { get; set; }
 		public Appearance RowAlternateAppearance { get; set; }
 		public Appearance SummaryValueAppearance { get; set; }
-		public Appearance HeaderAppearance { get; set; }
-		public Appearance RowAppearance { get; set; }
-		public Appearance CellAppearance { get; set; }
 		public Color FixedCellSeparatorColor { get; set; }
 	}
 
 	public class GroupByBox
 	{
 		public string Prompt { get; set; }
-		public bool Hidden { get; set; }
 	}
 
 	/// <summary>The layout of a grid or combo: bands (band 0 is shown), value lists, override.</summary>
 	public class UltraGridLayout
 	{
 		internal UltraGridBase Grid;
-		DefaultableBoolean captionVisible;
 		public UltraGridLayout()
 		{
 			Bands = new BandsCollection(this);
@@ -152,11 +130,8 @@ namespace Infragistics.Win.UltraWinGrid
 		public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
 		public UltraGridOverride Override { get; }
 		public GroupByBox GroupByBox { get; } = new GroupByBox();
-		public DefaultableBoolean CaptionVisible { get { return captionVisible; } set { captionVisible = value; Changed(); } }
-		public Appearance Appearance { get; set; }
 		public ScrollStyle ScrollStyle { get; set; }
 		public bool UseFixedHeaders { get; set; }
-		public ViewStyle ViewStyle { get; set; }
 		public ViewStyleBand ViewStyleBand { get; set; }
 
 		internal bool AllowAddNew { get { return Override.AllowAddNew != UltraWinGrid.AllowAddNew.Default && Override.AllowAddNew != UltraWinGrid.AllowAddNew.No; } }
@@ -190,13 +165,11 @@ namespace Infragistics.Win.UltraWinGrid
 		bool colHeadersVisible = true;
 		public string Key { get; set; }
 		public UltraGridLayout Layout { get; internal set; }
-		public int Index { get { return Layout == null ? -1 : Layout.Bands.IndexOf(this); } }
 		public ColumnsCollection Columns { get; }
 		public SummarySettingsCollection Summaries { get; }
 		public ColumnFiltersCollection ColumnFilters { get; }
 		public bool ColHeadersVisible { get { return colHeadersVisible; } set { colHeadersVisible = value; Layout?.Changed(); } }
 		public string SummaryFooterCaption { get; set; }
-		public bool Hidden { get; set; }
 
 		/// <summary>Adds a row to the bound data (BeforeRowInsert, DefaultCellValue, AfterRowInsert); null when cancelled.</summary>
 		public UltraGridRow AddNew() { return (Layout?.Grid as UltraGrid)?.AddNewRow(this); }
@@ -236,9 +209,25 @@ namespace Infragistics.Win.UltraWinGrid
 		string caption;
 		int visiblePosition = -1;
 		public string Caption { get { return caption ?? Column.Key; } set { caption = value; Column.Changed(); } }
-		public int VisiblePosition { get { return visiblePosition; } set { visiblePosition = value; Column.Changed(); } }
+		/// <summary>Display position; once the column is in a band, setting it moves the column there and renumbers the others.</summary>
+		public int VisiblePosition
+		{
+			get { return visiblePosition; }
+			set
+			{
+				visiblePosition = value;
+				UltraGridBand band = Column.Band;
+				if (band != null)
+				{
+					var order = band.OrderedColumns();
+					order.Remove(Column);
+					order.Insert(Math.Max(0, Math.Min(value, order.Count)), Column);
+					for (int i = 0; i < order.Count; i++) order[i].Header.visiblePosition = i;
+				}
+				Column.Changed();
+			}
+		}
 		internal void SetVisiblePosition(int value) { visiblePosition = value; }
-		public Appearance Appearance { get; set; }
 	}
 
 	public class UltraGridColumn
@@ -260,7 +249,6 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 		public string Key { get; }
 		public UltraGridBand Band { get; internal set; }
-		public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
 		public Type DataType { get; internal set; } = typeof(string);
 		public ColumnHeader Header { get; }
 		public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
@@ -274,8 +262,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public Appearance CellAppearance { get { return cellAppearance ?? (cellAppearance = new Appearance()); } set { cellAppearance = value; Changed(); } }
 		/// <summary>Value a new row gets in this column (applied by AddNew).</summary>
 		public object DefaultCellValue { get; set; }
-		public bool AutoSizeEdit { get; set; }
-		public string NullText { get; set; }
 
 		internal bool HasCellAppearance { get { return cellAppearance != null; } }
 		internal void Changed() { Band?.Layout?.Grid?.OnLayoutChanged(this); }
@@ -300,7 +286,6 @@ namespace Infragistics.Win.UltraWinGrid
 		}
 		public bool Exists(string key) { return Find(key) != null; }
 		public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) Add(c); }
-		public UltraGridColumn Add(string key) { var c = new UltraGridColumn(key); Add(c); return c; }
 		internal UltraGridColumn Find(string key)
 		{
 			foreach (var c in this) if (string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase)) return c;
@@ -330,7 +315,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public virtual bool IsGroupByRow { get { return false; } }
 		/// <summary>Position in the grid's rows; -1 when the row is no longer shown.</summary>
 		public int Index { get { return Grid == null ? -1 : Grid.IndexOf(this); } }
-		public object ListObject { get { int i = Index; return i < 0 ? null : Grid.View[i]; } }
 		/// <summary>True when the band's column filters exclude the row (combo lists leave it out).</summary>
 		public bool IsFilteredOut { get { return Band != null && !Band.ColumnFilters.Meets(this); } }
 		public Appearance Appearance
@@ -427,12 +411,10 @@ namespace Infragistics.Win.UltraWinGrid
 		public SummaryType SummaryType { get; }
 		public ICustomSummaryCalculator CustomSummaryCalculator { get; }
 		public UltraGridColumn SourceColumn { get; }
-		public string Key { get; set; }
 		public string DisplayFormat { get { return displayFormat; } set { displayFormat = value; Band.Layout?.Grid?.OnSummariesChanged(); } }
-		public Appearance Appearance { get; set; }
 		public SummaryValue SummaryValue { get; }
 
-		/// <summary>Computes the value over the rows (Custom, Sum, Count, Average, Minimum, Maximum).</summary>
+		/// <summary>Computes the value over the rows (Custom; Count; the other types as Sum).</summary>
 		internal object Compute(RowsCollection rows)
 		{
 			if (SummaryType == SummaryType.Custom && CustomSummaryCalculator != null)
@@ -442,21 +424,9 @@ namespace Infragistics.Win.UltraWinGrid
 				return CustomSummaryCalculator.EndCustomSummary(this, rows);
 			}
 			if (SummaryType == SummaryType.Count) return rows.Count;
-			decimal sum = 0, min = decimal.MaxValue, max = decimal.MinValue; int n = 0;
-			foreach (var r in rows)
-			{
-				object v = r.GetValue(SourceColumn.Key);
-				if (v == null || v == DBNull.Value) continue;
-				decimal d = Convert.ToDecimal(v);
-				sum += d; n++; min = Math.Min(min, d); max = Math.Max(max, d);
-			}
-			switch (SummaryType)
-			{
-				case SummaryType.Average: return n == 0 ? 0m : sum / n;
-				case SummaryType.Minimum: return n == 0 ? (object)DBNull.Value : min;
-				case SummaryType.Maximum: return n == 0 ? (object)DBNull.Value : max;
-				default: return sum;
-			}
+			decimal sum = 0;
+			foreach (var r in rows) { object v = r.GetValue(SourceColumn.Key); if (v != DBNull.Value) sum += Convert.ToDecimal(v); }
+			return sum;
 		}
 	}
 
@@ -479,7 +449,6 @@ namespace Infragistics.Win.UltraWinGrid
 			Add(s);
 			return s;
 		}
-		public SummarySettings Add(SummaryType summaryType, UltraGridColumn sourceColumn) { return Add(summaryType, null, sourceColumn, SummaryPosition.UseSummaryPositionColumn, null); }
 		protected override void InsertItem(int index, SummarySettings item) { base.InsertItem(index, item); band.Layout?.Grid?.OnSummariesChanged(); }
 		protected override void RemoveItem(int index) { base.RemoveItem(index); band.Layout?.Grid?.OnSummariesChanged(); }
 		protected override void ClearItems() { base.ClearItems(); band.Layout?.Grid?.OnSummariesChanged(); }
@@ -510,8 +479,6 @@ namespace Infragistics.Win.UltraWinGrid
 				case FilterComparisionOperator.GreaterThanOrEqualTo: return cmp >= 0;
 				case FilterComparisionOperator.StartsWith: return a.StartsWith(b, StringComparison.OrdinalIgnoreCase);
 				case FilterComparisionOperator.Contains: return a.IndexOf(b, StringComparison.OrdinalIgnoreCase) >= 0;
-				case FilterComparisionOperator.Like: return System.Text.RegularExpressions.Regex.IsMatch(a, "^" + System.Text.RegularExpressions.Regex.Escape(b).Replace("\\*", ".*").Replace("%", ".*") + "$", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
-				case FilterComparisionOperator.NotLike: return !new FilterCondition(FilterComparisionOperator.Like, CompareValue).Meets(value);
 				default: return true;
 			}
 		}
@@ -537,7 +504,6 @@ namespace Infragistics.Win.UltraWinGrid
 		internal ColumnFilter(UltraGridBand band, string key) { Key = key; FilterConditions = new FilterConditionsCollection(band); }
 		public string Key { get; }
 		public FilterConditionsCollection FilterConditions { get; }
-		public void ClearFilterConditions() { FilterConditions.Clear(); }
 	}
 
 	public class ColumnFiltersCollection
@@ -549,7 +515,6 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			get { ColumnFilter f; if (!filters.TryGetValue(key, out f)) filters[key] = f = new ColumnFilter(band, key); return f; }
 		}
-		public void ClearAllFilters() { foreach (var f in filters.Values) f.FilterConditions.Clear(); }
 
 		internal bool Meets(UltraGridRow row)
 		{

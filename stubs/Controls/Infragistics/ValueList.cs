@@ -18,7 +18,6 @@ namespace Infragistics.Win
 		public ValueListItem(object dataValue, string displayText) { DataValue = dataValue; DisplayText = displayText; }
 		public object DataValue { get; set; }
 		public string DisplayText { get; set; }
-		public object Tag { get; set; }
 		public override string ToString() { return DisplayText ?? Convert.ToString(DataValue); }
 	}
 
@@ -38,10 +37,9 @@ namespace Infragistics.Win
 		public ValueList(string key) { Key = key; }
 		public string Key { get; set; }
 		public ValueListItemsCollection ValueListItems { get; } = new ValueListItemsCollection();
-		public object Tag { get; set; }
 
 		/// <summary>The item whose data value equals the value (compared as text when the types differ), or null.</summary>
-		public ValueListItem Find(object dataValue)
+		internal ValueListItem Find(object dataValue)
 		{
 			if (dataValue == null || dataValue == DBNull.Value) return null;
 			string s = dataValue.ToString();
@@ -66,8 +64,6 @@ namespace Infragistics.Win
 			Add(vl);
 			return vl;
 		}
-
-		public bool Exists(string key) { return this[key] != null; }
 
 		/// <summary>The list with that key, or null when there is none.</summary>
 		public ValueList this[string key]

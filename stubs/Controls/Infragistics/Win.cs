@@ -11,25 +11,21 @@ namespace Infragistics.Win
 	public enum DefaultableBoolean { Default, True, False }
 	public enum HAlign { Default, Left, Center, Right }
 	public enum VAlign { Default, Top, Middle, Bottom }
-	public enum Alpha { Default, Opaque, Transparent, UseAlphaLevel }
-	public enum GradientStyle { Default, None, Vertical, Horizontal, BackwardDiagonal, ForwardDiagonal, Elliptical, Rectangular, Circular, VerticalBump, HorizontalBump }
-	public enum UIElementBorderStyle { Default, None, Solid, Inset, Raised, InsetSoft, RaisedSoft, Dotted, Dashed, Etched, Rounded1, Rounded4 }
-	public enum UIElementButtonStyle { Default, Button, Button3D, Flat, Borderless, PopupBorderless, Office2003ToolbarButton, Office2003Borderless, WindowsXPCommandButton, WindowsVistaButton }
-	public enum EmbeddableElementDisplayStyle { Default, Standard, StandardLightShadow, Office2000, Office2003, OfficeXP, VisualStudio2005, WindowsVista }
-	public enum ButtonDisplayStyle { Always, OnMouseEnter, OnMouseEnterOrFocus, Never, OnFocus }
+	public enum Alpha { Default, Opaque, Transparent }
+	public enum UIElementBorderStyle { Default, None, Solid }
+	public enum UIElementButtonStyle { Default, Office2003ToolbarButton, Office2003Borderless, WindowsVistaButton }
+	public enum EmbeddableElementDisplayStyle { Default, Standard, StandardLightShadow, Office2000, Office2003 }
 
-	/// <summary>Font settings of an appearance (stored; Name/Size/Bold applied by controls that read them).</summary>
+	/// <summary>Font settings of an appearance (Name and size are applied by the controls).</summary>
 	public class FontData
 	{
-		public string Name;
-		public float SizeInPoints;
-		public DefaultableBoolean Bold, Italic, Underline, Strikeout;
+		public string Name { get; set; }
+		public float SizeInPoints { get; set; }
 
 		internal Font Apply(Font f)
 		{
-			if (f == null || (Name == null && SizeInPoints <= 0 && Bold == DefaultableBoolean.Default)) return f;
-			FontStyle st = Bold == DefaultableBoolean.True ? f.Style | FontStyle.Bold : Bold == DefaultableBoolean.False ? f.Style & ~FontStyle.Bold : f.Style;
-			return new Font(Name ?? f.FontFamily.Name, SizeInPoints > 0 ? SizeInPoints : f.SizeInPoints, st);
+			if (f == null || (Name == null && SizeInPoints <= 0)) return f;
+			return new Font(Name ?? f.FontFamily.Name, SizeInPoints > 0 ? SizeInPoints : f.SizeInPoints, f.Style);
 		}
 	}
 
@@ -39,24 +35,14 @@ namespace Infragistics.Win
 	{
 		Color backColor, foreColor;
 		internal event EventHandler Changed;
-		public Appearance() { }
-		public Appearance(string key) { Key = key; }
-		public string Key { get; set; }
 		public Color BackColor { get { return backColor; } set { backColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
 		public Color ForeColor { get { return foreColor; } set { foreColor = value; Changed?.Invoke(this, EventArgs.Empty); } }
-		public Color BackColor2 { get; set; }
-		public Color BorderColor { get; set; }
-		public Color ForeColorDisabled { get; set; }
-		public Color BackColorDisabled { get; set; }
-		public GradientStyle BackGradientStyle { get; set; }
 		public HAlign TextHAlign { get; set; }
 		public HAlign ImageHAlign { get; set; }
 		public VAlign TextVAlign { get; set; }
 		public VAlign ImageVAlign { get; set; }
 		public Alpha ImageAlpha { get; set; }
-		public Alpha BackColorAlpha { get; set; }
 		public object Image { get; set; }
-		public Cursor Cursor { get; set; }
 		public FontData FontData { get; } = new FontData();
 
 		internal ContentAlignment Align(ContentAlignment dflt)
@@ -102,13 +88,11 @@ namespace Infragistics.Win
 		public virtual void BeginInit() { initializing = true; }
 		public virtual void EndInit() { initializing = false; }
 		public UIElementBorderStyle BorderStyle { get; set; }
-		public bool UseAppStyling { get; set; }
-		public bool UseOsThemes { get; set; }
 	}
 }
 
 namespace Infragistics.Win.UltraWinTabs
 {
-	public enum TabStyle { Default, Standard, Flat, Office2003, VisualStudio, Excel, PropertyPage, StateButtons }
-	public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+	/// <summary>Look of a tab control's tabs (stored, no effect).</summary>
+	public enum TabStyle { Default, Standard, Office2003 }
 }
