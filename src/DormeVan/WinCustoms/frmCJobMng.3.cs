@@ -166,7 +166,7 @@ namespace DormeVan.WinCustoms
 			{
 				if(UCJobStatus.Value.ToString() == "Disabled")
 				{
-					if(this.UGFeeIncome.Rows.Count>0||this.UGFeePayout.Rows.Count>0)
+					if(dsCJobBalanceInfo.Tables["CJobBalanceInfo"].Select().Length>0)	//费用表只显示当前柜的费用，须看整个作业的费用
 					{
 						Helper.MsgInformation("该作业中有费用，不能作废！清除作业中的费用才能作废！");
 						return false;

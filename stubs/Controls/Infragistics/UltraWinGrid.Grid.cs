@@ -404,9 +404,10 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			caption.Text = Text;
 			caption.Visible = !string.IsNullOrEmpty(Text);
-			addButton.Visible = DisplayLayout.AllowUpdate && DisplayLayout.AllowAddNew;
-			deleteButton.Visible = CanDelete;
-			footer.Visible = addButton.Visible || deleteButton.Visible || (Band0 != null && Band0.Summaries.Count > 0);
+			bool add = DisplayLayout.AllowUpdate && DisplayLayout.AllowAddNew, delete = CanDelete;
+			addButton.Visible = add;
+			deleteButton.Visible = delete;
+			footer.Visible = add || delete || (Band0 != null && Band0.Summaries.Count > 0);
 		}
 
 		/// <summary>Deleting is allowed when AllowDelete is True, or Default and adding is allowed; never in a grid without AllowUpdate.</summary>
@@ -493,7 +494,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			if (dgv.IsCurrentCellInEditMode) return;
 			if (e.KeyCode == Keys.Delete && CanDelete) { DeleteSelectedRows(true); e.Handled = true; }
-			else if (e.KeyCode == Keys.Insert && addButton.Visible) { AddNewRow(Band0); e.Handled = true; }
+			else if (e.KeyCode == Keys.Insert && DisplayLayout.AllowUpdate && DisplayLayout.AllowAddNew) { AddNewRow(Band0); e.Handled = true; }
 		}
 		#endregion
 
