@@ -412,7 +412,7 @@ namespace DormeVan.Tests
 		{
 			frmCJobMng frm = Show("M", "SH000001");
 			SelectTab(frm, "FeeInfo");
-			//收入 300+1200+5000(代垫税金)+100 美元x7.2，支出 1000+60 美元x7.2，再录支出 100
+			//收入 300+1200+5000(产地证，代垫)+100 美元x7.2，支出 1000+60 美元x7.2，再录支出 100
 			AddRow(F<UltraGrid>(frm, "UGFeePayout"), "FeeTypeID", "FT0003", "CoagentID", "C0201", "Amount", 100m);
 			Assert.Equal(5688m, Convert.ToDecimal(F<UltraNumericEditor>(frm, "UNEGrossProfit").Value));
 			Assert.Equal(688m, Convert.ToDecimal(F<UltraNumericEditor>(frm, "UNEGrossProfit1").Value));

@@ -28,6 +28,8 @@ namespace DormeVan.Tests
 		public static void Start()
 		{
 			if (started) return;
+			//程序在 frmMain.Main 中接住界面事件里的异常；测试也接住（Mono 没有处理者时 Application.Exit 关闭所有窗口）
+			System.Windows.Forms.Application.ThreadException += (s, e) => Console.Error.WriteLine(e.Exception);
 			string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "test.db3");
 			File.Delete(db);	//每次运行从演示数据开始
 			DormeVan.Server.WebService.DatabasePath = db;

@@ -88,7 +88,8 @@ namespace DormeVan.Server
 		private static object DbValue(object value)
 		{
 			if (value == null) return DBNull.Value;
-			if (value is DateTime) return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+			// a date without time is stored as yyyy-MM-dd, so "BETWEEN 'd1' AND 'd2'" of the forms takes d2 itself in (as on SQL Server)
+			if (value is DateTime) return ((DateTime)value).ToString(((DateTime)value).TimeOfDay == TimeSpan.Zero ? "yyyy-MM-dd" : "yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 			if (value is bool) return (bool)value ? 1 : 0;
 			if (value is decimal) return (double)(decimal)value;
 			return value;

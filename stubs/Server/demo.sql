@@ -17,11 +17,11 @@ INSERT INTO ExchangeRate VALUES ('Dollar','2024-01-01 00:00:00',7.10);
 INSERT INTO ExchangeRate VALUES ('Dollar','2025-01-01 00:00:00',7.20);
 INSERT INTO CFeeType VALUES ('FT0001','报关费','Customs Declaration Fee',0,1,'6001.01');
 INSERT INTO CFeeType VALUES ('FT0002','商检费','Inspection Fee',0,1,'6001.02');
-INSERT INTO CFeeType VALUES ('FT0003','拖车费','Trucking Fee',0,1,'6001.03');
-INSERT INTO CFeeType VALUES ('FT0004','港杂费','Port Charges',0,1,'6001.04');
-INSERT INTO CFeeType VALUES ('FT0005','单证费','Documentation Fee',0,1,'6001.05');
-INSERT INTO CFeeType VALUES ('FT0006','查验费','Examination Fee',0,1,'6001.06');
-INSERT INTO CFeeType VALUES ('FT0007','代垫税金','Duties Paid For Customer',1,1,'2241.01');
+INSERT INTO CFeeType VALUES ('FT0003','查柜费','Container Inspection Fee',0,1,'6001.03');
+INSERT INTO CFeeType VALUES ('FT0004','拖车费','Trucking Fee',0,1,'6001.04');
+INSERT INTO CFeeType VALUES ('FT0005','港建费','Port Construction Fee',0,1,'6001.05');
+INSERT INTO CFeeType VALUES ('FT0006','入仓费','Warehouse Entry Fee',0,1,'6001.06');
+INSERT INTO CFeeType VALUES ('FT0007','产地证','Certificate of Origin Paid For Customer',1,1,'2241.01');
 INSERT INTO CFeeType VALUES ('FT0008','代垫仓储费','Storage Paid For Customer',1,1,'2241.02');
 INSERT INTO CFeeType VALUES ('FT0009','快递费(停用)','Courier Fee',0,0,'6001.09');
 INSERT INTO Operator VALUES ('OP001','张明','SH','021-58661011','021-58661002','13801610011','zhangming@example.com','zhangming@msn.com','Normal');
@@ -80,8 +80,8 @@ INSERT INTO Coagent (CoagentID,CoagentShort,CoagentNameCN,CoagentNameEN,IsCarrie
   VALUES ('C0101','中远海运','中远海运集装箱运输有限公司','COSCO Shipping Lines Co.,Ltd.',1,'Normal','021-35121234','2202.0101');
 INSERT INTO Coagent (CoagentID,CoagentShort,CoagentNameCN,CoagentNameEN,IsCarrier,CoagentStatusID,CoagentTel,FSID)
   VALUES ('C0102','马士基','马士基(中国)航运有限公司','Maersk (China) Shipping Co.,Ltd.',1,'Normal','021-23061234','2202.0102');
-INSERT INTO Coagent (CoagentID,CoagentShort,CoagentNameCN,IsTruck,BranchID,CoagentStatusID,CoagentTel,CoagentMobile,FSID)
-  VALUES ('C0201','顺达车队','上海顺达集装箱运输有限公司',1,'SH','Normal','021-58681234','13916001234','2202.0201');
+INSERT INTO Coagent (CoagentID,CoagentShort,CoagentNameCN,IsTruck,IsOther,BranchID,CoagentStatusID,CoagentTel,CoagentMobile,FSID)
+  VALUES ('C0201','顺达车队','上海顺达集装箱运输有限公司',1,1,'SH','Normal','021-58681234','13916001234','2202.0201');
 INSERT INTO Coagent (CoagentID,CoagentShort,CoagentNameCN,IsBranch,BranchID,CoagentStatusID,FSID)
   VALUES ('C0301','宁波分公司','东方捷通报关有限公司宁波分公司',1,'NB','Normal','1122.0301');
 INSERT INTO CoagentContact VALUES ('CC0001','C0001','王经理','021-50461234','13801234567','021-50461235','wang@huatong.example.com','wang@msn.com',1);
@@ -146,7 +146,7 @@ INSERT INTO CJobTruckPickInfo SELECT 'P000001','T000001',datetime(ClosingDate,'-
   '13801234567',NULL FROM CJob WHERE CJobID='SH000001';
 
 INSERT INTO CJobFeeConfig VALUES ('F0001','SH','Income','FT0001','^Customer^',300,'报关费');
-INSERT INTO CJobFeeConfig VALUES ('F0002','SH','Income','FT0005','^Customer^',50,'单证费');
-INSERT INTO CJobFeeConfig VALUES ('F0003','SH','Payout','FT0003','C0201',800,'拖车费');
+INSERT INTO CJobFeeConfig VALUES ('F0002','SH','Income','FT0005','^Customer^',50,'港建费');
+INSERT INTO CJobFeeConfig VALUES ('F0003','SH','Payout','FT0003','C0201',800,'查柜费');
 INSERT INTO CJobFeeConfig VALUES ('F0004',NULL,'Income','FT0001','^Customer^',350,'报关费(通用)');
-INSERT INTO CJobFeeConfig VALUES ('F0005',NULL,'Payout','FT0004','^Carrier^',400,'港杂费(通用)');
+INSERT INTO CJobFeeConfig VALUES ('F0005',NULL,'Payout','FT0004','^Carrier^',400,'拖车费(通用)');

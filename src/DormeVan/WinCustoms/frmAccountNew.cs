@@ -210,6 +210,7 @@ namespace DormeVan.WinCustoms
 			drAccount["Creator"] = frmMain.operatorID;
 			drAccount["CreateTime"] = Helper.GetSysTime();
 			drAccount["AccountStatusID"] = "Normal";
+			drAccount["BranchID"] = frmMain.branchID;	//帐单属于操作员的分公司（否则按分公司查不到）
 			
 			dsAccount.Tables["Account"].Rows.Add(drAccount);
 			
@@ -224,6 +225,7 @@ namespace DormeVan.WinCustoms
 			if(WSLayerC.AccountNew(ref dsAccount,dsID))
 			{
 				Helper.MsgInformation("Message.Save.OK");
+				this.UTEAccountID.Text=System.Convert.ToString(dsAccount.Tables["Account"].Rows[0]["AccountID"]);	//服务器给的帐单号（其间别人建了帐单时与打开时显示的不同），导出和打印用它
 				this.UBAccount.Enabled=false;
 				this.UDDBPrint.Enabled=true;
 				this.UBExport.Enabled=true;

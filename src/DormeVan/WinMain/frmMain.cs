@@ -182,6 +182,8 @@ namespace DormeVan.WinMain
 				MessageBox.Show("启动失败：" + e.Message, "错误", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return;
 			}
+			// 界面事件中的异常：提示后继续（Mono 没有处理者时会结束整个程序）
+			Application.ThreadException += delegate(object sender, System.Threading.ThreadExceptionEventArgs e) { Helper.MsgError(e.Exception.Message); };
 			Application.Run(new frmMain());
 		}
 

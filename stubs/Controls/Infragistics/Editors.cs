@@ -108,7 +108,7 @@ namespace Infragistics.Win.UltraWinEditors
 			set
 			{
 				DateTime d;
-				if (value is DateTime) Change((DateTime)value);
+				if (value is DateTime) Change((DateTime)value == DateTime.MinValue ? (DateTime?)null : (DateTime)value);	// GetDBDateTime gives MinValue for no date
 				else Change(value == null || value == DBNull.Value || !DateTime.TryParse(value.ToString(), out d) ? (DateTime?)null : d);
 			}
 		}

@@ -17,17 +17,17 @@ namespace Infragistics.Win.UltraWinGrid
 		public string ValueMember { get { return valueMember; } set { valueMember = value; OnMembersChanged(); } }
 		internal virtual void OnMembersChanged() { }
 
-		/// <summary>Value of a row: its ValueMember column (the first column when none is set).</summary>
+		/// <summary>Value of a row: its ValueMember column (the first column when none is set or it is not a column of the source).</summary>
 		internal object RowValue(UltraGridRow row)
 		{
-			string key = string.IsNullOrEmpty(valueMember) ? row.DataRow.Table.Columns[0].ColumnName : valueMember;
+			string key = string.IsNullOrEmpty(valueMember) || !row.DataRow.Table.Columns.Contains(valueMember) ? row.DataRow.Table.Columns[0].ColumnName : valueMember;
 			return row.GetValue(key);
 		}
 
-		/// <summary>Text of a row: its DisplayMember column (ValueMember's when none is set).</summary>
+		/// <summary>Text of a row: its DisplayMember column (ValueMember's when none is set or it is not a column).</summary>
 		protected string GetDisplayText(UltraGridRow row)
 		{
-			if (string.IsNullOrEmpty(displayMember)) return Str(RowValue(row));
+			if (string.IsNullOrEmpty(displayMember) || !row.DataRow.Table.Columns.Contains(displayMember)) return Str(RowValue(row));
 			return Str(row.GetValue(displayMember));
 		}
 

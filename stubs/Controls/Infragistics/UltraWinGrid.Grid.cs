@@ -122,7 +122,7 @@ namespace Infragistics.Win.UltraWinGrid
 		UltraGridRow activeRow;
 		int editRow = -1, editCol = -1;
 		object editOld;
-		bool writing, committing, recalcing, syncing;
+		bool writing, committing, recalcing, syncing, inCellCommit;
 
 		public UltraGrid()
 		{
@@ -227,8 +227,8 @@ namespace Infragistics.Win.UltraWinGrid
 			committing = true;
 			try
 			{
-				if (dgv.IsCurrentCellInEditMode) dgv.EndEdit();
-				if (dgv.DataSource != null && dgv.BindingContext != null) (dgv.BindingContext[dgv.DataSource] as CurrencyManager)?.EndCurrentEdit();
+				if (dgv.IsCurrentCellInEditMode && !inCellCommit) dgv.EndEdit();
+				if (!inCellCommit && dgv.DataSource != null && dgv.BindingContext != null) (dgv.BindingContext[dgv.DataSource] as CurrencyManager)?.EndCurrentEdit();
 				foreach (var r in new List<UltraGridRow>(dirty)) CommitRow(r);
 			}
 			finally { committing = false; }
@@ -451,20 +451,27 @@ namespace Infragistics.Win.UltraWinGrid
 		/// <summary>A value the user committed in the DataGridView: BeforeCellUpdate (cancel puts the old value back), AfterCellUpdate.</summary>
 		void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
-			if (writing || e.RowIndex != editRow || e.ColumnIndex != editCol) return;
+			if (writing || inCellCommit || e.RowIndex != editRow || e.ColumnIndex != editCol) return;
 			UltraGridRow row = RowAt(e.RowIndex);
 			var col = dgv.Columns[e.ColumnIndex].Tag as UltraGridColumn;
 			if (row == null || col == null) return;
 			UltraGridCell cell = row.GetCell(col);
-			var before = new BeforeCellUpdateEventArgs(cell, cell.Value);
-			Raise("BeforeCellUpdate", () => BeforeCellUpdate?.Invoke(this, before));
-			if (before.Cancel) { Write(row, col.Key, editOld); RecalcSummaries(); return; }
-			editOld = cell.Value;
-			AfterEdit(cell);
+			inCellCommit = true;
+			try
+			{
+				var before = new BeforeCellUpdateEventArgs(cell, cell.Value);
+				Raise("BeforeCellUpdate", () => BeforeCellUpdate?.Invoke(this, before));
+				if (before.Cancel) { Write(row, col.Key, editOld); RecalcSummaries(); return; }
+				editOld = cell.Value;
+				AfterEdit(cell);
+			}
+			finally { inCellCommit = false; }
 		}
 
+		/// <summary>Commits a changed row (a row still being inserted, not yet in the table, waits).</summary>
 		bool CommitRow(UltraGridRow r)
 		{
+			if (r.DataRow.RowState == DataRowState.Detached) return false;
 			var e = new CancelableRowEventArgs(r);
 			Raise("BeforeRowUpdate", () => BeforeRowUpdate?.Invoke(this, e));
 			if (e.Cancel) return false;
@@ -526,11 +533,10 @@ namespace Infragistics.Win.UltraWinGrid
 		#endregion
 
 		#region display
+		/// <summary>The row shown at a DataGridView row index (the bound view's row at that index).</summary>
 		UltraGridRow RowAt(int index)
 		{
-			if (index < 0 || index >= dgv.Rows.Count) return null;
-			var drv = dgv.Rows[index].DataBoundItem as DataRowView;
-			return drv == null ? null : GetRow(drv.Row);
+			return View == null || index < 0 || index >= View.Count ? null : GetRow(View[index].Row);
 		}
 
 		object Value(int row, int col)

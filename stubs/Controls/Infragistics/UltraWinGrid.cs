@@ -135,7 +135,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public ViewStyleBand ViewStyleBand { get; set; }
 
 		internal bool AllowAddNew { get { return Override.AllowAddNew != UltraWinGrid.AllowAddNew.Default && Override.AllowAddNew != UltraWinGrid.AllowAddNew.No; } }
-		internal bool AllowDelete { get { return Override.AllowDelete != DefaultableBoolean.False; } }
 		internal bool AllowUpdate { get { return Override.AllowUpdate != DefaultableBoolean.False; } }
 		internal void Changed() { Grid?.OnLayoutChanged(null); }
 	}
@@ -144,10 +143,6 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		readonly UltraGridLayout layout;
 		internal BandsCollection(UltraGridLayout layout) { this.layout = layout; }
-		public UltraGridBand this[string key]
-		{
-			get { foreach (var b in this) if (string.Equals(b.Key, key, StringComparison.OrdinalIgnoreCase)) return b; throw new ArgumentException("No band '" + key + "'"); }
-		}
 		protected override void InsertItem(int index, UltraGridBand item) { item.Layout = layout; base.InsertItem(index, item); }
 	}
 	#endregion

@@ -1,0 +1,351 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DormeVan.Common.Data;
+using DormeVan.WinCustoms;
+using DormeVan.WinMain;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using NPOI.HSSF.UserModel;
+using Xunit;
+
+namespace DormeVan.Tests
+{
+	/// <summary>
+	/// 理单、批量完成、费用配置、西部平台导入（作业 10-13）：按用户的操作走一遍，结果经 Web 服务层读回；然后是查询条件与导入的规则
+	/// </summary>
+	public class OpsTests : IDisposable
+	{
+		readonly List<string> msgs = new List<string>();
+		readonly Timer timer = new Timer { Interval = 100 };
+		Action<Form> onDialog;
+
+		public OpsTests()
+		{
+			TestSetup.Start();
+			Helper.MessageHook = (text, buttons, icon) => { msgs.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
+			timer.Tick += (s, e) =>
+			{
+				Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.Modal);
+				if (f == null || onDialog == null) return;
+				Action<Form> act = onDialog;
+				onDialog = null;
+				act(f);
+			};
+			timer.Start();
+		}
+
+		public void Dispose()
+		{
+			timer.Dispose();
+			Helper.MessageHook = null;
+			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is frmMain)).ToList()) f.Close();
+		}
+
+		#region 工具
+		static object F(object o, string name)
+		{
+			for (Type t = o.GetType(); t != null; t = t.BaseType)
+			{
+				FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+				if (fi != null) return fi.GetValue(o);
+			}
+			throw new MissingFieldException(o.GetType().Name, name);
+		}
+
+		static T F<T>(object o, string name) { return (T)F(o, name); }
+
+		static object Call(object o, string method, params object[] args)
+		{
+			return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
+		}
+
+		static void Pump() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
+
+		static void Click(object form, string button)
+		{
+			object b = F(form, button);
+			b.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(b, null);
+			Pump();
+		}
+
+		static T Show<T>() where T : Form, new()
+		{
+			T frm = new T();
+			frm.Show();
+			Pump();
+			return frm;
+		}
+
+		static IEnumerable<Control> All(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; } }
+
+		static IEnumerable<UltraGridRow> Rows(Form frm, string grid = "UGList") { return F<UltraGrid>(frm, grid).Rows.Cast<UltraGridRow>(); }
+
+		/// <summary>经 Web 服务层存一个上海的作业，返回作业号</summary>
+		static string NewJob(string status, DateTime settle, string externalNo, string cavNumber = null, string principal = "OP001")
+		{
+			DataSet job = new CJobData(), goods = new CJobGoodsData(), fees = new CJobBalanceInfoData(), log = new CJobLogData(), pages = new CJobJoinPageData();
+			DataRow r = job.Tables["CJob"].NewRow();
+			r["BranchID"] = "SH";
+			r["CJobStatusID"] = status;
+			r["SettleFlagDate"] = settle;
+			r["ExternalNo"] = externalNo;
+			r["CavNumber"] = (object)cavNumber ?? DBNull.Value;
+			r["Principal"] = principal;
+			job.Tables["CJob"].Rows.Add(r);
+			Assert.True(WSLayerC.SaveCJob(ref job, ref goods, ref fees, ref log, ref pages));
+			return (string)job.Tables["CJob"].Rows[0]["CJobID"];
+		}
+
+		static DataRow Job(string cjobID) { return WSLayerC.GetCJobInfoByCJobID(cjobID).Tables["CJob"].Rows[0]; }
+
+		/// <summary>理单或批量完成的查询：按编号方式和编号（及日期）查</summary>
+		static Form Query(Type screen, string status, DateTime? begin, DateTime? end, string numberManner, string number)
+		{
+			Form frm = (Form)Activator.CreateInstance(screen);
+			frm.Show();
+			Pump();
+			if (status != null) F<UltraOptionSet>(frm, "UOSJobStatus").Value = status;
+			F<UltraOptionSet>(frm, "UOSTimeManner").Value = begin == null && end == null ? "All" : "SettleFlagDate";
+			F<UltraDateTimeEditor>(frm, "UDTEBeginDate").Value = begin;
+			F<UltraDateTimeEditor>(frm, "UDTEEndDate").Value = end;
+			F<UltraOptionSet>(frm, "UOSNumberManner").Value = numberManner;
+			F<Control>(frm, "UTENumber").Text = number;
+			Click(frm, "UBQuery");
+			return frm;
+		}
+		#endregion
+
+		#region 作业 10-13
+		[Fact]
+		public void CleanupTicksReceivedPapersAndSaves()
+		{
+			string id = NewJob("Normal", new DateTime(2021, 5, 6), "OPSC-1");
+			Form frm = Query(typeof(frmCJobCleanup), "All", null, null, "ExternalNo", "OPSC-1");
+			UltraGridRow row = Rows(frm).Single();
+			row.Cells["IsRecvCav"].Value = true;
+			row.Cells["IsRecvHXL"].Value = true;
+			Click(frm, "UBSave");
+			Assert.Contains("保存成功！", msgs);
+
+			DataRow job = Job(id);
+			Assert.Equal(new object[] { false, true, false, true, false, false },
+				new[] { "IsRecvBGCCL", "IsRecvCav", "IsRecvFHL", "IsRecvHXL", "IsRecvTSL", "IsRecvZGGHCCL" }.Select(c => (object)Convert.ToBoolean(job[c])));
+		}
+
+		[Fact]
+		public void BatchFinishChangesOnlyTickedJobsAndKeepsHiddenColumn()
+		{
+			string[] ids = { NewJob("Normal", DateTime.Today, "OPSB-1"), NewJob("Normal", DateTime.Today, "OPSB-2"), NewJob("Normal", DateTime.Today, "OPSB-3") };
+			Form frm = Query(typeof(frmCJobBatchFinish), null, null, null, "ExternalNo", "OPSB-");
+			Assert.Equal(3, Rows(frm).Count());
+			foreach (UltraGridRow r in Rows(frm).Where(r => r.Cells["CJobID"].Text != ids[1])) r.Cells["Checked"].Value = true;
+			Click(frm, "UBSave");
+			Assert.Contains("确定要完成选定的作业吗?", msgs);
+			Assert.Equal(new[] { "Finish", "Normal", "Finish" }, ids.Select(i => (string)Job(i)["CJobStatusID"]));
+
+			string layout = Path.Combine(frmMain.startupPath, "Layout", frmMain.operatorID + ".frmCJobBatchFinish.UGList.txt");
+			try
+			{
+				onDialog = d =>											//设置：不显示“经营单位”
+				{
+					CheckedListBox list = d.Controls.OfType<CheckedListBox>().Single();
+					list.SetItemChecked(list.Items.IndexOf("经营单位"), false);
+					d.Controls.OfType<Button>().Single(b => b.Text == "确定").PerformClick();
+				};
+				Click(frm, "UBSet");
+				Assert.True(F<UltraGrid>(frm, "UGList").DisplayLayout.Bands[0].Columns["CustomerCompany"].Hidden);
+				frm.Close();
+
+				frm = Query(typeof(frmCJobBatchFinish), null, null, null, "ExternalNo", "OPSB-");
+				Assert.Equal(new[] { ids[1] }, Rows(frm).Select(r => r.Cells["CJobID"].Text));	//完成的作业不再查到
+				Assert.True(F<UltraGrid>(frm, "UGList").DisplayLayout.Bands[0].Columns["CustomerCompany"].Hidden);
+			}
+			finally
+			{
+				File.Delete(layout);
+			}
+		}
+
+		[Fact]
+		public void FeeConfigForBranchAndForNoneSavedAndReloaded()
+		{
+			try
+			{
+				frmCJobFeeConfig frm = Show<frmCJobFeeConfig>();
+				UltraGrid grid = F<UltraGrid>(frm, "UGFeeConfig");
+				Assert.All(Rows(frm, "UGFeeConfig"), r => Assert.Equal(DBNull.Value, r.Cells["BranchID"].Value));	//没有选分公司：通用的配置
+				AddFee(grid, "Income", "FT0005", "^Customer^", 66m, "OPS-通用");
+				F<UltraCombo>(frm, "UCBranch").Value = "NB";
+				Assert.Empty(Rows(frm, "UGFeeConfig"));
+				AddFee(grid, "Payout", "FT0003", "C0101", 500m, "OPS-宁波");
+				Click(frm, "UBSave");
+				Assert.Contains("保存成功！", msgs);
+				frm.Close();
+
+				DataTable saved = WSLayerC.GetCJobFeeConfigByCondition(" WHERE Memo LIKE 'OPS-%'").Tables["CJobFeeConfig"];
+				Assert.Equal(new[] { "|FT0005|^Customer^|66", "NB|FT0003|C0101|500" },
+					saved.Select("", "BranchID").Select(r => r["BranchID"] + "|" + r["CFeeTypeID"] + "|" + r["CoagentID"] + "|" + Convert.ToDecimal(r["Amount"]).ToString("0")));
+
+				frm = Show<frmCJobFeeConfig>();						//再打开：两种各自显示
+				Assert.Contains(Rows(frm, "UGFeeConfig"), r => r.Cells["Memo"].Text == "OPS-通用");
+				F<UltraCombo>(frm, "UCBranch").Value = "NB";
+				Assert.Equal(new[] { "OPS-宁波" }, Rows(frm, "UGFeeConfig").Select(r => r.Cells["Memo"].Text));
+			}
+			finally
+			{
+				DataSet ds = WSLayerC.GetCJobFeeConfigByCondition(" WHERE Memo LIKE 'OPS-%'");
+				foreach (DataRow r in ds.Tables["CJobFeeConfig"].Select()) r.Delete();
+				WSLayerC.SaveCJobFeeConfig(ref ds);
+			}
+		}
+
+		static void AddFee(UltraGrid grid, string direction, string feeType, string coagent, decimal amount, string memo)
+		{
+			All(grid).OfType<Button>().First(b => b.Text == "新增").PerformClick();
+			Pump();
+			UltraGridRow row = grid.ActiveRow;
+			row.Cells["BalanceDirectionID"].Value = direction;
+			row.Cells["CFeeTypeID"].Value = feeType;
+			row.Cells["CoagentID"].Value = coagent;
+			row.Cells["Amount"].Value = amount;
+			row.Cells["Memo"].Value = memo;
+			grid.UpdateData();
+		}
+
+		[Fact]
+		public void ImportMarksUnknownCarrierAndBuildsJobsWithContainers()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "ops-west-" + Guid.NewGuid().ToString("N") + ".xls");
+			string[][] sheet =
+			{
+				new[] { "西部平台订舱清单" },
+				new[] { "", "船代", "英文船名", "航次", "发货人", "订舱号", "箱型", "箱号" },
+				new[] { "1", "中远海运", "COSCO ASIA", "V.101E", "上海华通贸易有限公司", "OPSSO-1", "20GP", "CSQU3054383" },
+				new[] { "2", "马士基", "MAERSK KOBE", "V.202W", "宁波海天机械有限公司", "OPSSO-2", "40HQ", "MSKU7654328" },
+				new[] { "3", "未知船代", "UNKNOWN STAR", "V.303", "上海华通贸易有限公司", "OPSSO-3", "40GP", "TGHU1234567" },
+			};
+			HSSFWorkbook book = new HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet s = book.CreateSheet("Sheet1");
+			for (int r = 0; r < sheet.Length; r++)
+				for (int c = 0; c < sheet[r].Length; c++)
+					if (sheet[r][c] != "") (s.GetRow(r) ?? s.CreateRow(r)).CreateCell(c).SetCellValue(sheet[r][c]);
+			using (FileStream fs = File.Create(file)) book.Write(fs);
+			try
+			{
+				frmWestPlatformImport frm = Show<frmWestPlatformImport>();
+				Call(frm, "ImportExcel", file);						//“导入”选好文件之后的三步
+				Call(frm, "PreProcessData");
+				Call(frm, "LoadUGList");
+				Assert.Equal(new[] { false, false, true }, Rows(frm).Select(r => r.Cells["船代"].Appearance.BackColor == Color.Red));
+				Assert.DoesNotContain(Rows(frm), r => r.Cells["发货人"].Appearance.BackColor == Color.Red || r.Cells["箱型"].Appearance.BackColor == Color.Red);
+
+				Click(frm, "UBBuild");
+				Assert.Contains("生成成功！", msgs);
+				DataTable jobs = WSLayerC.GetCJobByCondition("WHERE SO LIKE 'OPSSO-%' ORDER BY SO").Tables["CJob"];
+				Assert.Equal(new object[] { "C0101", "C0102", DBNull.Value }, jobs.Rows.Cast<DataRow>().Select(r => r["CarrierID"]));
+				Assert.Equal(new object[] { "C0001", "C0003", "C0001" }, jobs.Rows.Cast<DataRow>().Select(r => r["CustomerID"]));
+				Assert.All(jobs.Rows.Cast<DataRow>(), r => Assert.Equal("Normal", r["CJobStatusID"]));
+				Assert.Equal(new[] { "CSQU3054383/20'", "MSKU7654328/40HQ", "TGHU1234567/40'" }, jobs.Rows.Cast<DataRow>().Select(r =>
+				{
+					DataRow g = WSLayerC.GetCJobInfoByCJobID((string)r["CJobID"]).Tables["CJobGoods"].Rows.Cast<DataRow>().Single();
+					return g["ContainerNum"] + "/" + g["ContainerSizeID"];
+				}));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+		#endregion
+
+		#region 规则
+		static bool whereJobs;
+
+		/// <summary>查询条件拼成的 WHERE：作业状态（全部/某状态）、核算日期范围、带引号的编号、批量完成只查未完成，操作员的数据权限</summary>
+		[Theory]
+		[InlineData(typeof(frmCJobCleanup), "OP001", "All", null, null, "ExternalNo", "OPSW-", "OPSW-1,OPSW-2,OPSW-3")]
+		[InlineData(typeof(frmCJobCleanup), "OP001", "Finish", null, null, "ExternalNo", "OPSW-", "OPSW-2")]
+		[InlineData(typeof(frmCJobCleanup), "OP001", "All", "2020-03-01", "2020-03-31", "ExternalNo", "OPSW-", "OPSW-1,OPSW-2")]
+		[InlineData(typeof(frmCJobCleanup), "OP001", "All", null, null, "CavNumber", "O'N", "OPSW-3")]
+		[InlineData(typeof(frmCJobCleanup), "OP002", "All", null, null, "ExternalNo", "OPSW-", "OPSW-1")]
+		[InlineData(typeof(frmCJobBatchFinish), "OP001", null, null, null, "ExternalNo", "OPSW-", "OPSW-1")]
+		public void QueryWhereFromConditions(Type screen, string op, string status, string begin, string end, string numberManner, string number, string expected)
+		{
+			if (!whereJobs)
+			{
+				NewJob("Normal", new DateTime(2020, 3, 1), "OPSW-1", "HX-OPS1", "OP002");
+				NewJob("Finish", new DateTime(2020, 3, 30), "OPSW-2", "HX-OPS2");
+				NewJob("Disabled", new DateTime(2020, 4, 1), "OPSW-3", "HX-O'NEIL");
+				whereJobs = true;
+			}
+			DataSet secu = frmMain.secuObjData;
+			frmMain.secuObjData = WebServicesLayer.GetSecuObjData(op);
+			try
+			{
+				Form frm = Query(screen, status, begin == null ? (DateTime?)null : DateTime.Parse(begin), end == null ? (DateTime?)null : DateTime.Parse(end), numberManner, number);
+				Assert.Empty(msgs);
+				Assert.Equal(expected, string.Join(",", Rows(frm).Select(r => r.Cells["ExternalNo"].Text).OrderBy(x => x)));
+			}
+			finally
+			{
+				frmMain.secuObjData = secu;
+			}
+		}
+
+		/// <summary>查询前的检查：操作员没有该界面的数据权限；按日期查却没有日期</summary>
+		[Theory]
+		[InlineData(typeof(frmCJobBatchFinish), "OP002", false, "没有配置查询权限，请在角色管理中检查是否配置了查询权限！")]
+		[InlineData(typeof(frmCJobCleanup), "OP001", true, "请选择开始时间")]
+		public void QueryStopsWithMessage(Type screen, string op, bool byDate, string message)
+		{
+			DataSet secu = frmMain.secuObjData;
+			frmMain.secuObjData = WebServicesLayer.GetSecuObjData(op);
+			try
+			{
+				Form frm = (Form)Activator.CreateInstance(screen);
+				frm.Show();
+				Pump();
+				F<UltraOptionSet>(frm, "UOSTimeManner").Value = byDate ? "SettleFlagDate" : "All";
+				Click(frm, "UBQuery");
+				Assert.Equal(new[] { message }, msgs);
+				Assert.Null(F<UltraGrid>(frm, "UGList").DataSource);
+			}
+			finally
+			{
+				frmMain.secuObjData = secu;
+			}
+		}
+
+		/// <summary>导入的箱型：20GP、40GP、含 HQ 的按固定规则，其余按箱型表的中文名，认不出的为空</summary>
+		[Theory]
+		[InlineData("20GP", "20'")]
+		[InlineData("40GP", "40'")]
+		[InlineData("40 HQ", "40HQ")]
+		[InlineData("20OT", "OT20")]
+		[InlineData("53FT", null)]
+		public void ImportContainerTypeMapping(string name, string expected)
+		{
+			DataTable sizes = frmMain.memoryDB.Tables["ContainerSize"];
+			DataRow extra = sizes.NewRow();							//箱型表中的一种
+			extra["ContainerSizeID"] = "OT20";
+			extra["ContainerSizeDefCN"] = "20OT";
+			sizes.Rows.Add(extra);
+			try
+			{
+				using (frmWestPlatformImport frm = new frmWestPlatformImport())
+					Assert.Equal((object)expected ?? DBNull.Value, Call(frm, "GetContainerSizeByName", name));
+			}
+			finally
+			{
+				sizes.Rows.Remove(extra);
+			}
+		}
+		#endregion
+	}
+}
