@@ -18,63 +18,11 @@ namespace DormeVan.Tests
 	/// 帐单（作业 14-18）：新建帐单按用户的操作走一遍，结果经 Web 服务层读回；然后是合计与收支、帐单号、作废、批量、报表模版的规则。
 	/// 每个测试用自己的作业（核算日期各不相同），不碰演示数据的费用。
 	/// </summary>
-	public class AccountTests : IDisposable
+	public class AccountTests : ScreenTest
 	{
-		readonly List<string> msgs = new List<string>();
-		readonly Timer timer = new Timer { Interval = 100 };
-		Action<Form> onDialog;	//模式窗口出现时对它做的事
-
-		public AccountTests()
-		{
-			TestSetup.Start();
-			Helper.MessageHook = (text, buttons, icon) => { msgs.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
-			timer.Tick += (s, e) =>
-			{
-				Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible && x.Modal);
-				if (f == null || onDialog == null) return;
-				Action<Form> act = onDialog;
-				onDialog = null;
-				act(f);
-			};
-			timer.Start();
-		}
-
-		public void Dispose()
-		{
-			timer.Dispose();
-			Helper.MessageHook = null;
-			foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
-		}
+		public AccountTests() : base(lastModal: true) { }
 
 		#region 工具
-		static T F<T>(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (fi != null) return (T)fi.GetValue(o);
-			}
-			throw new MissingFieldException(o.GetType().Name, name);
-		}
-
-		static void Pump() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
-
-		static void Click(object form, string button)
-		{
-			F<Infragistics.Win.Misc.UltraButtonBase>(form, button).PerformClick();
-			Pump();
-		}
-
-		static T Show<T>() where T : Form, new()
-		{
-			T frm = new T();
-			frm.Show();
-			Pump();
-			return frm;
-		}
-
-		static IEnumerable<UltraGridRow> Rows(Form frm, string grid) { return F<UltraGrid>(frm, grid).Rows.Cast<UltraGridRow>(); }
-
 		/// <summary>勾选（或取消）费用号在 ids 中的行</summary>
 		static void Tick(Form frm, string grid, string key, params string[] ids)
 		{

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DormeVan.WinCustoms;
 using DormeVan.WinMain;
@@ -19,71 +18,24 @@ namespace DormeVan.Tests
 	/// <summary>
 	/// 报关作业界面（frmCJobMng 及其对话框）：作业 2-9 按用户的操作走一遍，结果经 Web 服务层读回；然后是界面上的规则
 	/// </summary>
-	public class CJobMngTests : IDisposable
+	public class CJobMngTests : ScreenTest
 	{
-		readonly List<string> msgs = new List<string>();
 		readonly List<KeyValuePair<Type, Action<Form>>> dialogs = new List<KeyValuePair<Type, Action<Form>>>();
-		readonly Timer timer = new Timer { Interval = 100 };
 
-		public CJobMngTests()
+		/// <summary>计时器：以模式窗口打开的窗体由 OnDialog 为它的类型登记的操作处理</summary>
+		protected override void OnTimer()
 		{
-			TestSetup.Start();
-			Helper.MessageHook = (text, buttons, icon) => { msgs.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
-			timer.Tick += (s, e) =>
+			foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
 			{
-				foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-				{
-					int i = dialogs.FindIndex(d => d.Key == f.GetType());
-					if (!f.Visible || !f.Modal || i < 0) continue;
-					Action<Form> act = dialogs[i].Value;
-					dialogs.RemoveAt(i);
-					try { act(f); } finally { if (f.Visible) f.Close(); }
-				}
-			};
-			timer.Start();
-		}
-
-		public void Dispose()
-		{
-			timer.Dispose();
-			Helper.MessageHook = null;
-			Helper.InputHook = null;
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is frmMain)).ToList()) f.Close();
-		}
-
-		#region 工具：私有成员、按钮、对话框
-		static object F(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (fi != null) return fi.GetValue(o);
+				int i = dialogs.FindIndex(d => d.Key == f.GetType());
+				if (!f.Visible || !f.Modal || i < 0) continue;
+				Action<Form> act = dialogs[i].Value;
+				dialogs.RemoveAt(i);
+				try { act(f); } finally { if (f.Visible) f.Close(); }
 			}
-			throw new MissingFieldException(o.GetType().Name, name);
 		}
 
-		static T F<T>(object o, string name) { return (T)F(o, name); }
-
-		static void Pump() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
-
-		/// <summary>按下窗体上的按钮（UltraButton 或 ToolStripButton）</summary>
-		static void Click(object form, string button)
-		{
-			object b = F(form, button);
-			b.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(b, null);
-			Pump();
-		}
-
-		/// <summary>按下表格下方的“新增”/“删除”按钮</summary>
-		static void GridButton(UltraGrid grid, string text)
-		{
-			Button b = All(grid).OfType<Button>().First(c => c.Text == text);
-			b.PerformClick();
-			Pump();
-		}
-
-		static IEnumerable<Control> All(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; } }
-
+		#region 工具：表格、对话框、作业
 		static UltraGridRow AddRow(UltraGrid grid, params object[] keyValues)
 		{
 			int n = grid.Rows.Count;
@@ -112,7 +64,7 @@ namespace DormeVan.Tests
 		{
 			Helper.InputHook = (prompt, value) => cjobID;
 			using (frmMain main = new frmMain())
-				main.GetType().GetMethod("TSMICJobOpen_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(main, new object[] { null, EventArgs.Empty });
+				Call(main, "TSMICJobOpen_Click", null, EventArgs.Empty);
 			Pump();
 			return Application.OpenForms.OfType<frmCJobMng>().Last();
 		}

@@ -1,10 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DormeVan.Common.Data;
 using DormeVan.WinCustoms;
@@ -19,73 +17,9 @@ namespace DormeVan.Tests
 	/// <summary>
 	/// 理单、批量完成、费用配置、西部平台导入（作业 10-13）：按用户的操作走一遍，结果经 Web 服务层读回；然后是查询条件与导入的规则
 	/// </summary>
-	public class OpsTests : IDisposable
+	public class OpsTests : ScreenTest
 	{
-		readonly List<string> msgs = new List<string>();
-		readonly Timer timer = new Timer { Interval = 100 };
-		Action<Form> onDialog;
-
-		public OpsTests()
-		{
-			TestSetup.Start();
-			Helper.MessageHook = (text, buttons, icon) => { msgs.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
-			timer.Tick += (s, e) =>
-			{
-				Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.Modal);
-				if (f == null || onDialog == null) return;
-				Action<Form> act = onDialog;
-				onDialog = null;
-				act(f);
-			};
-			timer.Start();
-		}
-
-		public void Dispose()
-		{
-			timer.Dispose();
-			Helper.MessageHook = null;
-			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => !(f is frmMain)).ToList()) f.Close();
-		}
-
 		#region 工具
-		static object F(object o, string name)
-		{
-			for (Type t = o.GetType(); t != null; t = t.BaseType)
-			{
-				FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-				if (fi != null) return fi.GetValue(o);
-			}
-			throw new MissingFieldException(o.GetType().Name, name);
-		}
-
-		static T F<T>(object o, string name) { return (T)F(o, name); }
-
-		static object Call(object o, string method, params object[] args)
-		{
-			return o.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-		}
-
-		static void Pump() { for (int i = 0; i < 5; i++) Application.DoEvents(); }
-
-		static void Click(object form, string button)
-		{
-			object b = F(form, button);
-			b.GetType().GetMethod("PerformClick", Type.EmptyTypes).Invoke(b, null);
-			Pump();
-		}
-
-		static T Show<T>() where T : Form, new()
-		{
-			T frm = new T();
-			frm.Show();
-			Pump();
-			return frm;
-		}
-
-		static IEnumerable<Control> All(Control c) { foreach (Control x in c.Controls) { yield return x; foreach (Control y in All(x)) yield return y; } }
-
-		static IEnumerable<UltraGridRow> Rows(Form frm, string grid = "UGList") { return F<UltraGrid>(frm, grid).Rows.Cast<UltraGridRow>(); }
-
 		/// <summary>经 Web 服务层存一个上海的作业，返回作业号</summary>
 		static string NewJob(string status, DateTime settle, string externalNo, string cavNumber = null, string principal = "OP001")
 		{
@@ -107,9 +41,7 @@ namespace DormeVan.Tests
 		/// <summary>理单或批量完成的查询：按编号方式和编号（及日期）查</summary>
 		static Form Query(Type screen, string status, DateTime? begin, DateTime? end, string numberManner, string number)
 		{
-			Form frm = (Form)Activator.CreateInstance(screen);
-			frm.Show();
-			Pump();
+			Form frm = Show(screen);
 			if (status != null) F<UltraOptionSet>(frm, "UOSJobStatus").Value = status;
 			F<UltraOptionSet>(frm, "UOSTimeManner").Value = begin == null && end == null ? "All" : "SettleFlagDate";
 			F<UltraDateTimeEditor>(frm, "UDTEBeginDate").Value = begin;
@@ -207,8 +139,7 @@ namespace DormeVan.Tests
 
 		static void AddFee(UltraGrid grid, string direction, string feeType, string coagent, decimal amount, string memo)
 		{
-			All(grid).OfType<Button>().First(b => b.Text == "新增").PerformClick();
-			Pump();
+			GridButton(grid, "新增");
 			UltraGridRow row = grid.ActiveRow;
 			row.Cells["BalanceDirectionID"].Value = direction;
 			row.Cells["CFeeTypeID"].Value = feeType;
@@ -308,9 +239,7 @@ namespace DormeVan.Tests
 			frmMain.secuObjData = WebServicesLayer.GetSecuObjData(op);
 			try
 			{
-				Form frm = (Form)Activator.CreateInstance(screen);
-				frm.Show();
-				Pump();
+				Form frm = Show(screen);
 				F<UltraOptionSet>(frm, "UOSTimeManner").Value = byDate ? "SettleFlagDate" : "All";
 				Click(frm, "UBQuery");
 				Assert.Equal(new[] { message }, msgs);
