@@ -23,43 +23,19 @@ namespace DormeVan.WinCustoms
 		// 按条件查询作业（条件为 WHERE 子句）
 		public static DataSet GetCJobByCondition(string condition)
 		{
-			try
-			{
-				return new CJobData().ReadFrom(WebService.GetCJobByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new CJobData().ReadFrom(WebService.GetCJobByCondition(condition)));
 		}
 
 		// 取作业及其柜、费用、日志、联单号
 		public static DataSet GetCJobInfoByCJobID(string cjobID)
 		{
-			try
-			{
-				return new TypedDataSet("CJob", "CJobGoods", "CJobBalanceInfo", "CJobLog", "CJobJoinPage").ReadFrom(WebService.GetCJobInfoByCJobID(cjobID));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new TypedDataSet("CJob", "CJobGoods", "CJobBalanceInfo", "CJobLog", "CJobJoinPage").ReadFrom(WebService.GetCJobInfoByCJobID(cjobID)));
 		}
 
 		// 新作业号
 		public static string NewCJobID(string branchID)
 		{
-			try
-			{
-				return WebService.NewCJobID(branchID);
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => WebService.NewCJobID(branchID));
 		}
 
 		// 保存作业及其柜、费用、日志、联单号
@@ -79,15 +55,7 @@ namespace DormeVan.WinCustoms
 		// 只保存作业表
 		public static bool SaveCJob1(DataSet dsCJob)
 		{
-			try
-			{
-				return WebService.SaveCJob1(dsCJob);
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => WebService.SaveCJob1(dsCJob));
 		}
 		#endregion
 
@@ -95,29 +63,13 @@ namespace DormeVan.WinCustoms
 		// 按条件查询派车（含提箱信息）
 		public static DataSet GetCJobTruckByCondition(string condition)
 		{
-			try
-			{
-				return new CJobTruckData().ReadFrom(WebService.GetCJobTruckByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new CJobTruckData().ReadFrom(WebService.GetCJobTruckByCondition(condition)));
 		}
 
 		// 新派车号
 		public static string NewCJobTruckID()
 		{
-			try
-			{
-				return WebService.NewCJobTruckID();
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => WebService.NewCJobTruckID());
 		}
 
 		// 保存派车
@@ -137,15 +89,7 @@ namespace DormeVan.WinCustoms
 		// 按条件查询费用配置
 		public static DataSet GetCJobFeeConfigByCondition(string condition)
 		{
-			try
-			{
-				return new CJobFeeConfigData().ReadFrom(WebService.GetCJobFeeConfigByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new CJobFeeConfigData().ReadFrom(WebService.GetCJobFeeConfigByCondition(condition)));
 		}
 
 		// 保存费用配置
@@ -165,29 +109,13 @@ namespace DormeVan.WinCustoms
 		// 按条件查询费用
 		public static DataSet GetCJobBalanceByCondition(string condition)
 		{
-			try
-			{
-				return new CJobBalanceData().ReadFrom(WebService.GetCJobBalanceByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new CJobBalanceData().ReadFrom(WebService.GetCJobBalanceByCondition(condition)));
 		}
 
 		// 按条件查询费用（含作业信息）
 		public static DataSet GetVJobBalanceByCondition(string condition)
 		{
-			try
-			{
-				return new VJobBalanceData().ReadFrom(WebService.GetVJobBalanceByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new VJobBalanceData().ReadFrom(WebService.GetVJobBalanceByCondition(condition)));
 		}
 		#endregion
 
@@ -195,29 +123,13 @@ namespace DormeVan.WinCustoms
 		// 按作业条件汇总未出帐单的费用（按合作伙伴、收支、分公司）
 		public static DataSet GetVCCoagentAccountByCondition(string condition)
 		{
-			try
-			{
-				return new VCCoagentAccountData().ReadFrom(WebService.GetVCCoagentAccountByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new VCCoagentAccountData().ReadFrom(WebService.GetVCCoagentAccountByCondition(condition)));
 		}
 
 		// 新帐单号
 		public static string NewAccountID()
 		{
-			try
-			{
-				return WebService.NewAccountID();
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => WebService.NewAccountID());
 		}
 
 		// 新建帐单，并把 dsID 中的费用记入该帐单
@@ -251,29 +163,13 @@ namespace DormeVan.WinCustoms
 		// 批量生成帐单
 		public static bool SaveCAccountNewBatch(string condition, DataSet dsVCCoagentAccount, string accountDesc, string operatorID)
 		{
-			try
-			{
-				return WebService.SaveCAccountNewBatch(condition, dsVCCoagentAccount, accountDesc, operatorID);
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => WebService.SaveCAccountNewBatch(condition, dsVCCoagentAccount, accountDesc, operatorID));
 		}
 
 		// 帐单的打印/导出数据（表 File）
 		public static DataSet GetFileAccount(string accountID)
 		{
-			try
-			{
-				return new FileAccountData().ReadFrom(WebService.GetFileAccount(accountID));
-			}
-			catch(Exception e)
-			{
-				Report(e);
-				throw;
-			}
+			return WebServicesLayer.Call(() => new FileAccountData().ReadFrom(WebService.GetFileAccount(accountID)));
 		}
 		#endregion
 	}

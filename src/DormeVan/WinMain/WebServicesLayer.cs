@@ -15,29 +15,13 @@ namespace DormeVan.WinMain
 		// 内存数据库（全部代码表）
 		public static DataSet GetMemoryDB()
 		{
-			try
-			{
-				return WebService.GetMemoryDB();
-			}
-			catch(Exception e)
-			{
-				ReportException("Operator:" + frmMain.operatorID + e.ToString());
-				throw;
-			}
+			return Call(() => WebService.GetMemoryDB());
 		}
 
 		// 重新取一张代码表
 		public static DataTable GetMemoryDBTable(string tableName)
 		{
-			try
-			{
-				return WebService.GetMemoryDBTable(tableName);
-			}
-			catch(Exception e)
-			{
-				ReportException("Operator:" + frmMain.operatorID + e.ToString());
-				throw;
-			}
+			return Call(() => WebService.GetMemoryDBTable(tableName));
 		}
 
 		// 操作员的权限对象（表 SecuObj）
@@ -57,9 +41,15 @@ namespace DormeVan.WinMain
 		// 服务器时间
 		public static DateTime GetSysTime()
 		{
+			return Call(() => WebService.GetSysTime());
+		}
+
+		// 调用服务端，出错时记录异常并继续抛出
+		public static T Call<T>(Func<T> call)
+		{
 			try
 			{
-				return WebService.GetSysTime();
+				return call();
 			}
 			catch(Exception e)
 			{
@@ -85,15 +75,7 @@ namespace DormeVan.WinMain
 		// 合作伙伴的联系人
 		public static DataSet GetCoagentContactByCoagentID(string coagentID)
 		{
-			try
-			{
-				return new CoagentContactData().ReadFrom(WebService.GetCoagentContactByCoagentID(coagentID));
-			}
-			catch(Exception e)
-			{
-				ReportException("Operator:" + frmMain.operatorID + e.ToString());
-				throw;
-			}
+			return Call(() => new CoagentContactData().ReadFrom(WebService.GetCoagentContactByCoagentID(coagentID)));
 		}
 
 		// 保存合作伙伴（CoagentData），新伙伴由服务端给出编号
@@ -113,29 +95,13 @@ namespace DormeVan.WinMain
 		// 按条件查询帐单
 		public static DataSet GetVAccountByCondition(string condition)
 		{
-			try
-			{
-				return new VAccountData().ReadFrom(WebService.GetVAccountByCondition(condition));
-			}
-			catch(Exception e)
-			{
-				ReportException("Operator:" + frmMain.operatorID + e.ToString());
-				throw;
-			}
+			return Call(() => new VAccountData().ReadFrom(WebService.GetVAccountByCondition(condition)));
 		}
 
 		// 取一张帐单
 		public static DataSet GetAccountByAccountID(string accountID)
 		{
-			try
-			{
-				return new AccountData().ReadFrom(WebService.GetAccountByAccountID(accountID));
-			}
-			catch(Exception e)
-			{
-				ReportException("Operator:" + frmMain.operatorID + e.ToString());
-				throw;
-			}
+			return Call(() => new AccountData().ReadFrom(WebService.GetAccountByAccountID(accountID)));
 		}
 		#endregion
 	}
