@@ -16,7 +16,6 @@ namespace System.Data.OleDb
 		}
 
 		public string ConnectionString { get; }
-		public ConnectionState State { get; private set; }
 
 		internal string DataSource
 		{
@@ -36,18 +35,11 @@ namespace System.Data.OleDb
 		{
 			if (!File.Exists(DataSource))
 				throw new FileNotFoundException("Excel file not found.", DataSource);
-			State = ConnectionState.Open;
 		}
 
-		public void Close()
-		{
-			State = ConnectionState.Closed;
-		}
+		public void Close() { }
 
-		public void Dispose()
-		{
-			Close();
-		}
+		public void Dispose() { }
 	}
 
 	public class OleDbDataAdapter

@@ -53,10 +53,5 @@ namespace DataDynamics.ActiveReports.Document
 				System.Threading.Interlocked.Increment(ref printCount)));
 			File.WriteAllText(file, Text, Encoding.UTF8);
 		}
-
-		public void Print(bool showPrintDialog, bool showStatusDialog)
-		{
-			Print();
-		}
 	}
 }

@@ -41,7 +41,6 @@ namespace Infragistics.Win.UltraWinTabControl
 		UltraTabSharedControlsPage shared;
 		public UltraTabControl() { Tabs = new KeyedItems<UltraTab>(t => t.Key, t => { t.owner = this; Sync(); }); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
 		public KeyedItems<UltraTab> Tabs { get; }
-		public Infragistics.Win.UltraWinTabs.TabStyle Style { get; set; }
 		public UltraTabSharedControlsPage SharedControlsPage { get { return shared; } set { shared = value; if (value != null) value.Visible = false; } }
 		public event SelectedTabChangedEventHandler SelectedTabChanged;
 

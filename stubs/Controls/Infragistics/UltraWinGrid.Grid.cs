@@ -63,7 +63,7 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 			finally { binding = false; }
 			if (view == null) return;
-			foreach (var r in Rows) OnInitializeRow(r, false);
+			foreach (var r in Rows) OnInitializeRow(r);
 			view.ListChanged += View_ListChanged;
 			OnAfterBind();
 		}
@@ -95,7 +95,7 @@ namespace Infragistics.Win.UltraWinGrid
 			return -1;
 		}
 
-		protected void OnInitializeRow(UltraGridRow row, bool reInitialize) { InitializeRow?.Invoke(this, new InitializeRowEventArgs(row, reInitialize)); }
+		protected void OnInitializeRow(UltraGridRow row) { InitializeRow?.Invoke(this, new InitializeRowEventArgs(row)); }
 		protected virtual void OnBound() { }
 		protected virtual void OnAfterBind() { }
 		protected virtual void OnListChanged(ListChangedEventArgs e) { }
@@ -234,19 +234,17 @@ namespace Infragistics.Win.UltraWinGrid
 			finally { committing = false; }
 		}
 
-		public void DeleteSelectedRows() { DeleteSelectedRows(true); }
-
 		/// <summary>Deletes the selected rows (or the active row): BeforeRowsDeleted (cancelable, optional prompt), delete, AfterRowsDeleted.</summary>
-		public void DeleteSelectedRows(bool displayPrompt)
+		public void DeleteSelectedRows()
 		{
 			var rows = new List<UltraGridRow>();
 			foreach (DataGridViewRow d in dgv.SelectedRows) { var r = RowAt(d.Index); if (r != null) rows.Add(r); }
 			if (rows.Count == 0 && ActiveRow != null) rows.Add(ActiveRow);
 			if (rows.Count == 0 || View == null) return;
-			var e = new BeforeRowsDeletedEventArgs(rows.ToArray(), displayPrompt);
+			var e = new BeforeRowsDeletedEventArgs(rows.ToArray());
 			Raise("BeforeRowsDeleted", () => BeforeRowsDeleted?.Invoke(this, e));
 			if (e.Cancel) return;
-			if (e.DisplayPromptMsg && MessageBox.Show(FindForm(), "确定要删除选中的 " + rows.Count + " 行吗？", "删除", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+			if (MessageBox.Show(FindForm(), "确定要删除选中的 " + rows.Count + " 行吗？", "删除", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
 			if (dgv.IsCurrentCellInEditMode) dgv.CancelEdit();
 			foreach (var r in rows)
 			{
@@ -266,7 +264,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			if (View == null) return null;
 			UpdateData();
-			var before = new BeforeRowInsertEventArgs(Band0, null);
+			var before = new BeforeRowInsertEventArgs();
 			Raise("BeforeRowInsert", () => BeforeRowInsert?.Invoke(this, before));
 			if (before.Cancel) return null;
 			DataRow dr = View.Table.NewRow();
@@ -279,7 +277,7 @@ namespace Infragistics.Win.UltraWinGrid
 			try { View.Table.Rows.Add(dr); }
 			catch (DataException ex) { MessageBox.Show(FindForm(), ex.Message, "数据错误", MessageBoxButtons.OK, MessageBoxIcon.Warning); return null; }
 			dirty.Add(row);
-			Raise("InitializeRow", () => OnInitializeRow(row, false));
+			Raise("InitializeRow", () => OnInitializeRow(row));
 			if (row.Index >= 0) ActiveRow = row;
 			RecalcSummaries();
 			return row;
@@ -425,7 +423,7 @@ namespace Infragistics.Win.UltraWinGrid
 		internal override void SetCellValue(UltraGridCell cell, object value)
 		{
 			value = value ?? DBNull.Value;
-			var before = new BeforeCellUpdateEventArgs(cell, value);
+			var before = new BeforeCellUpdateEventArgs(cell);
 			Raise("BeforeCellUpdate", () => BeforeCellUpdate?.Invoke(this, before));
 			if (before.Cancel) return;
 			Write(cell.Row, cell.Column.Key, value);
@@ -444,7 +442,7 @@ namespace Infragistics.Win.UltraWinGrid
 		{
 			dirty.Add(cell.Row);
 			Raise("AfterCellUpdate", () => AfterCellUpdate?.Invoke(this, new CellEventArgs(cell)));
-			Raise("InitializeRow", () => OnInitializeRow(cell.Row, true));
+			Raise("InitializeRow", () => OnInitializeRow(cell.Row));
 			RecalcSummaries();
 		}
 
@@ -459,7 +457,7 @@ namespace Infragistics.Win.UltraWinGrid
 			inCellCommit = true;
 			try
 			{
-				var before = new BeforeCellUpdateEventArgs(cell, cell.Value);
+				var before = new BeforeCellUpdateEventArgs(cell);
 				Raise("BeforeCellUpdate", () => BeforeCellUpdate?.Invoke(this, before));
 				if (before.Cancel) { Write(row, col.Key, editOld); RecalcSummaries(); return; }
 				editOld = cell.Value;
@@ -500,7 +498,7 @@ namespace Infragistics.Win.UltraWinGrid
 		void Dgv_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (dgv.IsCurrentCellInEditMode) return;
-			if (e.KeyCode == Keys.Delete && CanDelete) { DeleteSelectedRows(true); e.Handled = true; }
+			if (e.KeyCode == Keys.Delete && CanDelete) { DeleteSelectedRows(); e.Handled = true; }
 			else if (e.KeyCode == Keys.Insert && DisplayLayout.AllowUpdate && DisplayLayout.AllowAddNew) { AddNewRow(Band0); e.Handled = true; }
 		}
 		#endregion
@@ -528,7 +526,7 @@ namespace Infragistics.Win.UltraWinGrid
 				summaryLabel.Text = string.Join("    ", texts);
 			}
 			finally { recalcing = false; }
-			foreach (var sv in changed) Raise("SummaryValueChanged", () => SummaryValueChanged?.Invoke(this, new SummaryValueChangedEventArgs(sv)));
+			foreach (var sv in changed) Raise("SummaryValueChanged", () => SummaryValueChanged?.Invoke(this, new SummaryValueChangedEventArgs()));
 		}
 		#endregion
 

@@ -12,18 +12,18 @@ using System.Drawing;
 namespace Infragistics.Win.UltraWinGrid
 {
 	#region enums
-	public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
-	public enum SortIndicator { Default, None, Ascending, Descending, Disabled }
-	public enum SummaryType { Average, Count, Formula, Maximum, Minimum, Sum, Custom }
-	public enum SummaryPosition { Left, Right, Center, UseSummaryPositionColumn }
+	public enum Activation { AllowEdit, NoEdit }
+	public enum SortIndicator { Default, Ascending, Descending }
+	public enum SummaryType { Custom }
+	public enum SummaryPosition { UseSummaryPositionColumn }
 	public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, StartsWith, Contains }
-	public enum ColumnStyle { Default, Edit, EditButton, CheckBox, DropDown, DropDownList, DropDownValidate, Button, Date, DateTime, Double, Integer, Currency }
-	public enum AllowAddNew { Default, Yes, No, TemplateOnBottom, TemplateOnTop, TemplateOnTopWithTabRepeat, FixedAddRowOnTop, FixedAddRowOnBottom }
-	public enum AllowColMoving { Default, NotAllowed, WithinBand, WithinGroup }
-	public enum AllowColSizing { Default, None, Synchronized, Free }
-	public enum HeaderClickAction { Default, Select, SortSingle, SortMulti, ExternalSortSingle, ExternalSortMulti }
-	public enum ScrollStyle { Default, Deferred, Immediate }
-	public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
+	public enum ColumnStyle { Default, CheckBox }
+	public enum AllowAddNew { Default, No, TemplateOnBottom }
+	public enum AllowColMoving { Default, WithinGroup }
+	public enum AllowColSizing { Default, Free }
+	public enum HeaderClickAction { Default, SortSingle }
+	public enum ScrollStyle { Default, Immediate }
+	public enum ViewStyleBand { Vertical, OutlookGroupBy }
 	#endregion
 
 	#region event arguments and delegates
@@ -34,9 +34,8 @@ namespace Infragistics.Win.UltraWinGrid
 	}
 	public class InitializeRowEventArgs : EventArgs
 	{
-		public InitializeRowEventArgs(UltraGridRow row, bool reInitialize) { Row = row; ReInitialize = reInitialize; }
+		public InitializeRowEventArgs(UltraGridRow row) { Row = row; }
 		public UltraGridRow Row { get; }
-		public bool ReInitialize { get; }
 	}
 	public class CellEventArgs : EventArgs
 	{
@@ -45,9 +44,8 @@ namespace Infragistics.Win.UltraWinGrid
 	}
 	public class BeforeCellUpdateEventArgs : CancelEventArgs
 	{
-		public BeforeCellUpdateEventArgs(UltraGridCell cell, object newValue) { Cell = cell; NewValue = newValue; }
+		public BeforeCellUpdateEventArgs(UltraGridCell cell) { Cell = cell; }
 		public UltraGridCell Cell { get; }
-		public object NewValue { get; }
 	}
 	public class RowEventArgs : EventArgs
 	{
@@ -59,23 +57,13 @@ namespace Infragistics.Win.UltraWinGrid
 		public CancelableRowEventArgs(UltraGridRow row) { Row = row; }
 		public UltraGridRow Row { get; }
 	}
-	public class BeforeRowInsertEventArgs : CancelEventArgs
-	{
-		public BeforeRowInsertEventArgs(UltraGridBand band, UltraGridRow parentRow) { Band = band; ParentRow = parentRow; }
-		public UltraGridBand Band { get; }
-		public UltraGridRow ParentRow { get; }
-	}
+	public class BeforeRowInsertEventArgs : CancelEventArgs { }
 	public class BeforeRowsDeletedEventArgs : CancelEventArgs
 	{
-		public BeforeRowsDeletedEventArgs(UltraGridRow[] rows, bool displayPromptMsg) { Rows = rows; DisplayPromptMsg = displayPromptMsg; }
+		public BeforeRowsDeletedEventArgs(UltraGridRow[] rows) { Rows = rows; }
 		public UltraGridRow[] Rows { get; }
-		public bool DisplayPromptMsg { get; set; }
 	}
-	public class SummaryValueChangedEventArgs : EventArgs
-	{
-		public SummaryValueChangedEventArgs(SummaryValue summaryValue) { SummaryValue = summaryValue; }
-		public SummaryValue SummaryValue { get; }
-	}
+	public class SummaryValueChangedEventArgs : EventArgs { }
 
 	public delegate void InitializeLayoutEventHandler(object sender, InitializeLayoutEventArgs e);
 	public delegate void InitializeRowEventHandler(object sender, InitializeRowEventArgs e);
@@ -165,9 +153,6 @@ namespace Infragistics.Win.UltraWinGrid
 		public ColumnFiltersCollection ColumnFilters { get; }
 		public bool ColHeadersVisible { get { return colHeadersVisible; } set { colHeadersVisible = value; Layout?.Changed(); } }
 		public string SummaryFooterCaption { get; set; }
-
-		/// <summary>Adds a row to the bound data (BeforeRowInsert, DefaultCellValue, AfterRowInsert); null when cancelled.</summary>
-		public UltraGridRow AddNew() { return (Layout?.Grid as UltraGrid)?.AddNewRow(this); }
 
 		/// <summary>All columns in display order (VisiblePosition; columns without one after, in column order).</summary>
 		internal List<UltraGridColumn> OrderedColumns()
@@ -397,31 +382,23 @@ namespace Infragistics.Win.UltraWinGrid
 	public class SummarySettings
 	{
 		string displayFormat;
-		internal SummarySettings(UltraGridBand band, SummaryType type, ICustomSummaryCalculator calculator, UltraGridColumn source)
+		readonly ICustomSummaryCalculator calculator;
+		internal SummarySettings(UltraGridBand band, ICustomSummaryCalculator calculator, UltraGridColumn source)
 		{
-			Band = band; SummaryType = type; CustomSummaryCalculator = calculator; SourceColumn = source;
+			Band = band; this.calculator = calculator; SourceColumn = source;
 			SummaryValue = new SummaryValue(this);
 		}
 		public UltraGridBand Band { get; }
-		public SummaryType SummaryType { get; }
-		public ICustomSummaryCalculator CustomSummaryCalculator { get; }
 		public UltraGridColumn SourceColumn { get; }
 		public string DisplayFormat { get { return displayFormat; } set { displayFormat = value; Band.Layout?.Grid?.OnSummariesChanged(); } }
 		public SummaryValue SummaryValue { get; }
 
-		/// <summary>Computes the value over the rows (Custom; Count; the other types as Sum).</summary>
+		/// <summary>Computes the value over the rows with the custom calculator (the only summary type the client adds).</summary>
 		internal object Compute(RowsCollection rows)
 		{
-			if (SummaryType == SummaryType.Custom && CustomSummaryCalculator != null)
-			{
-				CustomSummaryCalculator.BeginCustomSummary(this, rows);
-				foreach (var r in rows) CustomSummaryCalculator.AggregateCustomSummary(this, r);
-				return CustomSummaryCalculator.EndCustomSummary(this, rows);
-			}
-			if (SummaryType == SummaryType.Count) return rows.Count;
-			decimal sum = 0;
-			foreach (var r in rows) { object v = r.GetValue(SourceColumn.Key); if (v != DBNull.Value) sum += Convert.ToDecimal(v); }
-			return sum;
+			calculator.BeginCustomSummary(this, rows);
+			foreach (var r in rows) calculator.AggregateCustomSummary(this, r);
+			return calculator.EndCustomSummary(this, rows);
 		}
 	}
 
@@ -440,7 +417,7 @@ namespace Infragistics.Win.UltraWinGrid
 		internal SummarySettingsCollection(UltraGridBand band) { this.band = band; }
 		public SummarySettings Add(SummaryType summaryType, ICustomSummaryCalculator customSummaryCalculator, UltraGridColumn sourceColumn, SummaryPosition summaryPosition, UltraGridColumn summaryPositionColumn)
 		{
-			var s = new SummarySettings(band, summaryType, customSummaryCalculator, sourceColumn);
+			var s = new SummarySettings(band, customSummaryCalculator, sourceColumn);
 			Add(s);
 			return s;
 		}

@@ -12,9 +12,9 @@ namespace Infragistics.Win
 	public enum HAlign { Default, Left, Center, Right }
 	public enum VAlign { Default, Top, Middle, Bottom }
 	public enum Alpha { Default, Opaque, Transparent }
-	public enum UIElementBorderStyle { Default, None, Solid }
+	public enum UIElementBorderStyle { Default, None }
 	public enum UIElementButtonStyle { Default, Office2003ToolbarButton, Office2003Borderless, WindowsVistaButton }
-	public enum EmbeddableElementDisplayStyle { Default, Standard, StandardLightShadow, Office2000, Office2003 }
+	public enum EmbeddableElementDisplayStyle { Default, StandardLightShadow, Office2000, Office2003 }
 
 	/// <summary>Font settings of an appearance (Name and size are applied by the controls).</summary>
 	public class FontData
@@ -93,6 +93,6 @@ namespace Infragistics.Win
 
 namespace Infragistics.Win.UltraWinTabs
 {
-	/// <summary>Look of a tab control's tabs (stored, no effect).</summary>
-	public enum TabStyle { Default, Standard, Office2003 }
+	/// <summary>Look of a tab control's tabs; kept so the namespace the forms import exists.</summary>
+	public enum TabStyle { Default }
 }
