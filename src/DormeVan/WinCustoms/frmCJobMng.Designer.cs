@@ -1443,6 +1443,7 @@ namespace DormeVan.WinCustoms
 			this.UGJobGoods1.TabIndex = 0;
 			this.UGJobGoods1.Text = "柜列表";
 			this.UGJobGoods1.AfterRowActivate += new System.EventHandler(this.UGJobGoods1_AfterRowActivate);
+			this.UGJobGoods1.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.UGJobGoods_InitializeLayout);
 			// 
 			// UGFeeIncome
 			// 
