@@ -1,6 +1,6 @@
 // Stand-in for DataDynamics ActiveReports' TIFF export (DataDynamics.ActiveReports.Export.Tiff.TiffExport):
-// draws each page's text on an A4 bitmap (100 dpi) and saves the pages as one multi-frame TIFF
-// (under Mono, whose libgdiplus cannot add frames, as one frame with the pages one under another).
+// draws each page's text on an A4 bitmap (100 dpi) and saves the pages one under another in a single-frame TIFF
+// (Mono's libgdiplus cannot add frames).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,32 +24,20 @@ namespace DataDynamics.ActiveReports.Export.Tiff
 					pages.Add(Draw(document.Pages[i].Text));
 				if (pages.Count == 0)
 					pages.Add(Draw(""));
-				try
+				using (Bitmap all = new Bitmap(Width, pages.Sum(p => p.Height), PixelFormat.Format24bppRgb))
 				{
-					pages[0].Save(filePath, codec, Flag(pages.Count > 1 ? EncoderValue.MultiFrame : EncoderValue.LastFrame));
-					for (int i = 1; i < pages.Count; i++)
-						pages[0].SaveAdd(pages[i], Flag(EncoderValue.FrameDimensionPage));
-					if (pages.Count > 1)
-						pages[0].SaveAdd(Flag(EncoderValue.Flush));
-				}
-				catch (NotImplementedException)
-				{
-					// Mono's libgdiplus cannot add frames: the pages go one under another in a single frame
-					using (Bitmap all = new Bitmap(Width, pages.Sum(p => p.Height), PixelFormat.Format24bppRgb))
+					all.SetResolution(100, 100);
+					using (Graphics g = Graphics.FromImage(all))
 					{
-						all.SetResolution(100, 100);
-						using (Graphics g = Graphics.FromImage(all))
+						int y = 0;
+						foreach (Bitmap p in pages)
 						{
-							int y = 0;
-							foreach (Bitmap p in pages)
-							{
-								g.DrawImageUnscaled(p, 0, y);
-								y += p.Height;
-								g.DrawLine(Pens.Gray, 0, y - 1, Width, y - 1);
-							}
+							g.DrawImageUnscaled(p, 0, y);
+							y += p.Height;
+							g.DrawLine(Pens.Gray, 0, y - 1, Width, y - 1);
 						}
-						all.Save(filePath, codec, Flag(EncoderValue.LastFrame));
 					}
+					all.Save(filePath, codec, Flag(EncoderValue.LastFrame));
 				}
 			}
 			finally

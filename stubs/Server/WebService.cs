@@ -294,21 +294,20 @@ namespace DormeVan.Server
 		public static DataSet GetFileAccount(string accountID)
 		{
 			DataTable file = new DataTable("File");
-			foreach (string name in new[] { "AccountID", "AccountDesc", "CoagentNameCN", "AccountMoneyType", "JobID", "CustomerName", "CustomerCompany",
-				"CavNumber", "ContainerInfo", "GoodsName", "Pieces", "JobSite", "Memo" })
+			foreach (string name in new[] { "JobID", "CustomerName", "CustomerCompany", "CavNumber", "ContainerInfo", "GoodsName", "Pieces", "JobSite", "Memo" })
 				file.Columns.Add(name, typeof(string));
 			file.Columns.Add("CustomDate", typeof(DateTime));
-			foreach (string name in new[] { "AccountAmount", "FT0001", "FT0002", "FT0003", "FT0004", "FT0005", "FT0006", "FT0007", "Other", "Sum" })
+			foreach (string name in new[] { "FT0001", "FT0002", "FT0003", "FT0004", "FT0005", "FT0006", "FT0007", "Other", "Sum" })
 				file.Columns.Add(name, typeof(decimal));
 			using (SqliteConnection conn = Open())
 			{
 				DataTable fees = Query(conn, null, "Fee",
-					"SELECT a.AccountID, a.AccountDesc, ac.CoagentNameCN, am.MoneyTypeDefCN AS AccountMoneyType, a.AccountAmount, j.CJobID, j.CustomDate," +
+					"SELECT j.CJobID, j.CustomDate," +
 					" cu.CoagentNameCN AS CustomerName, j.CustomerCompany, j.CavNumber, j.ContainerInfo, j.GoodsName, j.Pieces, s.DefCN AS JobSite," +
 					" j.Memo, b.CFeeTypeID, CASE WHEN b.BalanceDirectionID = a.BalanceDirectionID THEN 1.0 ELSE -1.0 END * b.Amount *" +
 					" IFNULL(m.ExchangeRate, 1) / IFNULL(am.ExchangeRate, 1) AS Amount" +
 					" FROM CJobBalance b JOIN Account a ON a.AccountID = b.AccountID JOIN CJob j ON j.CJobID = b.CJobID" +
-					" LEFT JOIN Coagent ac ON ac.CoagentID = a.CoagentID LEFT JOIN Coagent cu ON cu.CoagentID = j.CustomerID" +
+					" LEFT JOIN Coagent cu ON cu.CoagentID = j.CustomerID" +
 					" LEFT JOIN MoneyType m ON m.MoneyTypeID = b.MoneyTypeID LEFT JOIN MoneyType am ON am.MoneyTypeID = a.AccountMoneyTypeID" +
 					" LEFT JOIN Code s ON s.CodeType = 'CJobSite' AND s.ID = j.CJobSiteID" +
 					" WHERE b.AccountID = @p0 ORDER BY j.CJobID", accountID);

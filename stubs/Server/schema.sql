@@ -1,17 +1,16 @@
 -- Schema of the web-service server stand-in (SQLite). Dates are stored as 'yyyy-MM-dd HH:mm:ss' text.
 CREATE TABLE Branch (BranchID TEXT PRIMARY KEY, BranchShort TEXT, BranchName TEXT, BranchNameEN TEXT, Address TEXT, AddressEN TEXT,
   BranchManager TEXT, TEL TEXT, FAX TEXT, Mobile TEXT, Email TEXT, Memo TEXT, CoagentID TEXT, AccountBranchID TEXT, FSID TEXT);
-CREATE TABLE BranchBank (BranchBankID TEXT PRIMARY KEY, BranchID TEXT, DisplayName TEXT, BankName TEXT, BankAccount TEXT, MoneyTypeID TEXT, FSID TEXT);
+CREATE TABLE BranchBank (BranchBankID TEXT PRIMARY KEY, BranchID TEXT, DisplayName TEXT, MoneyTypeID TEXT, FSID TEXT);
 CREATE TABLE BranchProperty (BranchID TEXT, PropertyTypeID TEXT, PropertyValue TEXT, PRIMARY KEY (BranchID, PropertyTypeID));
 CREATE TABLE SysParm (SysParmID TEXT PRIMARY KEY, SysParmValue TEXT, Memo TEXT);
-CREATE TABLE MoneyType (MoneyTypeID TEXT PRIMARY KEY, MoneyTypeDefCN TEXT, MoneyTypeDefEN TEXT, ExchangeRate DECIMAL, IsSettle BOOLEAN DEFAULT 0, FSID TEXT);
+CREATE TABLE MoneyType (MoneyTypeID TEXT PRIMARY KEY, MoneyTypeDefCN TEXT, ExchangeRate DECIMAL, IsSettle BOOLEAN DEFAULT 0, FSID TEXT);
 CREATE TABLE ExchangeRate (MoneyTypeID TEXT, BeginDate DATETIME, ExchangeRate DECIMAL, PRIMARY KEY (MoneyTypeID, BeginDate));
-CREATE TABLE CFeeType (CFeeTypeID TEXT PRIMARY KEY, CFeeTypeDefCN TEXT, CFeeTypeDefEN TEXT, IsDoFor BOOLEAN DEFAULT 0, IsUsed BOOLEAN DEFAULT 1, FSID TEXT);
-CREATE TABLE Operator (OperatorID TEXT PRIMARY KEY, OperatorName TEXT, BranchID TEXT, Phone TEXT, Fax TEXT, Mobile TEXT, EMail TEXT, Msn TEXT,
-  OperatorStatusID TEXT DEFAULT 'Normal');
+CREATE TABLE CFeeType (CFeeTypeID TEXT PRIMARY KEY, CFeeTypeDefCN TEXT, IsDoFor BOOLEAN DEFAULT 0, IsUsed BOOLEAN DEFAULT 1, FSID TEXT);
+CREATE TABLE Operator (OperatorID TEXT PRIMARY KEY, OperatorName TEXT, BranchID TEXT, Phone TEXT, Fax TEXT, Mobile TEXT, EMail TEXT, Msn TEXT);
 CREATE TABLE ContainerSize (ContainerSizeID TEXT PRIMARY KEY, ContainerSizeDefCN TEXT);
 CREATE TABLE Stack (StackID TEXT PRIMARY KEY, StackName TEXT, Address TEXT);
-CREATE TABLE Template (TemplateID TEXT PRIMARY KEY, TemplateTypeID TEXT, TemplateName TEXT, TemplateDesc TEXT, IsDefault BOOLEAN DEFAULT 0);
+CREATE TABLE Template (TemplateID TEXT PRIMARY KEY, TemplateTypeID TEXT, TemplateDesc TEXT, IsDefault BOOLEAN DEFAULT 0);
 -- code tables of memoryDB (JobStatus, CJobSite, ...): one row per CodeType and ID
 CREATE TABLE Code (CodeType TEXT, ID TEXT, DefCN TEXT, DefEN TEXT, DefBIG TEXT, Memo TEXT, Seq INTEGER, PRIMARY KEY (CodeType, ID));
 CREATE TABLE SecuObj (SecuObjID INTEGER PRIMARY KEY, OperatorID TEXT, SecuObjKey TEXT, SecuObjCatalogID TEXT, SecuObjType TEXT, SecuString TEXT);
@@ -61,7 +60,7 @@ CREATE TABLE ExceptionLog (LogID INTEGER PRIMARY KEY AUTOINCREMENT, LogTime DATE
 
 -- fees joined with their job (new account screen)
 CREATE VIEW VJobBalance AS
-  SELECT b.CJobBalanceID, b.CJobID, b.CJobGoodsID, g.ContainerNum, b.CoagentID, b.CFeeTypeID, b.BalanceDirectionID, b.MoneyTypeID, b.Amount,
+  SELECT b.CJobBalanceID, b.CJobID, g.ContainerNum, b.CoagentID, b.CFeeTypeID, b.BalanceDirectionID, b.MoneyTypeID, b.Amount,
     b.AccountID, b.BalanceStatusID, b.IsSettled, b.Memo, b.BranchID, b.CreateID, b.CreateTime, b.UpdateID, b.UpdateTime,
     j.CJobStatusID, j.CustomerID, j.CustomBillNo, j.CavNumber, j.SettleFlagDate
   FROM CJobBalance b JOIN CJob j ON j.CJobID = b.CJobID LEFT JOIN CJobGoods g ON g.CJobGoodsID = b.CJobGoodsID;

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Net;
-
+using System.Web.Services.Protocols;
 
 namespace DormeVan.WinCustoms
 {

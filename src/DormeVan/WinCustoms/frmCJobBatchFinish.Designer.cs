@@ -151,6 +151,8 @@ namespace DormeVan.WinCustoms
 			UltraGridColumn ultraGridColumn65 = new UltraGridColumn("SubjoinPageAmount", 64);
 			UltraGridColumn ultraGridColumn66 = new UltraGridColumn("TruckTrademark", 65);
 			UltraGridColumn ultraGridColumn67 = new UltraGridColumn("VesselName", 66);
+			UltraGridColumn ultraGridColumn68 = new UltraGridColumn("PrintBillDate", 67);
+			UltraGridColumn ultraGridColumn69 = new UltraGridColumn("ReturnDocDate", 68);
 			ValueListItem valueListItem1 = new ValueListItem();
 			ValueListItem valueListItem2 = new ValueListItem();
 			ValueListItem valueListItem3 = new ValueListItem();
@@ -683,6 +685,8 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn65.Hidden = true;
 			ultraGridColumn66.Hidden = true;
 			ultraGridColumn67.Hidden = true;
+			ultraGridColumn68.Hidden = true;
+			ultraGridColumn69.Hidden = true;
 			ultraGridBand1.Columns.AddRange(new object[] {
 			ultraGridColumn1,
 			ultraGridColumn2,
@@ -750,7 +754,9 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn64,
 			ultraGridColumn65,
 			ultraGridColumn66,
-			ultraGridColumn67});
+			ultraGridColumn67,
+			ultraGridColumn68,
+			ultraGridColumn69});
 			this.UGList.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
 			this.UGList.Location = new Point(6, 40);
 			this.UGList.Name = "UGList";

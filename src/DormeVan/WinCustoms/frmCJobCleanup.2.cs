@@ -166,6 +166,26 @@ namespace DormeVan.WinCustoms
 			this.UGList.DataBind();
 		}
 
+		//列表的代码列显示名称（同批量完成作业）
+		private void UGList_InitializeLayout(object sender, InitializeLayoutEventArgs e)
+		{
+			SetValueList(e, "CJobStatusID", "JobStatus", "ID", "DefCN");
+			SetValueList(e, "CJobSiteID", "CJobSite", "ID", "DefCN");
+			SetValueList(e, "CJobTypeID", "CJobType", "ID", "DefCN");
+			SetValueList(e, "Principal", "Operator", "OperatorID", "OperatorName");
+			SetValueList(e, "BranchID", "Branch", "BranchID", "BranchName");
+			SetValueList(e, "CustomerID", "Coagent", "CoagentID", "CoagentShort");
+			SetValueList(e, "CarrierID", "Coagent", "CoagentID", "CoagentShort");
+		}
+
+		private static void SetValueList(InitializeLayoutEventArgs e, string column, string table, string id, string text)
+		{
+			Infragistics.Win.ValueList vl = new Infragistics.Win.ValueList();
+			foreach(DataRow dr in frmMain.memoryDB.Tables[table].Rows)
+				vl.ValueListItems.Add(dr[id].ToString(), dr[text].ToString());
+			e.Layout.Bands[0].Columns[column].ValueList = vl;
+		}
+
 		//关闭按钮
 		private void UBClose_Click(object sender, System.EventArgs e)
 		{

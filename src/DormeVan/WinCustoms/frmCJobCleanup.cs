@@ -1,6 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using System.Resources;
+using System.Web.Services.Protocols;
 using DormeVan.WinMain;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -317,7 +317,7 @@ namespace DormeVan.WinCustoms
                 if (System.Windows.Forms.DialogResult.Yes != Helper.MsgConfirm("生成操作将清除已录的费用，确定要继续吗？"))
                     return;
 
-            foreach(DataRow row in dsCJobBalanceInfo.Tables["CJobBalanceInfo"].Select())   //Select(): deleting a new row removes it from Rows
+            foreach(DataRow row in dsCJobBalanceInfo.Tables["CJobBalanceInfo"].Select())   //用 Select() 的副本：删除新增的行会把它从 Rows 中移除
                 row.Delete();
 
             DataSet dsFeeConfig = WSLayerC.GetCJobFeeConfigByCondition(" WHERE BranchID='"+("" + frmMain.branchID).Replace("'", "''")+"' OR BranchID IS NULL") ;

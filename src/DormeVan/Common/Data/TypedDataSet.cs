@@ -41,10 +41,10 @@ Account: AccountID CoagentID BusiTypeID AccountDesc BalanceDirectionID AccountMo
 VAccount: AccountID CoagentID CoagentShort CoagentNameCN BusiTypeID AccountDesc BalanceDirectionID AccountMoneyTypeID AccountAmount:m AccountStatusID BranchID
 	Creator CreateTime:d FundID FundDate:d FundMoneyTypeID FundAmount:m BranchBankID CheckNo Memo
 ID: ID
-VJobBalance: Checked:b CJobBalanceID CJobID CJobGoodsID ContainerNum CoagentID CFeeTypeID BalanceDirectionID MoneyTypeID Amount:m AccountID BalanceStatusID
+VJobBalance: Checked:b CJobBalanceID CJobID ContainerNum CoagentID CFeeTypeID BalanceDirectionID MoneyTypeID Amount:m AccountID BalanceStatusID
 	IsSettled:b Memo BranchID CreateID CreateTime:d UpdateID UpdateTime:d CJobStatusID CustomerID CustomBillNo CavNumber SettleFlagDate:d
 VCCoagentAccount: CoagentID Checked:b BalanceDirectionID Amount:m BranchID
-FileAccount: AccountID AccountDesc CoagentNameCN AccountMoneyType AccountAmount:m JobID CustomDate:d CustomerName CustomerCompany CavNumber ContainerInfo
+FileAccount: JobID CustomDate:d CustomerName CustomerCompany CavNumber ContainerInfo
 	GoodsName Pieces JobSite FT0001:m FT0002:m FT0003:m FT0004:m FT0005:m FT0006:m FT0007:m Other:m Sum:m Memo
 FileCJobBalance: CompanyName BranchShort BranchName BranchNameEN BranchAddress BranchAddressEN BranchManager BranchTel BranchFax BranchMobile BranchEmail
 	OperatorID OperatorName OperatorTel OperatorFax OperatorMobile OperatorEmail OperatorMsn PrintDate CJobID CJobSite CJobType Customer CustomerCompany
