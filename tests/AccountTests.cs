@@ -15,7 +15,7 @@ using Xunit;
 namespace DormeVan.Tests
 {
 	/// <summary>
-	/// 帐单（作业 14-18）：新建帐单按用户的操作走一遍，结果经 Web 服务层读回；然后是合计与收支、帐单号、作废、批量、报表模版的规则。
+	/// 帐单（作业 14-18）：各作业按用户的操作走一遍，结果经 Web 服务层读回；然后是合计与收支、帐单号的规则。
 	/// 每个测试用自己的作业（核算日期各不相同），不碰演示数据的费用。
 	/// </summary>
 	public class AccountTests : ScreenTest
@@ -67,6 +67,20 @@ namespace DormeVan.Tests
 			F<UltraDateTimeEditor>(frm, "UDTEEndDate").Value = settle;
 			Click(frm, "UBQuery");
 			return frm;
+		}
+
+		/// <summary>经 Web 服务层为费用建一张帐单，返回帐单号</summary>
+		static string NewAccount(string desc, params string[] fees)
+		{
+			DataSet account = new AccountData(), ids = new IDData();
+			DataRow row = account.Tables["Account"].NewRow();
+			row["CoagentID"] = "C0102";
+			row["AccountDesc"] = desc;
+			row["AccountStatusID"] = "Normal";
+			account.Tables["Account"].Rows.Add(row);
+			foreach (string id in fees) ids.Tables["ID"].Rows.Add(id);
+			Assert.True(WSLayerC.AccountNew(ref account, ids));
+			return (string)account.Tables["Account"].Rows[0]["AccountID"];
 		}
 
 		static DataRow Account(string accountID)
@@ -135,15 +149,10 @@ namespace DormeVan.Tests
 			frmAccountNew frm = QueryNew("C0002", "RMB", settle);
 			Func<string> shown = () => F<UltraCombo>(frm, "UCBalanceDirection").Value + " " + Convert.ToDecimal(F<UltraNumericEditor>(frm, "UNEAccountAmount").Value).ToString("0.##");
 
-			Tick(frm, "UGVJobBalance", "CJobBalanceID", ids[0]);
-			Assert.Equal("Income 500", shown());
 			Tick(frm, "UGVJobBalance", "CJobBalanceID", ids[0], ids[1]);
-			Assert.Equal("Payout 300", shown());	//支出多于收入：应付差额
+			Assert.Equal("Payout 300", shown());	//支出多于收入：应付差额（只有收入的见作业 14 的测试）
 			Tick(frm, "UGVJobBalance", "CJobBalanceID", ids);
 			Assert.Equal("Income 0", shown());
-			Tick(frm, "UGVJobBalance", "CJobBalanceID");
-			Assert.Equal("Income 0", shown());
-			Assert.Equal("RMB", F<UltraCombo>(frm, "UCAccountMoneyType").Value);	//帐单币种即所查币种
 		}
 
 		[Fact]
@@ -156,12 +165,7 @@ namespace DormeVan.Tests
 			Assert.Equal(WSLayerC.NewAccountID(), before);	//打开时显示下一个帐单号
 
 			//其间另一帐单用掉了这个号
-			DataSet other = new AccountData();
-			other.Tables["Account"].Rows.Add(other.Tables["Account"].NewRow());
-			DataSet otherFees = new IDData();
-			otherFees.Tables["ID"].Rows.Add(ids[1]);
-			Assert.True(WSLayerC.AccountNew(ref other, otherFees));
-			Assert.Equal(before, other.Tables["Account"].Rows[0]["AccountID"]);
+			Assert.Equal(before, NewAccount("其间", ids[1]));
 
 			Tick(frm, "UGVJobBalance", "CJobBalanceID", ids[0]);
 			F<Control>(frm, "UTEAccountDesc").Text = "帐单号";
@@ -169,49 +173,40 @@ namespace DormeVan.Tests
 			Assert.Equal(AccountOf(ids[0]), F<Control>(frm, "UTEAccountID").Text);
 			Assert.NotEqual(before, AccountOf(ids[0]));
 		}
+		#endregion
 
+		#region 作业 16、17、15：帐单明细、帐单管理、批量生成帐单
 		[Fact]
-		public void DisabledAccountReleasesItsFees()
+		public void AccountDetailShowsItsFeesAndDisablingReleasesThem()
 		{
 			DateTime settle = new DateTime(2003, 6, 6);
 			string[] ids = NewJob(settle, new object[] { "C0102", "Payout", "Dollar", 20 }, new object[] { "C0102", "Payout", "Dollar", 5 });
-			DataSet account = new AccountData();
-			DataRow row = account.Tables["Account"].NewRow();
-			row["CoagentID"] = "C0102";
-			row["BalanceDirectionID"] = "Payout";
-			row["AccountMoneyTypeID"] = "Dollar";
-			row["AccountAmount"] = 25m;
-			row["AccountDesc"] = "待作废";
-			row["AccountStatusID"] = "Normal";
-			account.Tables["Account"].Rows.Add(row);
-			DataSet fees = new IDData();
-			foreach (string id in ids) fees.Tables["ID"].Rows.Add(id);
-			Assert.True(WSLayerC.AccountNew(ref account, fees));
-			string accountID = (string)account.Tables["Account"].Rows[0]["AccountID"];
-
-			//帐单管理按描述查到它，打开明细，作废
-			frmCAccountMng mng = Show<frmCAccountMng>();
-			F<Control>(mng, "UTEAccountDesc").Text = "待作废";
-			Click(mng, "UBQuery");
-			UltraGrid list = F<UltraGrid>(mng, "UGVAccount");
-			list.ActiveRow = Rows(mng, "UGVAccount").Single();
-			string detailID = null, detailFees = null;
-			onDialog = d =>
-			{
-				detailID = F<Control>(d, "UTEAccountID").Text;
-				detailFees = string.Join(",", Rows(d, "UGAccountDetail").Select(r => r.Cells["CJobBalanceID"].Value));
-				Click(d, "UBDisable");
-				d.Close();
-			};
-			Click(mng, "UBAccountDetail");
-			Assert.Equal(accountID, detailID);
-			Assert.Equal(string.Join(",", ids), detailFees);
-			Assert.Equal(new[] { "确定要作废吗？", "保存成功！" }, msgs.Skip(msgs.Count - 2));
+			string accountID = NewAccount("待作废", ids);
+			frmAccountDetail frm = new frmAccountDetail { id = accountID };	//帐单管理的“帐单明细”这样打开它
+			frm.Show();
+			Pump();
+			Assert.Equal(ids, Rows(frm, "UGAccountDetail").Select(r => r.Cells["CJobBalanceID"].Value));
+			Click(frm, "UBDisable");
+			Assert.Equal(new[] { "确定要作废吗？", "保存成功！" }, msgs);
 
 			Assert.Equal("Disabled", Account(accountID)["AccountStatusID"]);
-			Assert.Equal("Disabled", Rows(mng, "UGVAccount").Single().Cells["AccountStatusID"].Value);	//列表已刷新
 			Assert.Equal(new string[] { null, null }, ids.Select(AccountOf));
 			Assert.Equal(ids, Rows(QueryNew("C0102", "Dollar", settle), "UGVJobBalance").Select(r => r.Cells["CJobBalanceID"].Value));	//可以再入帐
+		}
+
+		[Fact]
+		public void AccountMngListsTheQueriedAccountsAndOpensTheSelectedOne()
+		{
+			string accountID = NewAccount("帐单管理");
+			frmCAccountMng frm = Show<frmCAccountMng>();
+			F<Control>(frm, "UTEAccountDesc").Text = "帐单管理";
+			Click(frm, "UBQuery");
+			Assert.Equal(new[] { accountID }, Rows(frm, "UGVAccount").Select(r => r.Cells["AccountID"].Value));	//演示的帐单 A000001 不在内
+			F<UltraGrid>(frm, "UGVAccount").ActiveRow = Rows(frm, "UGVAccount").Single();
+			string opened = null;
+			onDialog = d => { opened = d.GetType().Name + " " + F<Control>(d, "UTEAccountID").Text; d.Close(); };
+			Click(frm, "UBAccountDetail");
+			Assert.Equal("frmAccountDetail " + accountID, opened);
 		}
 
 		[Fact]

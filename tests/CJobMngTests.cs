@@ -97,6 +97,10 @@ namespace DormeVan.Tests
 		{
 			frmCJobMng frm = NewJobWithContainers();
 			Assert.Equal("王经理", F<Control>(frm, "UCCustomerPIC").Text);		//客户的默认联系人
+			UltraGridRow first = F<UltraGrid>(frm, "UGJobGoods").Rows[0];
+			first.Cells["ContainerNum"].Value = "CSQU3054384";
+			Assert.Equal(new[] { "柜号有误！" }, msgs);						//校验码不对（对的柜号没有提示）
+			first.Cells["ContainerNum"].Value = "CSQU3054383";
 			F<UltraCheckEditor>(frm, "UCEIsData").Checked = true;
 			F<UltraCheckEditor>(frm, "UCEIsNumber").Checked = true;
 			Click(frm, "UBSave");

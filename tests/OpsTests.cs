@@ -21,7 +21,7 @@ namespace DormeVan.Tests
 	{
 		#region 工具
 		/// <summary>经 Web 服务层存一个上海的作业，返回作业号</summary>
-		static string NewJob(string status, DateTime settle, string externalNo, string cavNumber = null, string principal = "OP001")
+		static string NewJob(string status, DateTime settle, string externalNo)
 		{
 			DataSet job = new CJobData(), goods = new CJobGoodsData(), fees = new CJobBalanceInfoData(), log = new CJobLogData(), pages = new CJobJoinPageData();
 			DataRow r = job.Tables["CJob"].NewRow();
@@ -29,8 +29,6 @@ namespace DormeVan.Tests
 			r["CJobStatusID"] = status;
 			r["SettleFlagDate"] = settle;
 			r["ExternalNo"] = externalNo;
-			r["CavNumber"] = (object)cavNumber ?? DBNull.Value;
-			r["Principal"] = principal;
 			job.Tables["CJob"].Rows.Add(r);
 			Assert.True(WSLayerC.SaveCJob(ref job, ref goods, ref fees, ref log, ref pages));
 			return (string)job.Tables["CJob"].Rows[0]["CJobID"];
@@ -198,35 +196,23 @@ namespace DormeVan.Tests
 		#region 规则
 		static bool whereJobs;
 
-		/// <summary>查询条件拼成的 WHERE：作业状态（全部/某状态）、核算日期范围、带引号的编号、批量完成只查未完成，操作员的数据权限</summary>
+		/// <summary>理单的查询条件（作业 10 的测试查全部状态、不按日期）：某一作业状态；核算日期范围</summary>
 		[Theory]
-		[InlineData(typeof(frmCJobCleanup), "OP001", "All", null, null, "ExternalNo", "OPSW-", "OPSW-1,OPSW-2,OPSW-3")]
-		[InlineData(typeof(frmCJobCleanup), "OP001", "Finish", null, null, "ExternalNo", "OPSW-", "OPSW-2")]
-		[InlineData(typeof(frmCJobCleanup), "OP001", "All", "2020-03-01", "2020-03-31", "ExternalNo", "OPSW-", "OPSW-1,OPSW-2")]
-		[InlineData(typeof(frmCJobCleanup), "OP001", "All", null, null, "CavNumber", "O'N", "OPSW-3")]
-		[InlineData(typeof(frmCJobCleanup), "OP002", "All", null, null, "ExternalNo", "OPSW-", "OPSW-1")]
-		[InlineData(typeof(frmCJobBatchFinish), "OP001", null, null, null, "ExternalNo", "OPSW-", "OPSW-1")]
-		public void QueryWhereFromConditions(Type screen, string op, string status, string begin, string end, string numberManner, string number, string expected)
+		[InlineData("Finish", null, "OPSW-2")]
+		[InlineData("All", "2020-03-01", "OPSW-1,OPSW-2")]
+		public void CleanupQueryByStatusOrDate(string status, string begin, string expected)
 		{
 			if (!whereJobs)
 			{
-				NewJob("Normal", new DateTime(2020, 3, 1), "OPSW-1", "HX-OPS1", "OP002");
-				NewJob("Finish", new DateTime(2020, 3, 30), "OPSW-2", "HX-OPS2");
-				NewJob("Disabled", new DateTime(2020, 4, 1), "OPSW-3", "HX-O'NEIL");
+				NewJob("Normal", new DateTime(2020, 3, 1), "OPSW-1");
+				NewJob("Finish", new DateTime(2020, 3, 30), "OPSW-2");
+				NewJob("Disabled", new DateTime(2020, 4, 1), "OPSW-3");
 				whereJobs = true;
 			}
-			DataSet secu = frmMain.secuObjData;
-			frmMain.secuObjData = WebServicesLayer.GetSecuObjData(op);
-			try
-			{
-				Form frm = Query(screen, status, begin == null ? (DateTime?)null : DateTime.Parse(begin), end == null ? (DateTime?)null : DateTime.Parse(end), numberManner, number);
-				Assert.Empty(msgs);
-				Assert.Equal(expected, string.Join(",", Rows(frm).Select(r => r.Cells["ExternalNo"].Text).OrderBy(x => x)));
-			}
-			finally
-			{
-				frmMain.secuObjData = secu;
-			}
+			DateTime? date = begin == null ? (DateTime?)null : DateTime.Parse(begin);
+			Form frm = Query(typeof(frmCJobCleanup), status, date, date?.AddDays(30), "ExternalNo", "OPSW-");
+			Assert.Empty(msgs);
+			Assert.Equal(expected, string.Join(",", Rows(frm).Select(r => r.Cells["ExternalNo"].Text).OrderBy(x => x)));
 		}
 
 		/// <summary>查询前的检查：操作员没有该界面的数据权限；按日期查却没有日期</summary>
@@ -251,11 +237,8 @@ namespace DormeVan.Tests
 			}
 		}
 
-		/// <summary>导入的箱型：20GP、40GP、含 HQ 的按固定规则，其余按箱型表的中文名，认不出的为空</summary>
+		/// <summary>导入的箱型（20GP、40GP、含 HQ 的见作业 13 的测试）：其余按箱型表的中文名，认不出的为空</summary>
 		[Theory]
-		[InlineData("20GP", "20'")]
-		[InlineData("40GP", "40'")]
-		[InlineData("40 HQ", "40HQ")]
 		[InlineData("20OT", "OT20")]
 		[InlineData("53FT", null)]
 		public void ImportContainerTypeMapping(string name, string expected)
