@@ -71,12 +71,12 @@ namespace DormeVan.Tests
 
 		static DataRow Account(string accountID)
 		{
-			return WebServicesLayer.GetVAccountByCondition("WHERE AccountID='" + accountID + "'").Tables["VAccount"].Rows.Cast<DataRow>().Single();
+			return WebServicesLayer.GetVAccountByCondition("WHERE AccountID=@p0", accountID).Tables["VAccount"].Rows.Cast<DataRow>().Single();
 		}
 
 		static string AccountOf(string cjobBalanceID)
 		{
-			DataRow b = WSLayerC.GetCJobBalanceByCondition("WHERE CJobBalanceID='" + cjobBalanceID + "'").Tables["CJobBalance"].Rows[0];
+			DataRow b = WSLayerC.GetCJobBalanceByCondition("WHERE CJobBalanceID=@p0", cjobBalanceID).Tables["CJobBalance"].Rows[0];
 			return b["AccountID"] == DBNull.Value ? null : (string)b["AccountID"];
 		}
 		#endregion

@@ -323,7 +323,7 @@ namespace DormeVan.Tests
 			F<UltraDateTimeEditor>(frm, "UDTESettleFlagDate").Value = null;
 			Click(frm, "UBSave");
 			Assert.Contains("要完成作业核算时间不能为空！", msgs);
-			Assert.Equal(0, WSLayerC.GetCJobByCondition("WHERE CJobID='" + frm.id + "'").Tables["CJob"].Rows.Count);
+			Assert.Equal(0, JobInfo(frm.id).Tables["CJob"].Rows.Count);
 		}
 
 		[Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the customs web-service server: an in-process replacement on SQLite (Mono.Data.Sqlite).
 // This file: the calls of the client's WSLayerC and WebServicesLayer. They return plain DataSets; the saves work on the DataSets passed.
-// The WHERE strings the client builds are appended as they come; other values go in as parameters.
+// The WHERE strings the client builds are appended as they come (their @p0, @p1 ... bound to the values passed with them); other values go in as parameters.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -88,9 +88,9 @@ namespace DormeVan.Server
 			return true;
 		}
 
-		public static DataSet GetVAccountByCondition(string where)
+		public static DataSet GetVAccountByCondition(string where, params object[] args)
 		{
-			return QuerySet("VAccount", "SELECT * FROM VAccount " + where);
+			return QuerySet("VAccount", "SELECT * FROM VAccount " + where, args);
 		}
 
 		public static DataSet GetAccountByAccountID(string accountID)
@@ -100,9 +100,9 @@ namespace DormeVan.Server
 		#endregion
 
 		#region jobs
-		public static DataSet GetCJobByCondition(string where)
+		public static DataSet GetCJobByCondition(string where, params object[] args)
 		{
-			return QuerySet("CJob", "SELECT * FROM CJob " + where);
+			return QuerySet("CJob", "SELECT * FROM CJob " + where, args);
 		}
 
 		/// <summary>A job with its containers, fees (CJobBalanceInfo: fee type as FeeTypeID), log and joined pages.</summary>
@@ -156,14 +156,14 @@ namespace DormeVan.Server
 
 		#region dispatch, fee configuration, fees
 		/// <summary>The truck dispatches that match and their pick-up rows.</summary>
-		public static DataSet GetCJobTruckByCondition(string where)
+		public static DataSet GetCJobTruckByCondition(string where, params object[] args)
 		{
 			DataSet ds = new DataSet();
 			using (SqliteConnection conn = Open())
 			{
-				ds.Tables.Add(Query(conn, null, "CJobTruck", "SELECT * FROM CJobTruck " + where));
+				ds.Tables.Add(Query(conn, null, "CJobTruck", "SELECT * FROM CJobTruck " + where, args));
 				ds.Tables.Add(Query(conn, null, "CJobTruckPickInfo",
-					"SELECT * FROM CJobTruckPickInfo WHERE CJobTruckID IN (SELECT CJobTruckID FROM CJobTruck " + where + ") ORDER BY CJobTruckPickInfoID"));
+					"SELECT * FROM CJobTruckPickInfo WHERE CJobTruckID IN (SELECT CJobTruckID FROM CJobTruck " + where + ") ORDER BY CJobTruckPickInfoID", args));
 			}
 			return ds;
 		}
@@ -193,9 +193,9 @@ namespace DormeVan.Server
 			return Save(null, ds);
 		}
 
-		public static DataSet GetCJobBalanceByCondition(string where)
+		public static DataSet GetCJobBalanceByCondition(string where, params object[] args)
 		{
-			return QuerySet("CJobBalance", "SELECT * FROM CJobBalance " + where);
+			return QuerySet("CJobBalance", "SELECT * FROM CJobBalance " + where, args);
 		}
 
 		public static DataSet GetVJobBalanceByCondition(string where)

@@ -20,10 +20,10 @@ namespace DormeVan.WinCustoms
 		}
 
 		#region 作业
-		// 按条件查询作业（条件为 WHERE 子句）
-		public static DataSet GetCJobByCondition(string condition)
+		// 按条件查询作业（条件为 WHERE 子句，其中的 @p0、@p1… 取 args 的值）
+		public static DataSet GetCJobByCondition(string condition, params object[] args)
 		{
-			return WebServicesLayer.Call(() => new CJobData().ReadFrom(WebService.GetCJobByCondition(condition)));
+			return WebServicesLayer.Call(() => new CJobData().ReadFrom(WebService.GetCJobByCondition(condition, args)));
 		}
 
 		// 取作业及其柜、费用、日志、联单号
@@ -60,10 +60,10 @@ namespace DormeVan.WinCustoms
 		#endregion
 
 		#region 派车、费用配置、费用
-		// 按条件查询派车（含提箱信息）
-		public static DataSet GetCJobTruckByCondition(string condition)
+		// 按条件查询派车（含提箱信息；@p0、@p1… 取 args 的值）
+		public static DataSet GetCJobTruckByCondition(string condition, params object[] args)
 		{
-			return WebServicesLayer.Call(() => new CJobTruckData().ReadFrom(WebService.GetCJobTruckByCondition(condition)));
+			return WebServicesLayer.Call(() => new CJobTruckData().ReadFrom(WebService.GetCJobTruckByCondition(condition, args)));
 		}
 
 		// 新派车号
@@ -106,10 +106,10 @@ namespace DormeVan.WinCustoms
 			}
 		}
 
-		// 按条件查询费用
-		public static DataSet GetCJobBalanceByCondition(string condition)
+		// 按条件查询费用（@p0、@p1… 取 args 的值）
+		public static DataSet GetCJobBalanceByCondition(string condition, params object[] args)
 		{
-			return WebServicesLayer.Call(() => new CJobBalanceData().ReadFrom(WebService.GetCJobBalanceByCondition(condition)));
+			return WebServicesLayer.Call(() => new CJobBalanceData().ReadFrom(WebService.GetCJobBalanceByCondition(condition, args)));
 		}
 
 		// 按条件查询费用（含作业信息）

@@ -75,34 +75,35 @@ namespace DormeVan.WinCustoms
 			try
 			{
 				string tmpStatus, tmpDirection, tmpTime, tmpBranch, tmpCoagent, tmpDesc;
+				ArrayList parms=new ArrayList();	//条件中 @p0、@p1… 的值
 
 				//帐单状态
 				string status=Convert.ToString(UOSAccountStatus.Value);
 				if(status=="All") tmpStatus="1=1";
-				else tmpStatus=string.Format("{0}='{1}'","AccountStatusID",status);
+				else tmpStatus=string.Format("{0}=@p{1}","AccountStatusID",parms.Add(status));
 				//收支
 				string direction=Convert.ToString(UOSBalanceDirection.Value);
 				if(direction=="All") tmpDirection="1=1";
-				else tmpDirection=string.Format("{0}='{1}'","BalanceDirectionID",direction);
+				else tmpDirection=string.Format("{0}=@p{1}","BalanceDirectionID",parms.Add(direction));
 				//制单时间(结束日期当天包含在内)
 				string timeManner=Convert.ToString(UOSTimeManner.Value);
 				if(timeManner=="All") tmpTime="1=1";
 				else
 				{
 					if(Helper.IsEmpty(UDTEBeginDate,"请选择开始时间")||Helper.IsEmpty(UDTEEndDate,"请选择结束时间")) return;
-					DateTime beginDate=Convert.ToDateTime(UDTEBeginDate.Value);
-					DateTime endDate=Convert.ToDateTime(UDTEEndDate.Value);
-					tmpTime=string.Format("{0} >= '{1:yyyy-MM-dd}' AND {0} < '{2:yyyy-MM-dd}'",timeManner,beginDate,endDate.AddDays(1));
+					DateTime beginDate=Convert.ToDateTime(UDTEBeginDate.Value).Date;
+					DateTime endDate=Convert.ToDateTime(UDTEEndDate.Value).Date;
+					tmpTime=string.Format("{0} >= @p{1} AND {0} < @p{2}",timeManner,parms.Add(beginDate),parms.Add(endDate.AddDays(1)));
 				}
 				//分公司
 				if(UCBranch.SelectedRow==null) tmpBranch="1=1";
-				else tmpBranch=string.Format("{0} = '{1}'","BranchID",GHelper.GetDBString(UCBranch.Value).Replace("'","''"));
+				else tmpBranch=string.Format("{0} = @p{1}","BranchID",parms.Add(GHelper.GetDBString(UCBranch.Value)));
 				//单位
 				if(UCCoagent.SelectedRow==null) tmpCoagent="1=1";
-				else tmpCoagent=string.Format("{0} = '{1}'","CoagentID",GHelper.GetDBString(UCCoagent.Value).Replace("'","''"));
+				else tmpCoagent=string.Format("{0} = @p{1}","CoagentID",parms.Add(GHelper.GetDBString(UCCoagent.Value)));
 				//帐单描述
 				if(UTEAccountDesc.Text==null||UTEAccountDesc.Text=="") tmpDesc="1=1";
-				else tmpDesc=string.Format("{0} LIKE '%{1}%'","AccountDesc",UTEAccountDesc.Text.Replace("'","''"));
+				else tmpDesc=string.Format("{0} LIKE @p{1}","AccountDesc",parms.Add("%"+UTEAccountDesc.Text+"%"));
 
 				string CWhere=string.Format("WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5})",
 					tmpStatus,tmpDirection,tmpTime,tmpBranch,tmpCoagent,tmpDesc);
@@ -115,7 +116,7 @@ namespace DormeVan.WinCustoms
 				}
 				CWhere=CWhere+" AND ("+strAccessFilter+")";
 
-				dsVAccount=WebServicesLayer.GetVAccountByCondition(CWhere);
+				dsVAccount=WebServicesLayer.GetVAccountByCondition(CWhere,parms.ToArray());
 				UGVAccount.DataSource=dsVAccount.Tables["VAccount"].DefaultView;
 				UGVAccount.DataBind();
 			}

@@ -140,7 +140,7 @@ namespace DormeVan.WinCustoms
 			try
 			{
 				Helper.InitUltraGrid(this.UGCJob, "历史作业");
-				DataSet ds = WSLayerC.GetCJobByCondition(" WHERE CustomerID='" + ("" + customerID).Replace("'", "''") + "' AND CJobStatusID<>'Disabled'");
+				DataSet ds = WSLayerC.GetCJobByCondition(" WHERE CustomerID=@p0 AND CJobStatusID<>'Disabled'", customerID);
 				DataView view = new DataView(ds.Tables["CJob"], "", "CJobID DESC", DataViewRowState.CurrentRows);
 				this.UGCJob.DataSource = view.ToTable(false, "CJobID", "CustomDate", "CustomerCompany", "GoodsName", "ContainerInfo", "VesselName", "Memo").DefaultView;
 				this.UGCJob.DataBind();

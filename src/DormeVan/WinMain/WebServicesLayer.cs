@@ -92,10 +92,10 @@ namespace DormeVan.WinMain
 			}
 		}
 
-		// 按条件查询帐单
-		public static DataSet GetVAccountByCondition(string condition)
+		// 按条件查询帐单（@p0、@p1… 取 args 的值）
+		public static DataSet GetVAccountByCondition(string condition, params object[] args)
 		{
-			return Call(() => new VAccountData().ReadFrom(WebService.GetVAccountByCondition(condition)));
+			return Call(() => new VAccountData().ReadFrom(WebService.GetVAccountByCondition(condition, args)));
 		}
 
 		// 取一张帐单

@@ -232,7 +232,7 @@ namespace DormeVan.WinMain
 		{
 			string cjobID = Helper.InputBox("请输入作业号：", "");
 			if (cjobID == null || cjobID == "") return;
-			DataSet dsCJob = WSLayerC.GetCJobByCondition("WHERE CJobID='" + cjobID.Replace("'", "''") + "'");
+			DataSet dsCJob = WSLayerC.GetCJobInfoByCJobID(cjobID);
 			if (dsCJob.Tables["CJob"].Rows.Count == 0)
 			{
 				Helper.MsgInformation("没有找到作业 " + cjobID + "！");
