@@ -147,6 +147,20 @@ namespace DormeVan.Tests
 		}
 
 		[Fact]
+		public void TickReachesTheTotalAtOnce()
+		{
+			DateTime settle = new DateTime(2003, 8, 8);
+			NewJob(settle, new object[] { "C0002", "Income", "RMB", 300 }, new object[] { "C0002", "Income", "RMB", 1200 });
+			frmAccountNew frm = QueryNew("C0002", "RMB", settle);
+			DataGridView dgv = All(F<UltraGrid>(frm, "UGVJobBalance")).OfType<DataGridView>().Single();
+			dgv.CurrentCell = dgv.Rows[0].Cells["Checked"];
+			Call(dgv, "ProcessSpaceKey", Keys.Space);		//空格键勾选
+			dgv.CurrentCell = dgv.Rows[1].Cells["Checked"];
+			Call(dgv, "ProcessSpaceKey", Keys.Space);
+			Assert.Equal(1500m, Convert.ToDecimal(F<UltraNumericEditor>(frm, "UNEAccountAmount").Value));	//未离开表格
+		}
+
+		[Fact]
 		public void ShownAccountNumberIsTheSavedOne()
 		{
 			DateTime settle = new DateTime(2003, 5, 5);

@@ -344,6 +344,29 @@ namespace DormeVan.Tests
 		}
 
 		[Fact]
+		public void FeeTypePickedInTheSortedGridStaysInItsRow()
+		{
+			frmCJobMng frm = Show("M", "SH000001");
+			SelectTab(frm, "FeeInfo");
+			UltraGrid income = F<UltraGrid>(frm, "UGFeeIncome");		//按费用类型排序
+			DataGridView dgv = All(income).OfType<DataGridView>().Single();
+			foreach (string fee in new[] { "商检费", "拖车费" })
+			{
+				GridButton(income, "新增");
+				int i = income.ActiveRow.Index;
+				dgv.CurrentCell = dgv.Rows[i].Cells["FeeTypeID"];
+				dgv.BeginEdit(true);
+				((ComboBox)dgv.EditingControl).SelectedItem = fee;
+				for (int t = 0; t < 3; t++) Call(dgv, "ProcessTabKey", Keys.Tab);		//Tab 键到金额
+				dgv.BeginEdit(true);
+				dgv.EditingControl.Text = "250";
+			}
+			income.UpdateData();
+			Assert.Equal(new[] { "报关费 300", "商检费 250", "查柜费 1200", "拖车费 250" },
+				income.Rows.OrderBy(r => r.Cells["FeeTypeID"].Value).Select(r => r.Cells["FeeTypeID"].Text + " " + Convert.ToDecimal(r.Cells["Amount"].Value).ToString("0")));
+		}
+
+		[Fact]
 		public void StepCheckBoxLogsAndTickingAgainUndoes()
 		{
 			frmCJobMng frm = Show("M", "SH000001");

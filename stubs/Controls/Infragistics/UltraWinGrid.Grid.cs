@@ -3,6 +3,7 @@
 // or DataSet + DataMember) in a plain DataGridView: value-list columns are combo columns, adding/deleting
 // rows is offered when the layout allows it, summaries are shown in a footer line.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
@@ -39,7 +40,7 @@ namespace Infragistics.Win.UltraWinGrid
 			get
 			{
 				var list = new List<UltraGridRow>();
-				if (view != null) for (int i = 0; i < view.Count; i++) list.Add(GetRow(view[i].Row));
+				if (view != null) foreach (DataRowView r in Shown) list.Add(GetRow(r.Row));
 				return new RowsCollection(list, Band0);
 			}
 		}
@@ -91,9 +92,12 @@ namespace Infragistics.Win.UltraWinGrid
 
 		internal int IndexOf(UltraGridRow row)
 		{
-			if (view != null) for (int i = 0; i < view.Count; i++) if (view[i].Row == row.DataRow) return i;
+			if (view != null) for (int i = 0; i < Shown.Count; i++) if (((DataRowView)Shown[i]).Row == row.DataRow) return i;
 			return -1;
 		}
+
+		/// <summary>The view's rows in the order shown.</summary>
+		protected virtual IList Shown { get { return view; } }
 
 		protected void OnInitializeRow(UltraGridRow row) { InitializeRow?.Invoke(this, new InitializeRowEventArgs(row)); }
 		protected virtual void OnBound() { }
@@ -119,6 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
 		readonly HashSet<UltraGridRow> dirty = new HashSet<UltraGridRow>();
 		readonly HashSet<string> firing = new HashSet<string>();
 		readonly Dictionary<SummarySettings, string> shownSummary = new Dictionary<SummarySettings, string>();
+		ShownRows shown;
 		UltraGridRow activeRow;
 		int editRow = -1, editCol = -1;
 		object editOld;
@@ -162,11 +167,8 @@ namespace Infragistics.Win.UltraWinGrid
 			dgv.CellFormatting += Dgv_CellFormatting;
 			dgv.CellBeginEdit += (s, e) => { editRow = e.RowIndex; editCol = e.ColumnIndex; editOld = Value(e.RowIndex, e.ColumnIndex); };
 			dgv.CellEndEdit += (s, e) => { editRow = editCol = -1; };
-			dgv.CurrentCellDirtyStateChanged += (s, e) =>
-			{
-				if (dgv.IsCurrentCellDirty && (dgv.CurrentCell is DataGridViewCheckBoxCell || dgv.CurrentCell is DataGridViewComboBoxCell))
-					dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
-			};
+			//a tick (mouse or space key) is committed at once: Mono's DataGridView never raises CurrentCellDirtyStateChanged
+			dgv.CellContentClick += (s, e) => { if (dgv.CurrentCell is DataGridViewCheckBoxCell && dgv.IsCurrentCellInEditMode) dgv.EndEdit(); };
 			dgv.CellValueChanged += Dgv_CellValueChanged;
 			dgv.CurrentCellChanged += (s, e) => { if (!binding) Activated(dgv.CurrentRow == null ? null : RowAt(dgv.CurrentRow.Index)); };
 			dgv.CellClick += Dgv_CellClick;
@@ -294,9 +296,11 @@ namespace Infragistics.Win.UltraWinGrid
 			dgv.Columns.Clear();
 			if (View == null) return;
 			BuildColumns();
-			dgv.DataSource = View;
 			ApplySort();
+			dgv.DataSource = shown = new ShownRows(View);
 		}
+
+		protected override IList Shown { get { return shown; } }
 
 		protected override void OnAfterBind()
 		{
@@ -305,7 +309,12 @@ namespace Infragistics.Win.UltraWinGrid
 			if (dgv.CurrentRow != null) Activated(RowAt(dgv.CurrentRow.Index));
 		}
 
-		protected override void OnListChanged(ListChangedEventArgs e) { if (editRow < 0) RecalcSummaries(); }
+		protected override void OnListChanged(ListChangedEventArgs e)
+		{
+			shown.Follow(e.ListChangedType);
+			dgv.Invalidate();
+			if (editRow < 0) RecalcSummaries();
+		}
 
 		internal override void OnLayoutChanged(UltraGridColumn column)
 		{
@@ -531,10 +540,10 @@ namespace Infragistics.Win.UltraWinGrid
 		#endregion
 
 		#region display
-		/// <summary>The row shown at a DataGridView row index (the bound view's row at that index).</summary>
+		/// <summary>The row shown at a DataGridView row index.</summary>
 		UltraGridRow RowAt(int index)
 		{
-			return View == null || index < 0 || index >= View.Count ? null : GetRow(View[index].Row);
+			return View == null || index < 0 || index >= shown.Count ? null : GetRow(shown[index].Row);
 		}
 
 		object Value(int row, int col)
@@ -577,6 +586,33 @@ namespace Infragistics.Win.UltraWinGrid
 			if (a == null) return;
 			if (!a.BackColor.IsEmpty) style.BackColor = a.BackColor;
 			if (!a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
+		}
+
+		/// <summary>What the DataGridView shows: the view's rows in the view's order at binding or sorting. A changed value does not move
+		/// its row (as in the suite): Mono's DataGridView, bound straight to a sorted view, commits an open editor a second time into
+		/// the row that the move brings to the editor's index.</summary>
+		class ShownRows : BindingList<DataRowView>, ITypedList
+		{
+			readonly DataView view;
+			internal ShownRows(DataView view) { this.view = view; Follow(ListChangedType.Reset); }
+			public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] accessors) { return ((ITypedList)view).GetItemProperties(accessors); }
+			public string GetListName(PropertyDescriptor[] accessors) { return ((ITypedList)view).GetListName(accessors); }
+			protected override bool SupportsSortingCore { get { return true; } }
+			protected override void ApplySortCore(PropertyDescriptor p, ListSortDirection d) { ((IBindingList)view).ApplySort(p, d); }
+
+			/// <summary>Follows the view: rows it dropped are removed, rows it gained are added at the end; a reset takes its order.</summary>
+			internal void Follow(ListChangedType type)
+			{
+				if (type == ListChangedType.ItemChanged || type == ListChangedType.ItemMoved) return;
+				bool reset = type != ListChangedType.ItemAdded && type != ListChangedType.ItemDeleted;
+				var gained = new HashSet<DataRow>();
+				foreach (DataRowView r in view) gained.Add(r.Row);
+				RaiseListChangedEvents = !reset;
+				for (int i = Count - 1; i >= 0; i--) if (reset || !gained.Remove(this[i].Row)) RemoveAt(i);
+				foreach (DataRowView r in view) if (gained.Contains(r.Row)) Add(r);
+				RaiseListChangedEvents = true;
+				if (reset) ResetBindings();
+			}
 		}
 
 		/// <summary>Combo cell of a value-list column: shows the item's display text, stores its data value.</summary>
