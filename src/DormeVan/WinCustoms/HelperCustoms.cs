@@ -4,7 +4,6 @@ using System.Data;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
-using Infragistics.Excel;
 using LHHComLib;
 using DormeVan.Common;
 using DormeVan.WinMain;

@@ -7,7 +7,6 @@ using DormeVan.Common.Data;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
-using Infragistics.Excel;
 using Infragistics.Shared;
 using LHHComLib;
 

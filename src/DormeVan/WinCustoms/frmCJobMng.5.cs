@@ -6,7 +6,6 @@ using System.IO;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Infragistics.Excel;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
 using LHHComLib;

@@ -1,7 +1,6 @@
 namespace DormeVan.WinCustoms
 {
     using C1.Win.C1Sizer;
-    using Infragistics.Excel;
     using Infragistics.Shared.Serialization;
     using Infragistics.Win;
     using Infragistics.Win.Misc;

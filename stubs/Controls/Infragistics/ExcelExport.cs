@@ -1,22 +1,11 @@
 // Stand-in for the Excel export of the Infragistics NetAdvantage WinForms suite
-// (Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter, Infragistics.Excel.Workbook):
+// (Infragistics.Win.UltraWinGrid.ExcelExport.UltraGridExcelExporter):
 // writes a grid's visible columns (captions as header) and rows to a real .xls with NPOI (HSSF).
 using System;
 using System.ComponentModel;
 using System.IO;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-
-namespace Infragistics.Excel
-{
-	/// <summary>The workbook an export wrote.</summary>
-	public class Workbook
-	{
-		readonly HSSFWorkbook book;
-		internal Workbook(HSSFWorkbook book) { this.book = book; }
-		public void Save(string fileName) { using (var fs = File.Create(fileName)) book.Write(fs); }
-	}
-}
 
 namespace Infragistics.Win.UltraWinGrid.ExcelExport
 {
@@ -27,7 +16,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 
 		/// <summary>Writes the grid's visible columns in display order (header = caption) and its rows: numbers as numbers,
 		/// everything else as the text the grid shows (value-list text, formatted values).</summary>
-		public Infragistics.Excel.Workbook Export(UltraGrid grid, string fileName)
+		public void Export(UltraGrid grid, string fileName)
 		{
 			grid.UpdateData();
 			var book = new HSSFWorkbook();
@@ -51,9 +40,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 						cell.SetCellValue(r.Cells[cols[i]].Text);
 				}
 			}
-			var wb = new Infragistics.Excel.Workbook(book);
-			wb.Save(fileName);
-			return wb;
+			using (var fs = File.Create(fileName)) book.Write(fs);
 		}
 	}
 }

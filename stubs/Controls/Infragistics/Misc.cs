@@ -96,43 +96,20 @@ namespace Infragistics.Win.Misc
 		}
 	}
 
-	/// <summary>Expandable group box: a caption bar that folds the panel away when clicked.</summary>
+	/// <summary>Expandable group box: a caption bar above the panel (the client never folds one; Expanded is stored).</summary>
 	public class UltraExpandableGroupBox : ControlBase
 	{
-		bool expanded = true;
-		Size expandedSize;
 		public UltraExpandableGroupBox() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true); }
 		int Header { get { return Font.Height + 6; } }
-
-		public bool Expanded
-		{
-			get { return expanded; }
-			set
-			{
-				if (expanded == value) return;
-				Size keep = expanded ? Size : expandedSize;
-				expanded = value;
-				foreach (Control c in Controls) c.Visible = value;
-				Height = value ? keep.Height : Header;
-				expandedSize = keep;
-				Invalidate();
-			}
-		}
-
-		protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
-		{
-			if (!expanded && (specified & BoundsSpecified.Height) != 0) { expandedSize = new Size(width, height); height = Header; }
-			base.SetBoundsCore(x, y, width, height, specified);
-		}
+		public bool Expanded { get; set; }
 
 		public override Rectangle DisplayRectangle { get { return new Rectangle(2, Header, Math.Max(0, Width - 4), Math.Max(0, Height - Header - 2)); } }
 		protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
-		protected override void OnMouseClick(MouseEventArgs e) { base.OnMouseClick(e); if (e.Y < Header) Expanded = !Expanded; }
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			base.OnPaint(e);
 			ControlPaint.DrawBorder3D(e.Graphics, ClientRectangle, Border3DStyle.Etched);
-			TextRenderer.DrawText(e.Graphics, (expanded ? "▼ " : "▶ ") + Text, Font, new Rectangle(4, 0, Width - 8, Header), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+			TextRenderer.DrawText(e.Graphics, "▼ " + Text, Font, new Rectangle(4, 0, Width - 8, Header), ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
 		}
 	}
 

@@ -188,10 +188,9 @@ namespace Infragistics.Win.UltraWinGrid
 			{
 				foreach (var r in Rows) if (!r.IsFilteredOut) listRows.Add(r);
 				foreach (var c in Band0.Columns)
-					if (c.SortIndicator == SortIndicator.Ascending || c.SortIndicator == SortIndicator.Descending)
+					if (c.SortIndicator == SortIndicator.Ascending)
 					{
-						int sign = c.SortIndicator == SortIndicator.Descending ? -1 : 1;
-						listRows.Sort((a, b) => sign * string.Compare(Str(a.GetValue(c.Key)), Str(b.GetValue(c.Key)), StringComparison.CurrentCulture));
+						listRows.Sort((a, b) => string.Compare(Str(a.GetValue(c.Key)), Str(b.GetValue(c.Key)), StringComparison.CurrentCulture));
 						break;
 					}
 			}

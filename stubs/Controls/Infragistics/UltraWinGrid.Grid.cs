@@ -323,7 +323,7 @@ namespace Infragistics.Win.UltraWinGrid
 			DataGridViewColumn d = column == null ? null : dgv.Columns[column.Key];
 			if (d == null || d.GetType() != ColumnType(column)) BuildColumns();
 			else { Apply(column, d); if (!InDisplayOrder()) BuildColumns(); }
-			if (column != null && (column.SortIndicator == SortIndicator.Ascending || column.SortIndicator == SortIndicator.Descending)) ApplySort();
+			if (column != null && column.SortIndicator == SortIndicator.Ascending) ApplySort();
 		}
 
 		void BuildColumns()
@@ -392,16 +392,16 @@ namespace Infragistics.Win.UltraWinGrid
 			return true;
 		}
 
-		/// <summary>Sorts the data by the first column whose SortIndicator is Ascending or Descending.</summary>
+		/// <summary>Sorts the data by the first column whose SortIndicator is Ascending.</summary>
 		void ApplySort()
 		{
 			foreach (var c in Band0.Columns)
 			{
-				if (c.SortIndicator != SortIndicator.Ascending && c.SortIndicator != SortIndicator.Descending) continue;
-				string sort = "[" + c.Key + "]" + (c.SortIndicator == SortIndicator.Descending ? " DESC" : "");
+				if (c.SortIndicator != SortIndicator.Ascending) continue;
+				string sort = "[" + c.Key + "]";
 				if (View.Sort != sort) View.Sort = sort;
 				var d = dgv.Columns[c.Key];
-				if (d != null) d.HeaderCell.SortGlyphDirection = c.SortIndicator == SortIndicator.Descending ? SortOrder.Descending : SortOrder.Ascending;
+				if (d != null) d.HeaderCell.SortGlyphDirection = SortOrder.Ascending;
 				return;
 			}
 		}

@@ -13,10 +13,10 @@ namespace Infragistics.Win.UltraWinGrid
 {
 	#region enums
 	public enum Activation { AllowEdit, NoEdit }
-	public enum SortIndicator { Default, Ascending, Descending }
+	public enum SortIndicator { Default, Ascending }
 	public enum SummaryType { Custom }
 	public enum SummaryPosition { UseSummaryPositionColumn }
-	public enum FilterComparisionOperator { Equals, NotEquals, LessThan, LessThanOrEqualTo, GreaterThan, GreaterThanOrEqualTo, StartsWith, Contains }
+	public enum FilterComparisionOperator { NotEquals }
 	public enum ColumnStyle { Default, CheckBox }
 	public enum AllowAddNew { Default, No, TemplateOnBottom }
 	public enum AllowColMoving { Default, WithinGroup }
@@ -428,31 +428,18 @@ namespace Infragistics.Win.UltraWinGrid
 	#endregion
 
 	#region column filters
+	/// <summary>A condition NotEquals (the only operator the client uses): the value differs from the compare value.</summary>
 	public class FilterCondition
 	{
-		public FilterCondition(FilterComparisionOperator comparisionOperator, object compareValue) { ComparisionOperator = comparisionOperator; CompareValue = compareValue; }
-		public FilterComparisionOperator ComparisionOperator { get; }
-		public object CompareValue { get; }
+		readonly object compareValue;
+		internal FilterCondition(object compareValue) { this.compareValue = compareValue; }
 
 		internal bool Meets(object value)
 		{
 			string a = value == null || value == DBNull.Value ? "" : value.ToString();
-			string b = CompareValue == null || CompareValue == DBNull.Value ? "" : CompareValue.ToString();
-			int cmp;
+			string b = compareValue == null || compareValue == DBNull.Value ? "" : compareValue.ToString();
 			decimal x, y;
-			cmp = decimal.TryParse(a, out x) && decimal.TryParse(b, out y) ? x.CompareTo(y) : string.Compare(a, b, StringComparison.OrdinalIgnoreCase);
-			switch (ComparisionOperator)
-			{
-				case FilterComparisionOperator.Equals: return cmp == 0;
-				case FilterComparisionOperator.NotEquals: return cmp != 0;
-				case FilterComparisionOperator.LessThan: return cmp < 0;
-				case FilterComparisionOperator.LessThanOrEqualTo: return cmp <= 0;
-				case FilterComparisionOperator.GreaterThan: return cmp > 0;
-				case FilterComparisionOperator.GreaterThanOrEqualTo: return cmp >= 0;
-				case FilterComparisionOperator.StartsWith: return a.StartsWith(b, StringComparison.OrdinalIgnoreCase);
-				case FilterComparisionOperator.Contains: return a.IndexOf(b, StringComparison.OrdinalIgnoreCase) >= 0;
-				default: return true;
-			}
+			return decimal.TryParse(a, out x) && decimal.TryParse(b, out y) ? x != y : string.Compare(a, b, StringComparison.OrdinalIgnoreCase) != 0;
 		}
 	}
 
@@ -462,7 +449,7 @@ namespace Infragistics.Win.UltraWinGrid
 		internal FilterConditionsCollection(UltraGridBand band) { this.band = band; }
 		public FilterCondition Add(FilterComparisionOperator comparisionOperator, object compareValue)
 		{
-			var c = new FilterCondition(comparisionOperator, compareValue);
+			var c = new FilterCondition(compareValue);
 			Add(c);
 			return c;
 		}
