@@ -60,10 +60,9 @@ CREATE TABLE ExceptionLog (LogID INTEGER PRIMARY KEY AUTOINCREMENT, LogTime DATE
 
 -- fees joined with their job (new account screen)
 CREATE VIEW VJobBalance AS
-  SELECT b.CJobBalanceID, b.CJobID, g.ContainerNum, b.CoagentID, b.CFeeTypeID, b.BalanceDirectionID, b.MoneyTypeID, b.Amount,
-    b.AccountID, b.BalanceStatusID, b.IsSettled, b.Memo, b.BranchID, b.CreateID, b.CreateTime, b.UpdateID, b.UpdateTime,
-    j.CJobStatusID, j.CustomerID, j.CustomBillNo, j.CavNumber, j.SettleFlagDate
-  FROM CJobBalance b JOIN CJob j ON j.CJobID = b.CJobID LEFT JOIN CJobGoods g ON g.CJobGoodsID = b.CJobGoodsID;
+  SELECT b.CJobBalanceID, b.CJobID, b.CoagentID, b.CFeeTypeID, b.BalanceDirectionID, b.MoneyTypeID, b.Amount, b.AccountID, b.BalanceStatusID,
+    b.Memo, b.BranchID, b.CreateID, b.UpdateID, j.CJobStatusID, j.SettleFlagDate
+  FROM CJobBalance b JOIN CJob j ON j.CJobID = b.CJobID;
 -- accounts with their partner's names
 CREATE VIEW VAccount AS
   SELECT a.AccountID, a.CoagentID, c.CoagentShort, c.CoagentNameCN, a.BusiTypeID, a.AccountDesc, a.BalanceDirectionID, a.AccountMoneyTypeID,

@@ -172,6 +172,12 @@ namespace Infragistics.Win.UltraWinGrid
 			dgv.CellValueChanged += Dgv_CellValueChanged;
 			dgv.CurrentCellChanged += (s, e) => { if (!binding) Activated(dgv.CurrentRow == null ? null : RowAt(dgv.CurrentRow.Index)); };
 			dgv.CellClick += Dgv_CellClick;
+			//a click on a row's header makes it the active row, as in the suite (Mono's DataGridView only selects it)
+			dgv.MouseDown += (s, e) =>
+			{
+				var hit = dgv.HitTest(e.X, e.Y);
+				if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && ModifierKeys == Keys.None) ActiveRow = RowAt(hit.RowIndex);
+			};
 			dgv.KeyDown += Dgv_KeyDown;
 			dgv.Leave += (s, e) => UpdateData();
 			dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is UltraGridColumn c) c.SetWidth(e.Column.Width); };

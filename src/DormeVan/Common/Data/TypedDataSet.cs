@@ -21,7 +21,7 @@ CJob: Checked:b CJobID BranchID CJobStatusID CJobTypeID CJobSiteID CustomerID Cu
 	AddonsJobAcount:i JoinPageNumInfo IsRecvBGCCL:b IsRecvCav:b IsRecvFHL:b IsRecvHXL:b IsRecvTSL:b IsRecvZGGHCCL:b
 CJobGoods: CJobGoodsID CJobID ContainerNum ContainerSizeID SealNum Memo
 CJobBalance: CJobBalanceID CoagentID CFeeTypeID MoneyTypeID Amount:m AccountID BalanceStatusID CJobID CreateID CreateTime:d Seq:i Memo BalanceDirectionID
-	IsSettled:b InvoiceNum FundID UpdateID UpdateTime:d TimeStamp BranchID CJobGoodsID
+	IsSettled:b InvoiceNum FundID UpdateID UpdateTime:d TimeStamp BranchID
 CJobBalanceInfo: CJobBalanceID CoagentID FeeTypeID MoneyTypeID Amount:m AccountID BalanceStatusID CJobID CreateID CreateTime:d Seq:i Memo BalanceDirectionID
 	IsSettled:b InvoiceNum FundID UpdateID UpdateTime:d TimeStamp BranchID CJobGoodsID
 CJobLog: CJobLogID CJobID CJobLogTypeID OperateContent IsPublic:b OperateID OperateTime:d
@@ -41,8 +41,8 @@ Account: AccountID CoagentID BusiTypeID AccountDesc BalanceDirectionID AccountMo
 VAccount: AccountID CoagentID CoagentShort CoagentNameCN BusiTypeID AccountDesc BalanceDirectionID AccountMoneyTypeID AccountAmount:m AccountStatusID BranchID
 	Creator CreateTime:d FundID FundDate:d FundMoneyTypeID FundAmount:m BranchBankID CheckNo Memo
 ID: ID
-VJobBalance: Checked:b CJobBalanceID CJobID ContainerNum CoagentID CFeeTypeID BalanceDirectionID MoneyTypeID Amount:m AccountID BalanceStatusID
-	IsSettled:b Memo BranchID CreateID CreateTime:d UpdateID UpdateTime:d CJobStatusID CustomerID CustomBillNo CavNumber SettleFlagDate:d
+VJobBalance: Checked:b CJobBalanceID CJobID CoagentID CFeeTypeID BalanceDirectionID MoneyTypeID Amount:m AccountID BalanceStatusID Memo BranchID
+	CreateID UpdateID CJobStatusID SettleFlagDate:d
 VCCoagentAccount: CoagentID Checked:b BalanceDirectionID Amount:m BranchID
 FileAccount: JobID CustomDate:d CustomerName CustomerCompany CavNumber ContainerInfo
 	GoodsName Pieces JobSite FT0001:m FT0002:m FT0003:m FT0004:m FT0005:m FT0006:m FT0007:m Other:m Sum:m Memo
