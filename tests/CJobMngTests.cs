@@ -232,7 +232,7 @@ namespace DormeVan.Tests
 			grid.ActiveRow = grid.Rows[0];
 			Click(frm, "UBDispatchDisable");
 
-			DataSet ds = WSLayerC.GetCJobTruckByCondition("WHERE CJobID='SH000003'");
+			DataSet ds = WSLayerC.GetCJobTruckByCondition("WHERE CJobID=@p0", "SH000003");
 			DataRow truck = ds.Tables["CJobTruck"].Rows.Cast<DataRow>().Single();
 			Assert.Equal("C0201", truck["TruckerID"]);
 			Assert.Equal("下午装箱", truck["Remark"]);
