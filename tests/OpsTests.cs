@@ -114,6 +114,17 @@ namespace DormeVan.Tests
 				F<UltraCombo>(frm, "UCBranch").Value = "NB";
 				Assert.Empty(Rows(frm, "UGFeeConfig"));
 				AddFee(grid, "Payout", "FT0003", "C0101", 500m, "OPS-宁波");
+				GridButton(grid, "新增");								//金额填错的行保存后，点行头选中并删除
+				int i = grid.ActiveRow.Index;
+				grid.ActiveRow.Cells["Memo"].Value = "OPS-错";
+				DataGridView dgv = All(grid).OfType<DataGridView>().Single();
+				dgv.CurrentCell = dgv.Rows[i].Cells["Amount"];
+				dgv.BeginEdit(true);
+				dgv.EditingControl.Text = "abc";
+				Click(frm, "UBSave");
+				Call(dgv, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, dgv.GetRowDisplayRectangle(i, false).Top + 5, 0));
+				onDialog = d => d.DialogResult = DialogResult.Yes;					//删除的确认框
+				GridButton(grid, "删除");
 				Click(frm, "UBSave");
 				Assert.Contains("保存成功！", msgs);
 				frm.Close();

@@ -228,14 +228,14 @@ namespace Infragistics.Win.UltraWinGrid
 			}
 		}
 
-		/// <summary>Commits the pending edit: the edited cell, then every changed row (BeforeRowUpdate / AfterRowUpdate).</summary>
+		/// <summary>Commits the pending edit: the edited cell (a value it refuses is dropped), then every changed row (BeforeRowUpdate / AfterRowUpdate).</summary>
 		public void UpdateData()
 		{
 			if (committing) return;
 			committing = true;
 			try
 			{
-				if (dgv.IsCurrentCellInEditMode && !inCellCommit) dgv.EndEdit();
+				if (dgv.IsCurrentCellInEditMode && !inCellCommit && !dgv.EndEdit()) dgv.CancelEdit();
 				if (!inCellCommit && dgv.DataSource != null && dgv.BindingContext != null) (dgv.BindingContext[dgv.DataSource] as CurrencyManager)?.EndCurrentEdit();
 				foreach (var r in new List<UltraGridRow>(dirty)) CommitRow(r);
 			}
