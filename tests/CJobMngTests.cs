@@ -132,7 +132,12 @@ namespace DormeVan.Tests
 		[Fact]
 		public void FeeInputDialogAddsFeesToTheActiveContainer()
 		{
-			frmCJobMng frm = NewJobWithContainers();
+			frmCJobMng frm = Show("N");							//没有柜的作业：先要选柜
+			SelectTab(frm, "FeeInfo");
+			Click(frm, "UBFeeInput");
+			Assert.Equal("请先选择柜！", msgs.Last());
+
+			frm = NewJobWithContainers();
 			SelectTab(frm, "FeeInfo");							//切到费用页先保存作业
 			UltraGrid containers = F<UltraGrid>(frm, "UGJobGoods1");
 			containers.ActiveRow = containers.Rows[1];
@@ -328,6 +333,8 @@ namespace DormeVan.Tests
 			Click(frm, "UBSave");
 			Assert.Contains("要完成作业核算时间不能为空！", msgs);
 			Assert.Equal(0, JobInfo(frm.id).Tables["CJob"].Rows.Count);
+			Click(frm, "UBClose");						//关闭时要保存却保存不了：不关闭
+			Assert.False(frm.IsDisposed);
 		}
 
 		[Fact]

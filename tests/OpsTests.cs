@@ -158,6 +158,16 @@ namespace DormeVan.Tests
 			grid.UpdateData();
 		}
 
+		static void WriteSheet(string file, string[][] sheet)
+		{
+			HSSFWorkbook book = new HSSFWorkbook();
+			NPOI.SS.UserModel.ISheet s = book.CreateSheet("Sheet1");
+			for (int r = 0; r < sheet.Length; r++)
+				for (int c = 0; c < sheet[r].Length; c++)
+					if (sheet[r][c] != "") (s.GetRow(r) ?? s.CreateRow(r)).CreateCell(c).SetCellValue(sheet[r][c]);
+			using (FileStream fs = File.Create(file)) book.Write(fs);
+		}
+
 		[Fact]
 		public void ImportMarksUnknownCarrierAndBuildsJobsWithContainers()
 		{
@@ -170,15 +180,11 @@ namespace DormeVan.Tests
 				new[] { "2", "马士基", "MAERSK KOBE", "V.202W", "宁波海天机械有限公司", "OPSSO-2", "40HQ", "MSKU7654328" },
 				new[] { "3", "未知船代", "UNKNOWN STAR", "V.303", "上海华通贸易有限公司", "OPSSO-3", "40GP", "TGHU1234567" },
 			};
-			HSSFWorkbook book = new HSSFWorkbook();
-			NPOI.SS.UserModel.ISheet s = book.CreateSheet("Sheet1");
-			for (int r = 0; r < sheet.Length; r++)
-				for (int c = 0; c < sheet[r].Length; c++)
-					if (sheet[r][c] != "") (s.GetRow(r) ?? s.CreateRow(r)).CreateCell(c).SetCellValue(sheet[r][c]);
-			using (FileStream fs = File.Create(file)) book.Write(fs);
+			WriteSheet(file, sheet);
 			try
 			{
 				frmWestPlatformImport frm = Show<frmWestPlatformImport>();
+				Click(frm, "UBBuild");								//还没导入：不生成
 				Call(frm, "ImportExcel", file);						//“导入”选好文件之后的三步
 				Call(frm, "PreProcessData");
 				Call(frm, "LoadUGList");
@@ -196,6 +202,12 @@ namespace DormeVan.Tests
 					DataRow g = WSLayerC.GetCJobInfoByCJobID((string)r["CJobID"]).Tables["CJobGoods"].Rows.Cast<DataRow>().Single();
 					return g["ContainerNum"] + "/" + g["ContainerSizeID"];
 				}));
+
+				sheet[1][0] = "序号";								//序号列有列名
+				WriteSheet(file, sheet);
+				Call(frm, "ImportExcel", file);
+				Call(frm, "PreProcessData");
+				Assert.Equal(3, F<DataSet>(frm, "dsExcel").Tables[0].Rows.Count);
 			}
 			finally
 			{

@@ -1210,9 +1210,9 @@ namespace DormeVan.WinCustoms
 					ultraGridExcelExport.Export(UGStatAccount,SFDExportFile.FileName); 
 					Helper.MsgInformation("导出成功！");
 				}
-				catch
+				catch(Exception ex)
 				{
-					Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！");
+					Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！"+Environment.NewLine+ex.Message);	//也给出导出失败的原因（文件被占用、没有权限等）
 				}
 			}
 		}

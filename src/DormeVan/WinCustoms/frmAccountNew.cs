@@ -110,7 +110,7 @@ namespace DormeVan.WinCustoms
 			string strBalanceDirectionID=string.Empty;
 			decimal decAmount=0;
 			
-			foreach(UltraGridRow ugr in this.UGVJobBalance.Rows)
+			foreach(UltraGridRow ugr in this.UGVJobBalance.Rows.GetAllNonGroupByRows())
 			{
 				blnChecked = System.Convert.ToBoolean(ugr.Cells["Checked"].Value);
 				strBalanceDirectionID=System.Convert.ToString(ugr.Cells["BalanceDirectionID"].Value);
@@ -277,7 +277,7 @@ namespace DormeVan.WinCustoms
 		{
 			if(this.UCESelectAll.Checked)
 			{
-				foreach(UltraGridRow ugr in this.UGVJobBalance.Rows)
+				foreach(UltraGridRow ugr in this.UGVJobBalance.Rows.GetAllNonGroupByRows())
 					ugr.Cells["Checked"].Value=true;
 				
 				this.UGVJobBalance.UpdateData();
@@ -285,7 +285,7 @@ namespace DormeVan.WinCustoms
 			}
 			else
 			{
-				foreach(UltraGridRow ugr in this.UGVJobBalance.Rows)
+				foreach(UltraGridRow ugr in this.UGVJobBalance.Rows.GetAllNonGroupByRows())
 					ugr.Cells["Checked"].Value=false;
 
 				this.UGVJobBalance.UpdateData();
@@ -309,9 +309,9 @@ namespace DormeVan.WinCustoms
 					this.ultraGridExcelExport.Export(this.UGStatAccount,this.SFDExportFile.FileName);
 					Helper.MsgInformation("导出成功！");
 				}
-				catch
+				catch(Exception ex)
 				{
-					Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！");
+					Helper.MsgInformation("分组之后暂时不支持导出，请取消分组！"+Environment.NewLine+ex.Message);	//也给出导出失败的原因（文件被占用、没有权限等）
 				}
 			}
 		}

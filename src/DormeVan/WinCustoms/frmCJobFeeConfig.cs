@@ -110,7 +110,7 @@ namespace DormeVan.WinCustoms
 			ultraGridColumn5.Header.Caption = "收付单位";
 			ultraGridColumn5.Header.VisiblePosition = 4;
 			ultraGridColumn5.Width = 119;
-			appearance17.ImageHAlign = Infragistics.Win.HAlign.Right;
+			appearance17.TextHAlign = Infragistics.Win.HAlign.Right;
 			ultraGridColumn6.CellAppearance = appearance17;
 			ultraGridColumn6.Format = "N";
 			ultraGridColumn6.Header.Caption = "金额";

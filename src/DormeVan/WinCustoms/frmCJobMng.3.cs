@@ -197,7 +197,7 @@ namespace DormeVan.WinCustoms
 			}
 			return true;
 		}
-		private void UBClose_Click(object sender, System.EventArgs e)
+		protected override void UBClose_Click(object sender, System.EventArgs e)
 		{
 			//判断是否更改过了数据
 			if(this.IsJobModify())
@@ -206,6 +206,8 @@ namespace DormeVan.WinCustoms
 				if(DialogResult.Yes == Helper.MsgConfirm("Message.IsSave"))
 				{
 					this.UBSave_Click(sender,e);
+					if(this.IsJobModify())	//没有保存上（输入不对或保存失败）：不关闭，免得丢了修改
+						return;
 				}
 			}
 			//关闭

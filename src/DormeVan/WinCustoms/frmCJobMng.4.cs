@@ -434,13 +434,18 @@ namespace DormeVan.WinCustoms
         {
             UGFeeIncome.UpdateData();
             UGFeePayout.UpdateData();
+            if (UGJobGoods1.ActiveRow == null)
+            {
+                Helper.MsgInformation("请先选择柜！");
+                return;
+            }
 
             frmCJobMngFeeInput frmJM = new frmCJobMngFeeInput();
             frmJM.coagentID = UCCustomer.Value;
             frmJM.Type = Helper.GetControlValue(UCJobType).ToString();
             DataView dview = new DataView(frmMain.memoryDB.Tables["Coagent"]);
             dview.Sort = "CoagentShort";
-            dview.RowFilter = "CoagentStatusID='Normal' AND IsCustomerCustoms=1 OR IsCarrier=1 OR IsBranch=1 OR IsSpecial=1 OR IsOther=1";
+            dview.RowFilter = "CoagentStatusID='Normal' AND (IsCustomerCustoms=1 OR IsCarrier=1 OR IsBranch=1 OR IsSpecial=1 OR IsOther=1)";
             frmJM.viewCoagent = dview;
             frmJM.busiType = "Customs";
             frmJM.parm1 = dsCJobGoods;
@@ -494,11 +499,12 @@ namespace DormeVan.WinCustoms
 
         private void UNEGrossProfit1_ValueChanged(object sender, EventArgs e)
         {
-            decimal iGrossProfit = Convert.ToDecimal(UNEGrossProfit.Value);
+            UltraNumericEditor une = (UltraNumericEditor)sender;    //两个毛利框都用它
+            decimal iGrossProfit = Convert.ToDecimal(une.Value);
             if (iGrossProfit < 0)
-                UNEGrossProfit.Appearance.ForeColor = Color.Red;
+                une.Appearance.ForeColor = Color.Red;
             else
-                UNEGrossProfit.Appearance.ForeColor = Color.Black;
+                une.Appearance.ForeColor = Color.Black;
         }
 
         private void UTECavNumber_Leave(object sender, EventArgs e)

@@ -504,6 +504,7 @@ namespace DormeVan.WinCustoms
 							tmpReport.Document.Print();
 						}
 					}
+					tmpReport.Dispose();	//每次预览、打印、发邮件都新建报表，用完释放
 				}
 				else
 				{

@@ -329,7 +329,6 @@ namespace DormeVan.WinCustoms
 			this.UBClose.Location = new System.Drawing.Point(920, 32);
 			this.UBClose.Name = "UBClose";
 			this.UBClose.Size = new System.Drawing.Size(72, 24);
-			this.UBClose.Click += new System.EventHandler(this.UBClose_Click);
 			// 
 			// ultraToolbarsManager1
 			// 
@@ -1649,6 +1648,7 @@ namespace DormeVan.WinCustoms
 			this.UNEGrossProfit.ReadOnly = true;
 			this.UNEGrossProfit.Size = new System.Drawing.Size(110, 21);
 			this.UNEGrossProfit.TabIndex = 4;
+			this.UNEGrossProfit.ValueChanged += new System.EventHandler(this.UNEGrossProfit1_ValueChanged);
 			// 
 			// ultraLabel13
 			// 

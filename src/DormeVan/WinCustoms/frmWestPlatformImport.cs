@@ -188,12 +188,12 @@ namespace DormeVan.WinCustoms
 
                 DataRow row = dsExcel.Tables[0].Rows[0];
                 for (int i = 0; i < dsExcel.Tables[0].Columns.Count; i++)
-                    dsExcel.Tables[0].Columns[i].ColumnName = GHelper.GetDBString(row[i]) == "" ? tcols[i] : GHelper.GetDBString(row[i]);
+                    dsExcel.Tables[0].Columns[i].ColumnName = GHelper.GetDBString(row[i]) == "" ? (i < tcols.Length ? tcols[i] : dsExcel.Tables[0].Columns[i].ColumnName) : GHelper.GetDBString(row[i]);
                 row.Delete();
                 
                 dsExcel.AcceptChanges();
             }
-            DataRow[] arr = dsExcel.Tables[0].Select("A IS NULL");
+            DataRow[] arr = dsExcel.Tables[0].Select("[" + dsExcel.Tables[0].Columns[0].ColumnName + "] IS NULL");    //第一列（序号）为空的行
             foreach (DataRow tem in arr)
                 tem.Delete();
             dsExcel.AcceptChanges();
@@ -202,6 +202,8 @@ namespace DormeVan.WinCustoms
         private void UBBuild_Click(object sender, System.EventArgs e)
         {
             UGList.UpdateData();
+            if (dsExcel == null)    //还没有导入
+                return;
             bool result = true;
             foreach (DataRow row in dsExcel.Tables[0].Rows)
             {

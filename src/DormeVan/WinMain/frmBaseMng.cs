@@ -130,8 +130,8 @@ namespace DormeVan.WinMain
 				DataChanged(id);
 		}
 
-		// 关闭：派生界面自己的关闭处理（询问保存等）之后，界面仍在时关闭
-		private void UBClose_Click(object sender, System.EventArgs e)
+		// 关闭：派生界面自己的关闭处理之后，界面仍在时关闭；自己决定关不关的界面（询问保存，保存不了不关）重写它
+		protected virtual void UBClose_Click(object sender, System.EventArgs e)
 		{
 			if (this.IsHandleCreated)
 				this.BeginInvoke(new MethodInvoker(delegate

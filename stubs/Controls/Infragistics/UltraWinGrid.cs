@@ -334,6 +334,8 @@ namespace Infragistics.Win.UltraWinGrid
 	{
 		internal RowsCollection(IList<UltraGridRow> rows, UltraGridBand band) : base(rows) { Band = band; }
 		public UltraGridBand Band { get; }
+		/// <summary>The data rows under the group-by rows; this stand-in does not group, so all its rows.</summary>
+		public UltraGridRow[] GetAllNonGroupByRows() { return new List<UltraGridRow>(this).ToArray(); }
 	}
 
 	public class CellsCollection
