@@ -16,11 +16,6 @@ namespace DormeVan.WinCustoms
 	/// </summary>
 	public partial class frmCJobMng : frmBaseMng
 	{
-		/// <summary>
-		/// Each part of the job has its own DataSet: trucks, log, balance info, the job itself,
-		/// goods lines, joined pages and the balance file. None is created here, so each is null
-		/// until assigned.
-		/// </summary>
 		private System.Data.DataSet dsCJobTruck;
 		private System.Data.DataSet dsCJobLog;
 		private System.Data.DataSet dsCJobBalanceInfo;
@@ -30,37 +25,15 @@ namespace DormeVan.WinCustoms
 		private System.Data.DataSet dsFileCJobBalance;		
 
 		#region 变量定义
-        /// <summary>
-        /// This flag starts false on every new form instance, so a job counts as unmodified until
-        /// something sets it.
-        /// </summary>
         private Boolean isJobStatusModified = false;
-		/// <summary>
-		/// This count starts at zero for each form instance.
-		/// </summary>
 		private Int32 AddonsJobAcount = 0;			//港退单数	
-		/// <summary>
-		/// Both strings start empty rather than null, so they can be appended to or compared
-		/// without a null check.
-		/// </summary>
 		private String JoinPageNumInfo="";      //合并页码
 		private String ContainerInfo="";   	    //集装箱箱号
-		/// <summary>
-		/// These two flags are public, so code outside the form can set them before the form is
-		/// used. Both default to false.
-		/// </summary>
 		public Boolean IsPreview=false;     //是否为预览
 		public Boolean IsEmail=false;       //是否为邮件
-		/// <summary>
-		/// This flag starts false and stays false until something sets it.
-		/// </summary>
 		private bool IsIsDischargedChanged=false; //是否已经免讯归
 
 		#region 报关税项数据集
-		/// <summary>
-		/// These views split the fees into income and payout. Like the DataSets, they are null
-		/// until assigned, so they must be built before the fee grids use them.
-		/// </summary>
 		private System.Data.DataView viewBalanceIncome;
 		private System.Data.DataView viewBalancePayout;
 		#endregion
@@ -159,10 +132,6 @@ namespace DormeVan.WinCustoms
 		private Infragistics.Win.Misc.UltraLabel ultraLabel23;
 		private Infragistics.Win.UltraWinEditors.UltraDateTimeEditor UDTESettleFlagDate;
 		private System.Windows.Forms.GroupBox groupBox1;
-		/// <summary>
-		/// The branch, creator and entry date controls are public. Making them private or renaming
-		/// them would break any outside code that reads or sets them.
-		/// </summary>
 		public LHHComLib.ComboBoxHz2Py UCBranch;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel100;
 		public LHHComLib.ComboBoxHz2Py UCCreator;
@@ -172,9 +141,6 @@ namespace DormeVan.WinCustoms
 		private LHHComLib.ComboBoxHz2Py UCPrincipal;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel24;
 		private Infragistics.Win.UltraWinGrid.UltraGrid UGJobLog;
-		/// <summary>
-		/// This button is protected, so forms derived from frmCJobMng can reach it.
-		/// </summary>
 		protected Infragistics.Win.Misc.UltraButton UBFeeInput;
 		private Infragistics.Win.Misc.UltraLabel ULVolume;
 		private Infragistics.Win.Misc.UltraLabel ultraLabel7;
@@ -192,10 +158,6 @@ namespace DormeVan.WinCustoms
 		private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
 		private System.Windows.Forms.GroupBox GBTruckInfo;
 		#endregion
-		/// <summary>
-		/// The dispatch grid and the toolbar manager are public, so outside code can reach them
-		/// directly. Renaming them breaks that access.
-		/// </summary>
 		public Infragistics.Win.UltraWinGrid.UltraGrid UGDispatch;
 		private Infragistics.Win.Misc.UltraButton UBDispatchDisable;
 		private Infragistics.Win.Misc.UltraButton UBDispatchModify;
@@ -221,9 +183,6 @@ namespace DormeVan.WinCustoms
 		/// 设计器变量
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
-		/// <summary>
-		/// This button is protected, like the fee input button, so derived forms can reach it.
-		/// </summary>
 		protected Infragistics.Win.Misc.UltraButton UBFeeBuild;
 		#endregion
 
@@ -233,25 +192,14 @@ namespace DormeVan.WinCustoms
 		/// </summary> 
 		protected override void Dispose( bool disposing )
 		{
-			// Only the designer's component container is released here, and only on an explicit
-			// Dispose. When disposing is false the call comes from finalization, and managed
-			// objects must not be touched then. The container stays null if the designer
-			// registered nothing that needs disposal, which is why it is checked.
 			if( disposing && components != null )
 				components.Dispose();
-			// The base call runs on every path, so the form and its child controls are released
-			// even when the container is null. It comes last so the components are gone before the
-			// base tears down the form.
 			base.Dispose( disposing );
 		}
 
 		#endregion
 
 		#region Web Form 设计器生成的代码 
-		/// <summary>
-		/// InitializeComponent creates every control held in the fields above, and until it returns
-		/// they are all null. Any setup that touches a control must come after this call.
-		/// </summary>
 		public frmCJobMng()
 		{
 			//
