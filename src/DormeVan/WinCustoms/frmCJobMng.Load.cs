@@ -58,89 +58,89 @@ namespace DormeVan.WinCustoms
 
         private void InitUGFee()
         {
-            ValueListsCollection valueLists = this.UGFeeIncome.DisplayLayout.ValueLists;
-            ValueListsCollection valueLists2 = this.UGFeePayout.DisplayLayout.ValueLists;
-            valueLists.Clear();
-            valueLists2.Clear();
-            ValueList list = valueLists.Add("CFeeType");
+            ValueListsCollection vlcIncome = this.UGFeeIncome.DisplayLayout.ValueLists;
+            ValueListsCollection vlcPayout = this.UGFeePayout.DisplayLayout.ValueLists;
+            vlcIncome.Clear();
+            vlcPayout.Clear();
+            ValueList vlIncomeCFeeType = vlcIncome.Add("CFeeType");
             foreach (DataRow row in frmMain.memoryDB.Tables["CFeeType"].Rows)
             {
                 if (GHelper.GetDBBool(row["IsUsed"]))
                 {
-                    list.ValueListItems.Add(row["CFeeTypeID"].ToString(), row["CFeeTypeDefCN"].ToString());
+                    vlIncomeCFeeType.ValueListItems.Add(row["CFeeTypeID"].ToString(), row["CFeeTypeDefCN"].ToString());
                 }
             }
-            DataView view = new DataView(frmMain.memoryDB.Tables["MoneyType"], " IsSettle = 1 ", "MoneyTypeID", DataViewRowState.Added | DataViewRowState.CurrentRows);
-            ValueList list2 = valueLists.Add("MoneyType");
-            foreach (DataRowView view2 in view)
+            DataView dvMoneyType = new DataView(frmMain.memoryDB.Tables["MoneyType"], " IsSettle = 1 ", "MoneyTypeID", DataViewRowState.Added | DataViewRowState.CurrentRows);
+            ValueList vlIncomeMoneyType = vlcIncome.Add("MoneyType");
+            foreach (DataRowView drv in dvMoneyType)
             {
-                list2.ValueListItems.Add(view2["MoneyTypeID"].ToString(), view2["MoneyTypeDefCN"].ToString());
+                vlIncomeMoneyType.ValueListItems.Add(drv["MoneyTypeID"].ToString(), drv["MoneyTypeDefCN"].ToString());
             }
-            ValueList list3 = valueLists.Add("Operator");
-            foreach (DataRow row2 in frmMain.memoryDB.Tables["Operator"].Rows)
+            ValueList vlIncomeOperator = vlcIncome.Add("Operator");
+            foreach (DataRow row in frmMain.memoryDB.Tables["Operator"].Rows)
             {
-                list3.ValueListItems.Add(row2["OperatorID"].ToString(), row2["OperatorName"].ToString());
+                vlIncomeOperator.ValueListItems.Add(row["OperatorID"].ToString(), row["OperatorName"].ToString());
             }
-            DataView view3 = new DataView(frmMain.memoryDB.Tables["Coagent"]) {
+            DataView dvIncomeCoagent = new DataView(frmMain.memoryDB.Tables["Coagent"]) {
                 Sort = "CoagentShort",
                 RowFilter = "IsCustomerCustoms=1 OR IsCarrier=1 OR IsBranch=1 OR IsSpecial=1 OR IsOther=1"
             };
-            ValueList list4 = valueLists.Add("Coagent");
-            foreach (DataRowView view4 in view3)
+            ValueList vlIncomeCoagent = vlcIncome.Add("Coagent");
+            foreach (DataRowView drv in dvIncomeCoagent)
             {
-                list4.ValueListItems.Add(view4["CoagentID"].ToString(), view4["CoagentShort"].ToString());
+                vlIncomeCoagent.ValueListItems.Add(drv["CoagentID"].ToString(), drv["CoagentShort"].ToString());
             }
-            ValueList list5 = valueLists2.Add("CFeeType");
-            foreach (DataRow row3 in frmMain.memoryDB.Tables["CFeeType"].Rows)
+            ValueList vlPayoutCFeeType = vlcPayout.Add("CFeeType");
+            foreach (DataRow row in frmMain.memoryDB.Tables["CFeeType"].Rows)
             {
-                if (GHelper.GetDBBool(row3["IsUsed"]))
+                if (GHelper.GetDBBool(row["IsUsed"]))
                 {
-                    list5.ValueListItems.Add(row3["CFeeTypeID"].ToString(), row3["CFeeTypeDefCN"].ToString());
+                    vlPayoutCFeeType.ValueListItems.Add(row["CFeeTypeID"].ToString(), row["CFeeTypeDefCN"].ToString());
                 }
             }
-            ValueList list6 = valueLists2.Add("MoneyType");
-            foreach (DataRowView view5 in view)
+            ValueList vlPayoutMoneyType = vlcPayout.Add("MoneyType");
+            foreach (DataRowView drv in dvMoneyType)
             {
-                list6.ValueListItems.Add(view5["MoneyTypeID"].ToString(), view5["MoneyTypeDefCN"].ToString());
+                vlPayoutMoneyType.ValueListItems.Add(drv["MoneyTypeID"].ToString(), drv["MoneyTypeDefCN"].ToString());
             }
-            ValueList list7 = valueLists2.Add("Operator");
-            foreach (DataRow row4 in frmMain.memoryDB.Tables["Operator"].Rows)
+            ValueList vlPayoutOperator = vlcPayout.Add("Operator");
+            foreach (DataRow row in frmMain.memoryDB.Tables["Operator"].Rows)
             {
-                list7.ValueListItems.Add(row4["OperatorID"].ToString(), row4["OperatorName"].ToString());
+                vlPayoutOperator.ValueListItems.Add(row["OperatorID"].ToString(), row["OperatorName"].ToString());
             }
-            DataView view6 = new DataView(frmMain.memoryDB.Tables["Coagent"]) {
+            DataView dvPayoutCoagent = new DataView(frmMain.memoryDB.Tables["Coagent"]) {
                 Sort = "CoagentShort",
                 RowFilter = "IsCustomerCustoms=1 OR IsCarrier=1 OR IsBranch=1 OR IsSpecial=1 OR IsOther=1"
             };
-            ValueList list8 = valueLists2.Add("Coagent");
-            foreach (DataRowView view7 in view6)
+            ValueList vlPayoutCoagent = vlcPayout.Add("Coagent");
+            foreach (DataRowView drv in dvPayoutCoagent)
             {
-                list8.ValueListItems.Add(view7["CoagentID"].ToString(), view7["CoagentShort"].ToString());
+                vlPayoutCoagent.ValueListItems.Add(drv["CoagentID"].ToString(), drv["CoagentShort"].ToString());
             }
         }
 
         private void InitUCCoagent()
         {
-            DataView view = new DataView {
+            DataView dvCustomer = new DataView {
                 Table = frmMain.memoryDB.Tables["Coagent"],
                 Sort = "CoagentShort",
                 RowFilter = "IsCustomerCustoms=1 AND (BranchID='" + frmMain.branchID + "' OR BranchID IS NULL)"
             };
-            this.UCCustomer.Hz2HeadPyDataBind(view, "CoagentID", "CoagentShort");
+            this.UCCustomer.Hz2HeadPyDataBind(dvCustomer, "CoagentID", "CoagentShort");
             this.UCCustomer.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Clear();
             this.UCCustomer.DisplayLayout.Bands[0].ColumnFilters["CoagentStatusID"].FilterConditions.Add(FilterComparisionOperator.NotEquals, "Disabled");
-            DataView view2 = new DataView(frmMain.memoryDB.Tables["Coagent"]);
-            view2.RowFilter = "IsCarrier=1";
-            this.UCCarrier.Hz2HeadPyDataBind(view2, "CoagentID", "CoagentShort");
+            DataView dvCarrier = new DataView(frmMain.memoryDB.Tables["Coagent"]);
+            dvCarrier.RowFilter = "IsCarrier=1";
+            this.UCCarrier.Hz2HeadPyDataBind(dvCarrier, "CoagentID", "CoagentShort");
         }
 
         private void InitUGJobGoods()
         {
             Helper.InitUltraGridWithEdit(this.UGJobGoods, "柜列表");
-            ValueList list = (this.UGJobGoods.DisplayLayout.ValueLists as ValueListsCollection).Add("ContainerSize");
+            ValueList vlContainerSize = this.UGJobGoods.DisplayLayout.ValueLists.Add("ContainerSize");
             foreach (DataRow row in frmMain.memoryDB.Tables["ContainerSize"].Rows)
             {
-                list.ValueListItems.Add(row["ContainerSizeID"].ToString(), row["ContainerSizeDefCN"].ToString());
+                vlContainerSize.ValueListItems.Add(row["ContainerSizeID"].ToString(), row["ContainerSizeDefCN"].ToString());
             }
         }
 
@@ -148,25 +148,25 @@ namespace DormeVan.WinCustoms
         {
             Helper.InitUltraGrid(this.UGJobGoods1, "柜列表");
             ValueListsCollection valueLists = this.UGJobGoods1.DisplayLayout.ValueLists;
-            ValueList list = valueLists.Add("ContainerSize");
+            ValueList vlContainerSize = valueLists.Add("ContainerSize");
             foreach (DataRow row in frmMain.memoryDB.Tables["ContainerSize"].Rows)
             {
-                list.ValueListItems.Add(row["ContainerSizeID"].ToString(), row["ContainerSizeDefCN"].ToString());
+                vlContainerSize.ValueListItems.Add(row["ContainerSizeID"].ToString(), row["ContainerSizeDefCN"].ToString());
             }
         }
 
         private void InitUGJobLog()
         {
             ValueListsCollection valueLists = this.UGJobLog.DisplayLayout.ValueLists;
-            ValueList list = valueLists.Add("CJobLogType");
+            ValueList vlCJobLogType = valueLists.Add("CJobLogType");
             foreach (DataRow row in frmMain.memoryDB.Tables["CJobLogType"].Rows)
             {
-                list.ValueListItems.Add(row["ID"].ToString(), row["DefCN"].ToString());
+                vlCJobLogType.ValueListItems.Add(row["ID"].ToString(), row["DefCN"].ToString());
             }
-            ValueList list2 = valueLists.Add("Operator");
-            foreach (DataRow row2 in frmMain.memoryDB.Tables["Operator"].Rows)
+            ValueList vlOperator = valueLists.Add("Operator");
+            foreach (DataRow row in frmMain.memoryDB.Tables["Operator"].Rows)
             {
-                list2.ValueListItems.Add(row2["OperatorID"].ToString(), row2["OperatorName"].ToString());
+                vlOperator.ValueListItems.Add(row["OperatorID"].ToString(), row["OperatorName"].ToString());
             }
         }
 
@@ -189,23 +189,23 @@ namespace DormeVan.WinCustoms
             {
                 str = this.UGJobGoods1.ActiveRow.Cells["CJobGoodsID"].Text;
             }
-            string str2 = "";
+            string strGoodsFilter = "";
             if (str != "")
             {
-                str2 = str2 + " AND CJobGoodsID='" + str + "'";
+                strGoodsFilter = strGoodsFilter + " AND CJobGoodsID='" + str + "'";
             }
             else
             {
-                str2 = str2 + " AND 1=2";
+                strGoodsFilter = strGoodsFilter + " AND 1=2";
             }
             this.viewBalanceIncome = new DataView();
             this.viewBalanceIncome.Table = this.dsCJobBalanceInfo.Tables["CJobBalanceInfo"];
-            this.viewBalanceIncome.RowFilter = "BalanceDirectionID='Income'" + str2;
+            this.viewBalanceIncome.RowFilter = "BalanceDirectionID='Income'" + strGoodsFilter;
             this.UGFeeIncome.DataSource = this.viewBalanceIncome;
             this.UGFeeIncome.DataBind();
             this.viewBalancePayout = new DataView();
             this.viewBalancePayout.Table = this.dsCJobBalanceInfo.Tables["CJobBalanceInfo"];
-            this.viewBalancePayout.RowFilter = "BalanceDirectionID='Payout'" + str2;
+            this.viewBalancePayout.RowFilter = "BalanceDirectionID='Payout'" + strGoodsFilter;
             this.UGFeePayout.DataSource = this.viewBalancePayout;
             this.UGFeePayout.DataBind();
             CustomSummarySum calculator = new CustomSummarySum("MoneyTypeID");
@@ -217,12 +217,12 @@ namespace DormeVan.WinCustoms
                     band.Summaries[0].DisplayFormat = "应收合计:{0:N}";
                 }
             }
-            foreach (UltraGridBand band2 in this.UGFeePayout.DisplayLayout.Bands)
+            foreach (UltraGridBand band in this.UGFeePayout.DisplayLayout.Bands)
             {
-                if ((band2.Summaries.Count == 0) && band2.Columns.Exists("Amount"))
+                if ((band.Summaries.Count == 0) && band.Columns.Exists("Amount"))
                 {
-                    band2.Summaries.Add(SummaryType.Custom, calculator, band2.Columns["Amount"], SummaryPosition.UseSummaryPositionColumn, null);
-                    band2.Summaries[0].DisplayFormat = "应付合计:{0:N}";
+                    band.Summaries.Add(SummaryType.Custom, calculator, band.Columns["Amount"], SummaryPosition.UseSummaryPositionColumn, null);
+                    band.Summaries[0].DisplayFormat = "应付合计:{0:N}";
                 }
             }
         }
@@ -339,18 +339,18 @@ namespace DormeVan.WinCustoms
             }
             else if ("M" == mode)
             {
-                using (DataSet set = WSLayerC.GetCJobInfoByCJobID(id))
+                using (DataSet dsCJobInfo = WSLayerC.GetCJobInfoByCJobID(id))
                 {
                     this.dsCJob = new DataSet(); 
-                    this.dsCJob.Tables.Add(set.Tables["CJob"].Copy());
+                    this.dsCJob.Tables.Add(dsCJobInfo.Tables["CJob"].Copy());
                     this.dsCJobGoods = new DataSet(); 
-                    this.dsCJobGoods.Tables.Add(set.Tables["CJobGoods"].Copy());
+                    this.dsCJobGoods.Tables.Add(dsCJobInfo.Tables["CJobGoods"].Copy());
                     this.dsCJobBalanceInfo = new DataSet(); 
-                    this.dsCJobBalanceInfo.Tables.Add(set.Tables["CJobBalanceInfo"].Copy());
+                    this.dsCJobBalanceInfo.Tables.Add(dsCJobInfo.Tables["CJobBalanceInfo"].Copy());
                     this.dsCJobLog = new DataSet(); 
-                    this.dsCJobLog.Tables.Add(set.Tables["CJobLog"].Copy());
+                    this.dsCJobLog.Tables.Add(dsCJobInfo.Tables["CJobLog"].Copy());
                     this.dsCJobJoinPage = new DataSet(); 
-                    this.dsCJobJoinPage.Tables.Add(set.Tables["CJobJoinPage"].Copy());
+                    this.dsCJobJoinPage.Tables.Add(dsCJobInfo.Tables["CJobJoinPage"].Copy());
                     this.dsCJobTruck = WSLayerC.GetCJobTruckByCondition("WHERE CJobID='" + (id ?? string.Empty).Replace("'", "''") + "'");
                     if (this.dsCJobTruck == null)
                     {
