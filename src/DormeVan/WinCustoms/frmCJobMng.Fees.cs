@@ -330,30 +330,30 @@ namespace DormeVan.WinCustoms
                     string cJobGoodsID = GHelper.GetDBString(rowGoods["CJobGoodsID"]);
                     foreach (DataRow rowFeeConfig in rowFeeConfis)
                     {
-                        DataRow row1 = dsCJobBalanceInfo.Tables["CJobBalanceInfo"].NewRow();
-                        dsCJobBalanceInfo.Tables["CJobBalanceInfo"].Rows.Add(row1);
+                        DataRow rowBalance = dsCJobBalanceInfo.Tables["CJobBalanceInfo"].NewRow();
+                        dsCJobBalanceInfo.Tables["CJobBalanceInfo"].Rows.Add(rowBalance);
 
-                        row1["Amount"] = rowFeeConfig["Amount"];
-                        row1["BalanceDirectionID"] = rowFeeConfig["BalanceDirectionID"]; ;
-                        row1["BalanceStatusID"] = ("Normal");
-                        row1["BranchID"] = frmMain.branchID;
-                        row1["CJobGoodsID"] = cJobGoodsID;
-                        row1["CJobID"] = UTEJobID.Value;
+                        rowBalance["Amount"] = rowFeeConfig["Amount"];
+                        rowBalance["BalanceDirectionID"] = rowFeeConfig["BalanceDirectionID"];
+                        rowBalance["BalanceStatusID"] = "Normal";
+                        rowBalance["BranchID"] = frmMain.branchID;
+                        rowBalance["CJobGoodsID"] = cJobGoodsID;
+                        rowBalance["CJobID"] = UTEJobID.Value;
                         
                         string str = GHelper.GetDBString(rowFeeConfig["CoagentID"]);
                         if (str == "^Customer^")
-                            row1["CoagentID"] = UCCustomer.Value;
+                            rowBalance["CoagentID"] = UCCustomer.Value;
                         else if (str == "^Carrier^")
-                            row1["CoagentID"] = UCCarrier.Value;
+                            rowBalance["CoagentID"] = UCCarrier.Value;
                         else if (str != "")
-                            row1["CoagentID"] = str;
-                        row1["CreateID"] = (frmMain.operatorID);
-                        row1["CreateTime"] = (Helper.GetSysTime());
-                        row1["FeeTypeID"] = rowFeeConfig["CFeeTypeID"];
-                        row1["MoneyTypeID"] = ("RMB");
-                        row1["UpdateID"] = (frmMain.operatorID);
-                        row1["UpdateTime"] = (Helper.GetSysTime());
-                        row1["IsSettled"] = (false);
+                            rowBalance["CoagentID"] = str;
+                        rowBalance["CreateID"] = frmMain.operatorID;
+                        rowBalance["CreateTime"] = Helper.GetSysTime();
+                        rowBalance["FeeTypeID"] = rowFeeConfig["CFeeTypeID"];
+                        rowBalance["MoneyTypeID"] = "RMB";
+                        rowBalance["UpdateID"] = frmMain.operatorID;
+                        rowBalance["UpdateTime"] = Helper.GetSysTime();
+                        rowBalance["IsSettled"] = false;
                     }
                 }
 
