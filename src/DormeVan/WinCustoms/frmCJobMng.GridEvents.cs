@@ -399,7 +399,7 @@ namespace DormeVan.WinCustoms
 
             if (!isLoading)
             {
-                switch (((UltraTab)e.Tab).Key)
+                switch (e.Tab.Key)
                 {
                     case "FeeInfo":
                         if (IsJobModify())
@@ -449,7 +449,7 @@ namespace DormeVan.WinCustoms
             frmJM.viewCoagent = dview;
             frmJM.busiType = "Customs";
             frmJM.parm1 = dsCJobGoods;
-            frmJM.parm2 = (Object)UGJobGoods1.ActiveRow.Cells["CJobGoodsID"].Value;
+            frmJM.parm2 = UGJobGoods1.ActiveRow.Cells["CJobGoodsID"].Value;
             if (DialogResult.OK == frmJM.ShowDialog())
             {
                 Object oCoagentID = Helper.GetControlValue(frmJM.UCCoagent);

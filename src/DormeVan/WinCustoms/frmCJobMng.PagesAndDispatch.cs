@@ -65,7 +65,7 @@ namespace DormeVan.WinCustoms
 		{
 			int jobGoodRow=this.UGJobGoods.Rows.Count;
 			//多少张报关单
-			int imptCount=(int) (jobGoodRow/10);
+			int imptCount=jobGoodRow/10;
 			return imptCount;
 		}
 
@@ -383,11 +383,11 @@ namespace DormeVan.WinCustoms
 		private void UGDispatch_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
 		{
 			//把下拉列表赋值给列
-			e.Layout.Bands[0].Columns["TruckerID"].ValueList=(IValueList)e.Layout.ValueLists["Coagent"];
-			e.Layout.Bands[0].Columns["PickupStackID"].ValueList=(IValueList)e.Layout.ValueLists["Stack"];
-			e.Layout.Bands[0].Columns["DeliveryStackID"].ValueList=(IValueList)e.Layout.ValueLists["Stack"];
-			e.Layout.Bands[0].Columns["JobTruckStatusID"].ValueList=(IValueList)e.Layout.ValueLists["JobTruckStatus"];
-			e.Layout.Bands[0].Columns["Creator"].ValueList=(IValueList)e.Layout.ValueLists["Operator"];
+			e.Layout.Bands[0].Columns["TruckerID"].ValueList=e.Layout.ValueLists["Coagent"];
+			e.Layout.Bands[0].Columns["PickupStackID"].ValueList=e.Layout.ValueLists["Stack"];
+			e.Layout.Bands[0].Columns["DeliveryStackID"].ValueList=e.Layout.ValueLists["Stack"];
+			e.Layout.Bands[0].Columns["JobTruckStatusID"].ValueList=e.Layout.ValueLists["JobTruckStatus"];
+			e.Layout.Bands[0].Columns["Creator"].ValueList=e.Layout.ValueLists["Operator"];
 		}
 		#endregion
 		
