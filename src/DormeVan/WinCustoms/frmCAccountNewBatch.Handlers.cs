@@ -35,8 +35,8 @@ namespace DormeVan.WinCustoms
                 Helper.BindUCCode(UCJobSite, "CJobSite");
 
                 DateTime dt = Helper.GetSysTime();
-                DateTime dt01 = dt.AddMonths(-1);
-                UDTEBeginDate.Value = new DateTime(dt01.Year, dt01.Month, 1);
+                DateTime dtLastMonth = dt.AddMonths(-1);
+                UDTEBeginDate.Value = new DateTime(dtLastMonth.Year, dtLastMonth.Month, 1);
                 UDTEEndDate.Value = new DateTime(dt.Year, dt.Month, 1).AddDays(-1);
                 InitUGList();
             }
@@ -70,41 +70,41 @@ namespace DormeVan.WinCustoms
 
         private void UBQuery_Click(object sender, System.EventArgs e)
         {
-            string jose = string.Empty;
-            string ctj = string.Empty;
-            string jss = string.Empty;
-            string bi = string.Empty;
-            string coa = string.Empty;
-            string date = string.Empty;
+            string strCJobStatusID = string.Empty;
+            string strCJobTypeID = string.Empty;
+            string strCJobSiteID = string.Empty;
+            string strBranchID = string.Empty;
+            string strCustomerID = string.Empty;
+            string strDate = string.Empty;
             whereString = string.Empty;
 
-            string uos = Convert.ToString(UOSJobStatus.Value);
-            if (uos == "All")
-                jose = @"1=1";
+            string strJobStatus = Convert.ToString(UOSJobStatus.Value);
+            if (strJobStatus == "All")
+                strCJobStatusID = @"1=1";
             else
-                jose = string.Format("{0}='{1}'", "CJobStatusID", uos.Replace("'", "''"));
+                strCJobStatusID = string.Format("{0}='{1}'", "CJobStatusID", strJobStatus.Replace("'", "''"));
             if (UCCJobType.SelectedRow == null)
-                ctj = @"1=1";
+                strCJobTypeID = @"1=1";
             else
-                ctj = string.Format(@"{0} = '{1}'", "CJobTypeID", GHelper.GetDBString(UCCJobType.Value).Replace("'", "''"));
+                strCJobTypeID = string.Format(@"{0} = '{1}'", "CJobTypeID", GHelper.GetDBString(UCCJobType.Value).Replace("'", "''"));
             if (UCJobSite.SelectedRow == null)
-                jss = @"1=1";
+                strCJobSiteID = @"1=1";
             else
-                jss = string.Format(@"{0} = '{1}'", "CJobSiteID", GHelper.GetDBString(UCJobSite.Value).Replace("'", "''"));
+                strCJobSiteID = string.Format(@"{0} = '{1}'", "CJobSiteID", GHelper.GetDBString(UCJobSite.Value).Replace("'", "''"));
             if (UCBranch.SelectedRow == null)
-                bi = @"1=1";
+                strBranchID = @"1=1";
             else
-                bi = string.Format(@"{0} = '{1}'", "BranchID", GHelper.GetDBString(UCBranch.Value).Replace("'", "''"));
+                strBranchID = string.Format(@"{0} = '{1}'", "BranchID", GHelper.GetDBString(UCBranch.Value).Replace("'", "''"));
             if (UCCustomer.SelectedRow == null)
-                coa = @"1=1";
+                strCustomerID = @"1=1";
             else
-                coa = string.Format(@"{0} = '{1}'", "CustomerID", GHelper.GetDBString(UCCustomer.Value).Replace("'", "''"));
+                strCustomerID = string.Format(@"{0} = '{1}'", "CustomerID", GHelper.GetDBString(UCCustomer.Value).Replace("'", "''"));
             if (Helper.IsEmpty(UDTEBeginDate, @"请选择开始时间") || Helper.IsEmpty(UDTEEndDate, @"请选择结束时间"))
                 return;
             DateTime begin = Convert.ToDateTime(UDTEBeginDate.Value);
             DateTime end = Convert.ToDateTime(UDTEEndDate.Value);
-            date = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", begin, end);
-            whereString = string.Format(@"WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5})", jose, ctj, jss, bi, coa, date);
+            strDate = string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'", "SettleFlagDate", begin, end);
+            whereString = string.Format(@"WHERE ({0}) AND ({1}) AND ({2}) AND ({3}) AND ({4}) AND ({5})", strCJobStatusID, strCJobTypeID, strCJobSiteID, strBranchID, strCustomerID, strDate);
             dsVCCoagentAccount = WinCustoms.WSLayerC.GetVCCoagentAccountByCondition(whereString);
             LoadUGList();
         }
@@ -122,7 +122,7 @@ namespace DormeVan.WinCustoms
             {
                 if (ugb.Summaries.Count == 0 && ugb.Columns.Exists(@"CoagentID"))
                 {
-                    ugb.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, (ICustomSummaryCalculator)customSummarySum, ugb.Columns["Amount"], SummaryPosition.UseSummaryPositionColumn, null);
+                    ugb.Summaries.Add(Infragistics.Win.UltraWinGrid.SummaryType.Custom, customSummarySum, ugb.Columns["Amount"], SummaryPosition.UseSummaryPositionColumn, null);
                     ugb.Summaries[0].DisplayFormat = @"合计:{0}";
                 }
             }
