@@ -142,25 +142,25 @@ namespace DormeVan.WinCustoms
 				return;
 
 			string m_condition=string.Empty;
-			string condition1=string.Empty;
-			string condition2=string.Empty;
-			string condition3=string.Empty;
-			string condition4 =string.Empty;
+			string strCoagentID=string.Empty;
+			string strMoneyTypeID=string.Empty;
+			string strDate=string.Empty;
+			string strBranchID =string.Empty;
 
 			if(this.UCCoagent.Value == System.DBNull.Value || this.UCCoagent.Value ==null)
-				condition1="1=1";
+				strCoagentID="1=1";
 			else
-				condition1=string.Format("{0} = '{1}'","CoagentID",System.Convert.ToString(this.UCCoagent.Value).Replace("'","''"));
+				strCoagentID=string.Format("{0} = '{1}'","CoagentID",System.Convert.ToString(this.UCCoagent.Value).Replace("'","''"));
 
 			if(this.UCMoneyType.Value == System.DBNull.Value || this.UCMoneyType.Value ==null)
-				condition2="1=1";
+				strMoneyTypeID="1=1";
 			else
-				condition2=string.Format("{0} = '{1}'","MoneyTypeID",System.Convert.ToString(this.UCMoneyType.Value).Replace("'","''"));
+				strMoneyTypeID=string.Format("{0} = '{1}'","MoneyTypeID",System.Convert.ToString(this.UCMoneyType.Value).Replace("'","''"));
 
 			string sTimeManner=System.Convert.ToString(this.UOSTimeManner.Value);
 			
 			if(sTimeManner=="All")
-				condition3="1=1";
+				strDate="1=1";
 			else
 			{
 				if(Helper.IsEmpty(this.UDTEBeginDate,"请选择开始时间")
@@ -170,17 +170,17 @@ namespace DormeVan.WinCustoms
 				DateTime begin=System.Convert.ToDateTime(this.UDTEBeginDate.Value);
 				DateTime end=System.Convert.ToDateTime(this.UDTEEndDate.Value);
 				
-				condition3=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","SettleFlagDate",begin,end);
+				strDate=string.Format("{0} BETWEEN '{1:yyyy-MM-dd}' AND '{2:yyyy-MM-dd}'","SettleFlagDate",begin,end);
 			}
 			
 			if(this.UCBranch.SelectedRow == null)
-				condition4 = "1=1";
+				strBranchID = "1=1";
 				
 			else
-				condition4=string.Format("{0} = '{1}'","BranchID",System.Convert.ToString(this.UCBranch.Value).Replace("'","''"));
+				strBranchID=string.Format("{0} = '{1}'","BranchID",System.Convert.ToString(this.UCBranch.Value).Replace("'","''"));
 
 			m_condition = "WHERE ({0}) AND ({1}) AND {2} AND {3} AND AccountID IS NULL";
-			m_condition=string.Format(m_condition,condition1,condition2,condition3,condition4);
+			m_condition=string.Format(m_condition,strCoagentID,strMoneyTypeID,strDate,strBranchID);
 
 			dsVJobBalance=WSLayerC.GetVJobBalanceByCondition(m_condition);
 
