@@ -1159,9 +1159,9 @@ namespace DormeVan.WinCustoms
 			foreach(DataRow r0 in DormeVan.WinMain.frmMain.memoryDB.Tables["CFeeType"].Rows)
 				vlFeeType.ValueListItems.Add(r0["CFeeTypeID"].ToString(), r0["CFeeTypeDefCN"].ToString());
 
-			ValueList vlC = vlc.Add("Coagent");
+			ValueList vlCoagent = vlc.Add("Coagent");
 			foreach(DataRow r0 in DormeVan.WinMain.frmMain.memoryDB.Tables["Coagent"].Rows)
-				vlC.ValueListItems.Add(r0["CoagentID"].ToString(), r0["CoagentShort"].ToString());
+				vlCoagent.ValueListItems.Add(r0["CoagentID"].ToString(), r0["CoagentShort"].ToString());
 
 			ValueList vlMoney = vlc.Add("MoneyType");
 			foreach(DataRow r0 in DormeVan.WinMain.frmMain.memoryDB.Tables["MoneyType"].Rows)
@@ -1197,8 +1197,8 @@ namespace DormeVan.WinCustoms
 
 		private void UBAccount_Click(object sender, System.EventArgs e)
 		{
-			string sSql = UTEAccountID.Text;
-			DataSet ds = WSLayerC.GetFileAccount(sSql);
+			string sAccountID = UTEAccountID.Text;
+			DataSet ds = WSLayerC.GetFileAccount(sAccountID);
 			UGStatAccount.DataSource =ds.Tables["File"];	
 			UGStatAccount.DataBind(); 
 			SFDExportFile.Filter ="Excel文档(*.xls)|*.xls|所有文件(*.*)|*.*";
