@@ -39,7 +39,7 @@ namespace DormeVan.WinCustoms
 				//UCBranch
 				HelperCustoms.BindUCBranch(UCBranch);
 				//UCCoagent
-				HelperCustoms.BindUCCoagent((LHHComLib.ComboBoxHz2Py)UCCoagent,"IsCustomerCustoms");
+				HelperCustoms.BindUCCoagent(UCCoagent,"IsCustomerCustoms");
 			}
 			catch(Exception e)
 			{
