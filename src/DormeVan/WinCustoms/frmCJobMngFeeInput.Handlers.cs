@@ -35,8 +35,8 @@ namespace DormeVan.WinCustoms
                 this.UCMoneyType.Hz2HeadPyDataBind(view, "MoneyTypeID", "MoneyTypeDefCN");
 
                 //集装箱
-                System.Data.DataSet dsE = (System.Data.DataSet)this.parm1;
-                this.UCJobGoods.DataSource = dsE.Tables["CJobGoods"].DefaultView;
+                System.Data.DataSet dsCJobGoods = (System.Data.DataSet)this.parm1;
+                this.UCJobGoods.DataSource = dsCJobGoods.Tables["CJobGoods"].DefaultView;
                 this.UCJobGoods.ValueMember = "CJobGoodsID";
                 this.UCJobGoods.DisplayMember = "ContainerNum";
                 this.UCJobGoods.DataBind();
