@@ -171,9 +171,9 @@ namespace DormeVan.WinCustoms
             {
                 string strQuery = " SELECT * FROM [Sheet1$] ";
                 conn.Open();
-                OleDbDataAdapter amd = new OleDbDataAdapter(strQuery, conn);
+                OleDbDataAdapter adapter = new OleDbDataAdapter(strQuery, conn);
                 dsExcel = new DataSet();
-                amd.Fill(dsExcel, "[Sheet1$]");
+                adapter.Fill(dsExcel, "[Sheet1$]");
                 conn.Close();
             }
         }
@@ -218,7 +218,7 @@ namespace DormeVan.WinCustoms
                 rowCJob["CJobStatusID"] = "Normal";
                 rowCJob["CreateID"] = frmMain.operatorID;
                 rowCJob["CreateTime"] = Helper.GetSysTime();
-                rowCJob["SettleFlagDate"] = Helper.GetSysTime(); ;
+                rowCJob["SettleFlagDate"] = Helper.GetSysTime();
                 rowCJob["Principal"] = frmMain.operatorID;                
                 rowCJob["CarrierID"] = GetCoagentIDByCoagentShort(GHelper.GetDBString(row["船代"]), "IsCarrier");
                 rowCJob["VesselName"] = GHelper.GetDBString(row["英文船名"]);
