@@ -15,7 +15,7 @@ using Xunit;
 namespace DormeVan.Tests
 {
 	/// <summary>
-	/// 帐单（作业 14-18）：各作业按用户的操作走一遍，结果经 Web 服务层读回；然后是合计与收支、帐单号的规则。
+	/// 帐单：各功能按用户的操作走一遍，结果经 Web 服务层读回；然后是合计与收支、帐单号的规则。
 	/// 每个测试用自己的作业（核算日期各不相同），不碰演示数据的费用。
 	/// </summary>
 	public class AccountTests : ScreenTest
@@ -95,7 +95,7 @@ namespace DormeVan.Tests
 		}
 		#endregion
 
-		#region 作业 14：新建帐单
+		#region 新建帐单
 		[Fact]
 		public void NewAccountThroughTheScreen()
 		{
@@ -150,7 +150,7 @@ namespace DormeVan.Tests
 			Func<string> shown = () => F<UltraCombo>(frm, "UCBalanceDirection").Value + " " + Convert.ToDecimal(F<UltraNumericEditor>(frm, "UNEAccountAmount").Value).ToString("0.##");
 
 			Tick(frm, "UGVJobBalance", "CJobBalanceID", ids[0], ids[1]);
-			Assert.Equal("Payout 300", shown());	//支出多于收入：应付差额（只有收入的见作业 14 的测试）
+			Assert.Equal("Payout 300", shown());	//支出多于收入：应付差额（只有收入的见新建帐单的测试）
 			Tick(frm, "UGVJobBalance", "CJobBalanceID", ids);
 			Assert.Equal("Income 0", shown());
 		}
@@ -189,7 +189,7 @@ namespace DormeVan.Tests
 		}
 		#endregion
 
-		#region 作业 16、17、15：帐单明细、帐单管理、批量生成帐单
+		#region 帐单明细、帐单管理、批量生成帐单
 		[Fact]
 		public void AccountDetailShowsItsFeesAndDisablingReleasesThem()
 		{
@@ -256,7 +256,7 @@ namespace DormeVan.Tests
 		}
 		#endregion
 
-		#region 作业 18：报表模版
+		#region 报表模版
 		[Fact]
 		public void TemplateClassesLoadTheirLayouts()
 		{

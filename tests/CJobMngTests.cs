@@ -16,7 +16,7 @@ using Xunit;
 namespace DormeVan.Tests
 {
 	/// <summary>
-	/// 报关作业界面（frmCJobMng 及其对话框）：作业 2-9 按用户的操作走一遍，结果经 Web 服务层读回；然后是界面上的规则
+	/// 报关作业界面（frmCJobMng 及其对话框）：各功能按用户的操作走一遍，结果经 Web 服务层读回；然后是界面上的规则
 	/// </summary>
 	public class CJobMngTests : ScreenTest
 	{
@@ -91,7 +91,7 @@ namespace DormeVan.Tests
 		}
 		#endregion
 
-		#region 作业 2-9
+		#region 用户操作
 		[Fact]
 		public void NewJobSavedThenReopenedByNumberAndChanged()
 		{

@@ -15,7 +15,7 @@ using Xunit;
 namespace DormeVan.Tests
 {
 	/// <summary>
-	/// 理单、批量完成、费用配置、西部平台导入（作业 10-13）：按用户的操作走一遍，结果经 Web 服务层读回；然后是查询条件与导入的规则
+	/// 理单、批量完成、费用配置、西部平台导入：按用户的操作走一遍，结果经 Web 服务层读回；然后是查询条件与导入的规则
 	/// </summary>
 	public class OpsTests : ScreenTest
 	{
@@ -51,7 +51,7 @@ namespace DormeVan.Tests
 		}
 		#endregion
 
-		#region 作业 10-13
+		#region 用户操作
 		[Fact]
 		public void CleanupTicksReceivedPapersAndSaves()
 		{
@@ -219,7 +219,7 @@ namespace DormeVan.Tests
 		#region 规则
 		static bool whereJobs;
 
-		/// <summary>理单的查询条件（作业 10 的测试查全部状态、不按日期）：某一作业状态；核算日期范围</summary>
+		/// <summary>理单的查询条件（上面理单的测试查全部状态、不按日期）：某一作业状态；核算日期范围</summary>
 		[Theory]
 		[InlineData("Finish", null, "OPSW-2")]
 		[InlineData("All", "2020-03-01", "OPSW-1,OPSW-2")]
@@ -260,7 +260,7 @@ namespace DormeVan.Tests
 			}
 		}
 
-		/// <summary>导入的箱型（20GP、40GP、含 HQ 的见作业 13 的测试）：其余按箱型表的中文名，认不出的为空</summary>
+		/// <summary>导入的箱型（20GP、40GP、含 HQ 的见上面导入的测试）：其余按箱型表的中文名，认不出的为空</summary>
 		[Theory]
 		[InlineData("20OT", "OT20")]
 		[InlineData("53FT", null)]

@@ -7,7 +7,7 @@ using Xunit;
 namespace DormeVan.Tests
 {
 	/// <summary>
-	/// 启动（作业 1）：主窗口以配置的操作员打开，菜单打开各画面
+	/// 启动：主窗口以配置的操作员打开，菜单打开各画面
 	/// </summary>
 	public class WinMainTests : ScreenTest
 	{
