@@ -13,7 +13,7 @@ using LHHComLib;
 namespace DormeVan.WinCustoms
 {
 	/// <summary>
-	/// Summary description for <T>frmCAccountMng</T>.
+	/// Summary description for frmCAccountMng.
 	/// </summary>
 	public partial class frmCAccountMng : DormeVan.WinMain.frmBase
 	{

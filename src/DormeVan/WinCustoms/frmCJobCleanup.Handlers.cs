@@ -69,8 +69,6 @@ namespace DormeVan.WinCustoms
 				string tmpPrincipal=string.Empty;
 				string tmpCoagent=string.Empty;
 				string tmpCustomerCompany=string.Empty;
-				string tmpProjectID=string.Empty;
-				string tmpJobManner=string.Empty;
 
 				//作业状态
 				string tmpJobStauts=Convert.ToString(this.UOSJobStatus.Value);

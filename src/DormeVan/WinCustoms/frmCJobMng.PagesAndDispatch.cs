@@ -247,8 +247,6 @@ namespace DormeVan.WinCustoms
                 else if (editMode == "M")
                     pfrm.id = UGDispatch.ActiveRow.Cells["CJobTruckID"].Text;
 
-                string id = pfrm.id;
-
                 //弹出派车编辑界面
                 pfrm.ShowDialog();
 
